@@ -1,9 +1,5 @@
 internal partial class Module1
 {
-	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
-	[System.Security.SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void delete(void* _Pointer, uint _Size);
-
 	internal static unsafe std.gt* ClearPair(std.gt* _This)
 	{
 		*(int*)_This = 0;
@@ -383,6 +379,16 @@ internal partial class Module1
 		}
 	}
 
+	internal static unsafe void DeallocateBytes(void* _Ptr, uint _Bytes)
+	{
+		if (4096 <= _Bytes)
+		{
+			_Bytes += 35U;
+			_Ptr = (void*)(*(int*)((int)_Ptr - 4));
+		}
+		delete(_Ptr, _Bytes);
+	}
+
 	internal static unsafe void DestroyRange(std.df** _First, std.df** _Last)
 	{
 	}
@@ -467,7 +473,7 @@ internal partial class Module1
 
 	internal static unsafe void Destroy(std.io* _Arg)
 	{
-		bdv((ev*)(_Arg));
+		FreeEvHandle((ev*)(_Arg));
 	}
 
 	internal static unsafe void* DeletingDestructor(std.cq* _This, uint _Dtorflags)
@@ -486,7 +492,7 @@ internal partial class Module1
 	internal static unsafe void AllocateNode(std.hu* _This)
 	{
 		*(int*)((int)_This + 4) = 0;
-		(*(int*)((int)_This + 4)) = ((int)(bii(*(int*)(_This), 1)));
+		(*(int*)((int)_This + 4)) = ((int)(AllocateNodes((std.gg*)*(int*)(_This), 1)));
 	}
 
 	internal static unsafe std.hu* ConstructNodeHolder(std.hu* _This, std.gg* _Al_)
@@ -808,7 +814,7 @@ internal partial class Module1
 		callbackCs = cppcli_stat.SenderCallback.FromCppOpt(callback);
 		mergedEventCs = cppcli_stat.MergedEvent.FromCppOpt(mergedEvent);
 
-		GetTarget((kj*)((int)_Proxy + 12)).Send(bch(url), mergedEventCs, cppcli_stat.SendData.FromCpp(data), callbackCs);
+		GetTarget((kj*)((int)_Proxy + 12)).Send(ToManagedString(url), mergedEventCs, cppcli_stat.SendData.FromCpp(data), callbackCs);
 	}
 
 	internal static unsafe cppcli_stat.HttpSenderDelegate GetDelegate(cppcli_stat.HttpSenderDelegateCsProxy* _Proxy)
@@ -1163,6 +1169,6 @@ internal partial class Module1
 
 	internal static unsafe int GetLevel(cppcli_stat.LoggerCsProxy* _Proxy)
 	{
-		return bvt(((lj*)((int)_Proxy + 12))).Level();
+		return LoggerCsProxyGetThis(((lj*)((int)_Proxy + 12))).Level();
 	}
 }

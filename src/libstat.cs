@@ -91,7 +91,7 @@ internal static unsafe sbyte *StringDataAt(std.ea* self, uint _Off)
 
 internal static unsafe void WeakCsRefDestroy(djinni.WeakCsRef* self)
 {
-    bdz((ew*)self);
+    FreeEwHandle((ew*)self);
 }
 
 internal static unsafe void *DeletingDestructor(djinni.cv.cw* self, uint flags)
@@ -351,6 +351,17 @@ internal static unsafe void StringTidyInit(std.ea* self)
     *(sbyte*)self = 0;
 }
 
+internal static unsafe void StringTidyDeallocate(std.ea* self)
+{
+    uint capacity;
+    capacity = (uint)(*(int*)((byte*)self + 20));
+    if (16u <= capacity)
+    {
+        DeallocateBytes((void*)(IntPtr)(*(int*)self), capacity + 1u);
+    }
+    StringTidyInit(self);
+}
+
 internal static unsafe void StringSetSize(std.ea* self, uint _Newsize)
 {
     sbyte* data;
@@ -536,7 +547,7 @@ internal static unsafe std.cq *AllocatePairs(std.fu* self, uint _Count)
         bytes = _Count * 8u;
         if (bytes >= 4096u)
         {
-            memory = bom(bytes);
+            memory = AllocateBigBlock(bytes);
         }
         else
         {
@@ -687,7 +698,7 @@ internal static unsafe std.df *AllocateBuckets(std.gd* self, uint _Count)
         bytes = _Count * 4u;
         if (bytes >= 4096u)
         {
-            memory = bom(bytes);
+            memory = AllocateBigBlock(bytes);
         }
         else
         {
@@ -708,7 +719,7 @@ internal static unsafe std.df *AllocateBuckets(std.gd* self, uint _Count)
 internal static unsafe uint HashBucketIndex(std.ej* self, std.ea* _Keyval)
     {
         uint hash;
-        hash = bmc((std.ia*)self,_Keyval);
+        hash = HashString((std.ia*)self,_Keyval);
         return (uint)(*(int*)((byte*)self + 24)) & hash;
     }
 
@@ -770,7 +781,7 @@ internal static unsafe std.gs *AllocateNodes(std.gg* self, uint _Count)
         bytes = _Count * 56u;
         if (bytes >= 4096u)
         {
-            memory = bom(bytes);
+            memory = AllocateBigBlock(bytes);
         }
         else
         {
@@ -1047,7 +1058,7 @@ internal static unsafe void *AllocateBytes(uint _Bytes)
 {
     if (_Bytes >= 4096u)
     {
-        return bom(_Bytes);
+        return AllocateBigBlock(_Bytes);
     }
     else
     {
@@ -1101,13 +1112,13 @@ internal static unsafe std.ea *GetKey(std.fq* _Val)
 
 internal static unsafe uint HashKey(std.ge* self, std.ea* _Keyval)
     {
-        return bmc((std.ia*)self,_Keyval);
+        return HashString((std.ia*)self,_Keyval);
     }
 
 [return: MarshalAs(UnmanagedType.U1)]
 internal static unsafe bool CompareKeys(std.ge* self, std.ea* _Keyval1, std.ea* _Keyval2)
     {
-        return !bps((std.ea*)_Keyval1,(std.ea*)_Keyval2) ? 1 == 1 : 0 == 1;
+        return !StringEquals((std.ea*)_Keyval1,(std.ea*)_Keyval2) ? 1 == 1 : 0 == 1;
     }
 
 internal static unsafe void SwapNodePointers(std.gs** _Left, std.gs** _Right)

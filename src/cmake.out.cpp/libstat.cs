@@ -7,9 +7,6 @@ using System.Security;
 
 internal partial class Module1
 {
-	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void delete(void* pointer, uint size);
-
 	internal static unsafe std.nk* SenderCallbackPtrMove(std.nk* self, std.nk* _Right)
 	{
 		*(int*)self = *(int*)_Right;

@@ -127,10 +127,6 @@ internal partial class Module1
     [MethodImpl(MethodImplOptions.Unmanaged)]
     internal static extern unsafe void __ExceptionPtrDestroy(void* p0);
 
-    [SuppressUnmanagedCodeSecurity()]
-    [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
-    internal static extern unsafe void delete(void* p0, uint p1);
-
     [DllImportAttribute("ucrtbased.dll", EntryPoint = "__std_exception_copy", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = false, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity()]
     [MethodImpl(MethodImplOptions.Unmanaged)]
@@ -148,9 +144,20 @@ internal partial class Module1
 
     /// Return Type: void*
     ///p0: size_t->unsigned int
+    [DllImportAttribute("ucrtbased.dll", EntryPoint = "??2@YAPAXI@Z", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = false, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity()]
     [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
     internal static extern unsafe void* @new(uint p0);
+
+    [DllImportAttribute("ucrtbased.dll", EntryPoint = "??_U@YAPAXI@Z", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = false, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity()]
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    internal static extern unsafe void* eeu(uint p0);
+
+    [DllImportAttribute("ucrtbased.dll", EntryPoint = "??_V@YAXPAX@Z", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = false, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity()]
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    internal static extern unsafe void eew(void* p0);
 
     [DllImportAttribute("ucrtbased.dll", EntryPoint = "__CxxRegisterExceptionObject", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = false, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity()]
@@ -398,13 +405,6 @@ internal partial class Module1
         return exception_ptr;
     }
 
-    internal static unsafe void* AllocateBytes(uint _Bytes)
-    {
-        void* p;
-        p = Module1.@new(_Bytes);
-        return p;
-    }
-
     internal static unsafe void InitContainerBase(std._Container_base0* @this)
     {
     }
@@ -557,7 +557,7 @@ internal partial class Module1
 
     internal static unsafe cppcli_stat.EventFactory GetProxyFactory(cppcli_stat.EventFactoryCsProxy* @this)
     {
-        return beu((en*)((int)@this + 12));
+        return GetEventFactory((en*)((int)@this + 12));
     }
 
     internal static unsafe void ReleaseFactoryHandle(djinni.ek* @this)
@@ -614,7 +614,7 @@ internal partial class Module1
 
     internal static unsafe cppcli_stat.EventFactory GetFactory(djinni.ek* @this)
     {
-        return beu((en*)@this);
+        return GetEventFactory((en*)@this);
     }
 
     internal static unsafe djinni.ek* InitFactoryHandle(djinni.ek* @this, cppcli_stat.EventFactory factory)
@@ -803,14 +803,14 @@ internal partial class Module1
     internal static unsafe object GetTarget(djinni.eg* @this)
     {
         object target;
-        target = bfq((ev*)@this);
+        target = GetHandleTarget((ev*)@this);
         return target;
     }
 
     internal static unsafe object GetTargetConst(djinni.eg* @this)
     {
         object target;
-        target = bfq((ev*)@this);
+        target = GetHandleTarget((ev*)@this);
         return target;
     }
 

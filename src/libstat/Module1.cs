@@ -10,11 +10,6 @@ internal unsafe partial class Module1
     [DllImport("*", CallingConvention = CallingConvention.Cdecl, EntryPoint = "??3@YAXPAXI@Z")]
     extern internal static void delete(void* p0, uint p1);
 
-    [DllImport("msvcrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-    [MethodImpl(MethodImplOptions.Unmanaged)]
-    [SuppressUnmanagedCodeSecurity]
-    extern internal static void* memmove(void* p0, void* p1, uint p2);
-
     internal static void cyj(std.wi* self, uint _Newsize, sbyte* _Val)
     {
         uint _Last;
@@ -211,7 +206,7 @@ internal unsafe partial class Module1
 
     internal static void czg(std.wy* self)
     {
-        cnk(*(int*)((nint)((ulong)self + 4uL)), false);
+        cnk((bp_stat.SendManager*)*(int*)((nint)((ulong)self + 4uL)), false);
     }
 
     internal static void czj(std.wz* self, [MarshalAs(UnmanagedType.U1)] bool _Dealloc)
@@ -229,7 +224,7 @@ internal unsafe partial class Module1
 
     internal static void czm(std.wz* self)
     {
-        cnk(*(int*)((nint)((ulong)self + 4uL)), true);
+        cnk((bp_stat.SendManager*)*(int*)((nint)((ulong)self + 4uL)), true);
     }
 
     internal static void czp(std.xa* self, [MarshalAs(UnmanagedType.U1)] bool _Dealloc)
@@ -404,7 +399,7 @@ internal unsafe partial class Module1
 
     internal static void dbd(bp_stat.ai.__l5.rl* _Func)
     {
-        cnk(*(int*)_Func, false);
+        cnk((bp_stat.SendManager*)*(int*)_Func, false);
     }
 
     internal static bp_stat.an.__l12.rk* dbf(bp_stat.an.__l12.rk* _Val)
@@ -414,7 +409,7 @@ internal unsafe partial class Module1
 
     internal static void dbg(bp_stat.an.__l12.rk* _Func)
     {
-        cnk(*(int*)_Func, true);
+        cnk((bp_stat.SendManager*)*(int*)_Func, true);
     }
 
     internal static bp_stat.ak.__l2.tb* dbi(bp_stat.ak.__l2.tb* _Val)
@@ -701,7 +696,7 @@ internal unsafe partial class Module1
 
     internal static void ddp(bp_stat.ai.__l5.rl* _Obj)
     {
-        cnk(*(int*)_Obj, false);
+        cnk((bp_stat.SendManager*)*(int*)_Obj, false);
     }
 
     internal static bp_stat.ai.__l5.rl* ddq(bp_stat.ai.__l5.rl* _Arg)
@@ -711,7 +706,7 @@ internal unsafe partial class Module1
 
     internal static void ddr(bp_stat.an.__l12.rk* _Obj)
     {
-        cnk(*(int*)_Obj, true);
+        cnk((bp_stat.SendManager*)*(int*)_Obj, true);
     }
 
     internal static bp_stat.an.__l12.rk* dds(bp_stat.an.__l12.rk* _Arg)
@@ -788,7 +783,7 @@ internal unsafe partial class Module1
         _End = ((byte**)((nint)((ulong)self + 8uL)));
         if (_Newcapacity >= 4096u)
         {
-            _Buy = bom(_Newcapacity);
+            _Buy = AllocateBigBlock(_Newcapacity);
         }
         else
         {
@@ -1051,7 +1046,7 @@ internal unsafe partial class Module1
 
     internal static void dhe(bp_stat.StatImpl* self, std.ea* newReportUrl)
     {
-        cnf(*(int*)((nint)((ulong)self + 36uL)), newReportUrl);
+        SendManagerSetReportUrl((bp_stat.SendManager*)*(int*)((nint)((ulong)self + 36uL)), newReportUrl);
     }
 
     internal static bp_stat.aj.__l2.aag* dhh(bp_stat.aj.__l2.aag* self, bp_stat.StatImpl* _This, int* _Val)

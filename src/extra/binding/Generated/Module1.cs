@@ -762,7 +762,7 @@ internal partial class Module1
     internal unsafe static void DestroyWeakRefEntry(std.acl* self)
     {
         djinni.WeakCsRef* _Other = (djinni.WeakCsRef*)((byte*)self + 4);
-        bdz((ew*)_Other);
+        FreeEwHandle((ew*)_Other);
     }
 
     internal unsafe static std.acm* GetNodeValue(std.ach* self)
@@ -831,7 +831,7 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static bool HasGlobalRef(djinni.eg* self)
     {
-        return bfq((ev*)self) != null;
+        return GetHandleTarget((ev*)self) != null;
     }
 
     internal unsafe static WeakReference LockWeakReference(djinni.eh* self)
@@ -970,7 +970,7 @@ internal partial class Module1
 
     internal unsafe static object GetGlobalRefTarget(djinni.eg* ptr)
     {
-        return bfq((ev*)ptr);
+        return GetHandleTarget((ev*)ptr);
     }
 
     internal unsafe static std.aco* ReturnValue(std.aco* _Val)

@@ -6,43 +6,34 @@ using System.Security;
 
 internal partial class Module1
 {
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void delete(void* p0, uint p1);
-
-	[DllImport("msvcrt.dll", EntryPoint = "memmove", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void* memmove(void* p0, void* p1, uint p2);
-
 	internal static unsafe void buu(cppcli_stat.LoggerCsProxy* self, std.ea* tag, std.ea* msg)
 	{
 		cppcli_stat.Logger logger = Module1.LoggerCsProxyGetThis((lj*)((byte*)self + 12));
-		logger.LogV(Module1.bch(tag), Module1.bch(msg));
+		logger.LogV(Module1.ToManagedString(tag), Module1.ToManagedString(msg));
 	}
 
 	internal static unsafe void buv(cppcli_stat.LoggerCsProxy* self, std.ea* tag, std.ea* msg)
 	{
 		cppcli_stat.Logger logger = Module1.LoggerCsProxyGetThis((lj*)((byte*)self + 12));
-		logger.LogD(Module1.bch(tag), Module1.bch(msg));
+		logger.LogD(Module1.ToManagedString(tag), Module1.ToManagedString(msg));
 	}
 
 	internal static unsafe void buw(cppcli_stat.LoggerCsProxy* self, std.ea* tag, std.ea* msg)
 	{
 		cppcli_stat.Logger logger = Module1.LoggerCsProxyGetThis((lj*)((byte*)self + 12));
-		logger.LogI(Module1.bch(tag), Module1.bch(msg));
+		logger.LogI(Module1.ToManagedString(tag), Module1.ToManagedString(msg));
 	}
 
 	internal static unsafe void bux(cppcli_stat.LoggerCsProxy* self, std.ea* tag, std.ea* msg)
 	{
 		cppcli_stat.Logger logger = Module1.LoggerCsProxyGetThis((lj*)((byte*)self + 12));
-		logger.LogW(Module1.bch(tag), Module1.bch(msg));
+		logger.LogW(Module1.ToManagedString(tag), Module1.ToManagedString(msg));
 	}
 
 	internal static unsafe void buy(cppcli_stat.LoggerCsProxy* self, std.ea* tag, std.ea* msg)
 	{
 		cppcli_stat.Logger logger = Module1.LoggerCsProxyGetThis((lj*)((byte*)self + 12));
-		logger.LogE(Module1.bch(tag), Module1.bch(msg));
+		logger.LogE(Module1.ToManagedString(tag), Module1.ToManagedString(msg));
 	}
 
 	internal static unsafe cppcli_stat.Logger buz(cppcli_stat.LoggerCsProxy* self)
@@ -548,7 +539,7 @@ internal partial class Module1
 		void* result;
 		if (_Count >= 4096U)
 		{
-			result = Module1.bom(_Count);
+			result = Module1.AllocateBigBlock(_Count);
 		}
 		else if (_Count != 0U)
 		{
@@ -895,7 +886,7 @@ internal partial class Module1
 	internal static unsafe void cbr(cppcli_stat.SenderCallbackCsProxy* self, int resCode, int errCode, std.ea* errMsg)
 	{
 		cppcli_stat.SenderCallback senderCallback = Module1.SenderCallbackCsProxyGetThis((nl*)((byte*)self + 12));
-		senderCallback.OnSendFail(resCode, errCode, Module1.bch(errMsg));
+		senderCallback.OnSendFail(resCode, errCode, Module1.ToManagedString(errMsg));
 	}
 
 	internal static unsafe cppcli_stat.SenderCallback cbs(cppcli_stat.SenderCallbackCsProxy* self)
