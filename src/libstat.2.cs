@@ -50,6 +50,154 @@ internal partial class Module1
 		return StringEquals(_Left, _Right);
 	}
 
+	internal static unsafe uint bms(std.ej* _This, uint _For_size)
+	{
+		uint _Old_buckets = *(uint*)((int)(_This) + 28);
+		uint _Req_buckets = HashMinBuckets(_This, _For_size);
+		if (_Req_buckets < 8)
+			_Req_buckets = 8;
+		if (_Old_buckets >= _Req_buckets)
+			return (_Old_buckets);
+		if (_Old_buckets < 512 && _Old_buckets * 8 >= _Req_buckets)
+			return (_Old_buckets * 8);
+		return (_Req_buckets);
+	}
+
+	internal static unsafe void bhn(std.ej* _This, uint _Buckets)
+	{
+		HashForcedRehash(_This, _Buckets, false);
+	}
+
+	internal static unsafe uint dsn(std.act* _This, uint _For_size)
+	{
+		return bms((std.ej*)(_This), _For_size);
+	}
+
+	internal static unsafe void dsm(std.act* _This, uint _Buckets)
+	{
+		HashForcedRehash((std.ej*)(_This), _Buckets, true);
+	}
+
+	internal static unsafe void HashForcedRehash(std.ej* _This, uint _Buckets, bool _Pointer_keys)
+	{
+		uint _Count = 8;
+		int _Head = *(int*)((int)(_This) + 4);
+		int _Node;
+		int _Next;
+		int _Bucket;
+		uint _Hashval;
+
+		while (_Count < _Buckets)
+			_Count <<= 1;
+		BucketVectorAssignGrow((std.er*)((int)(_This) + 12), _Count * 2, _Head);
+		*(int*)((int)(_This) + 24) = (int)(_Count - 1);
+		*(int*)((int)(_This) + 28) = (int)(_Count);
+
+		for (_Node = *(int*)(_Head); _Node != _Head; _Node = _Next)
+		{
+			_Next = *(int*)(_Node);
+			_Hashval = _Pointer_keys ? HashPointerBytes((void**)(_Node + 8)) : HashString((std.ia*)(_This), (std.ea*)(_Node + 8));
+			_Bucket = *(int*)((int)(_This) + 12) + (int)(_Hashval & (_Count - 1)) * 8;
+			if (*(int*)(_Bucket) == _Head)
+				*(int*)(_Bucket) = _Node;
+			else if (*(int*)(*(int*)(_Bucket + 4)) != _Node)
+				ListSplice((std.gs*)(*(int*)(*(int*)(_Bucket + 4))), (std.gs*)(_Node), (std.gs*)(_Next));
+			*(int*)(_Bucket + 4) = _Node;
+		}
+	}
+
+	internal static unsafe void bgp(std.ej* _This, uint _Buckets)
+	{
+		uint _Min_buckets = HashMinBuckets(_This, *(uint*)((int)(_This) + 8));
+		if (_Buckets < _Min_buckets)
+			_Buckets = _Min_buckets;
+		if (_Buckets > *(uint*)((int)(_This) + 28))
+			bhn(_This, _Buckets);
+	}
+
+	internal static unsafe std.ej* bgr(std.ej* _This, std.ej* _Right)
+	{
+		int _Head;
+		int _Node;
+		int _Bucket;
+		uint _Hashval;
+		std.gs* _Newnode;
+
+		*(float*)(_This) = *(float*)(_Right);
+		ListConstruct((std.es*)((int)(_This) + 4), (std.gf*)(_This));
+		_Head = *(int*)((int)(_This) + 4);
+		BucketVectorConstruct((std.er*)((int)(_This) + 12), (std.gf*)(_This));
+		BucketVectorAssignGrow((std.er*)((int)(_This) + 12), BucketVectorSize((std.er*)((int)(_Right) + 12)), _Head);
+		*(int*)((int)(_This) + 24) = *(int*)((int)(_Right) + 24);
+		*(int*)((int)(_This) + 28) = *(int*)((int)(_Right) + 28);
+
+		for (_Node = *(int*)(*(int*)((int)(_Right) + 4)); _Node != *(int*)((int)(_Right) + 4); _Node = *(int*)(_Node))
+		{
+			_Newnode = AllocateNodes((std.gg*)((int)(_This) + 4), 1);
+			der((std.fq*)((int)(_Newnode) + 8), (std.fq*)(_Node + 8));
+			_Hashval = HashString((std.ia*)(_This), (std.ea*)(_Node + 8));
+			_Bucket = *(int*)((int)(_This) + 12) + (int)(_Hashval & *(uint*)((int)(_This) + 24)) * 8;
+			HashInsertNode(_This, _Hashval, (std.gs*)(*(int*)(_Bucket) == _Head ? _Head : *(int*)(*(int*)(_Bucket + 4))), _Newnode);
+		}
+		return _This;
+	}
+
+	internal static unsafe void bih(uint _Target)
+	{
+		ListClear((std.es*)((int)(_Target) + 4));
+		BucketVectorAssignGrow((std.er*)((int)(_Target) + 12), BucketVectorSize((std.er*)((int)(_Target) + 12)), *(int*)((int)(_Target) + 4));
+	}
+
+	internal static unsafe void ListClear(std.es* _This)
+	{
+		int _Head = *(int*)(_This);
+		int _Node;
+		int _Next;
+
+		for (_Node = *(int*)(_Head); _Node != _Head; _Node = _Next)
+		{
+			_Next = *(int*)(_Node);
+			StringTidyDeallocate((std.ea*)(_Node + 32));
+			StringTidyDeallocate((std.ea*)(_Node + 8));
+			DeallocateNode((std.gg*)(_This), (std.gs*)(_Node));
+		}
+		*(int*)(_Head) = _Head;
+		*(int*)(_Head + 4) = _Head;
+		*(int*)((int)(_This) + 4) = 0;
+	}
+
+	internal static unsafe void bfn(std.es* _This)
+	{
+		ListClear(_This);
+		DeallocateNode((std.gg*)(_This), (std.gs*)(*(int*)(_This)));
+	}
+
+	internal static unsafe void BucketVectorAssignGrow(std.er* _This, uint _Cells, int _Val)
+	{
+		int _Bucket;
+
+		if (BucketVectorSize(_This) < _Cells)
+		{
+			bfi(_This);
+			*(int*)(_This) = (int)(AllocateBuckets((std.gd*)(_This), _Cells));
+			*(int*)((int)(_This) + 4) = *(int*)(_This) + (int)(_Cells) * 4;
+			*(int*)((int)(_This) + 8) = *(int*)((int)(_This) + 4);
+		}
+		for (_Bucket = *(int*)(_This); _Bucket != *(int*)((int)(_This) + 4); _Bucket += 4)
+			*(int*)(_Bucket) = _Val;
+	}
+
+	internal static unsafe void bfi(std.er* _This)
+	{
+		if (*(int*)(_This) != 0)
+		{
+			DeallocateBytes((void*)(*(int*)(_This)), (uint)(*(int*)((int)(_This) + 8) - *(int*)(_This)));
+			*(int*)(_This) = 0;
+			*(int*)((int)(_This) + 4) = 0;
+			*(int*)((int)(_This) + 8) = 0;
+		}
+	}
+
 	internal static unsafe uint MaxSize(std.ea* _This)
 	{
 		return 2147483647;
@@ -642,6 +790,20 @@ internal partial class Module1
 	internal static unsafe void Construct(std.gg* _U0, std.fq* _Ptr, std.ea* _Arg1, std.ea* _Arg2)
 	{
 		bre(_Ptr, _Arg1, _Arg2);
+	}
+
+	internal static unsafe std.fq* bre(std.fq* _This, std.ea* _Val1, std.ea* _Val2)
+	{
+		StringTidyInit((std.ea*)(_This));
+		AssignString((std.ea*)(_This), _Val1);
+		StringTidyInit((std.ea*)((int)(_This) + 24));
+		AssignString((std.ea*)((int)(_This) + 24), _Val2);
+		return _This;
+	}
+
+	internal static unsafe std.fq* der(std.fq* _This, std.fq* _Right)
+	{
+		return bre(_This, (std.ea*)(_Right), (std.ea*)((int)(_Right) + 24));
 	}
 
 	internal static unsafe sbyte** Move(sbyte** _Val)

@@ -51,6 +51,23 @@ internal static unsafe void StringResize(std.ea* self, uint _Newsize, sbyte _Ch)
     }
 }
 
+internal static unsafe void bfy(std.ea* self, uint _Count, sbyte _Ch)
+{
+    uint size;
+    sbyte* dest;
+    size = (uint)(*(int*)((byte*)self + 16));
+    if (_Count <= (uint)(*(int*)((byte*)self + 20)) - size)
+    {
+        dest = StringDataAt(self, size);
+        StringSetSize(self, size + _Count);
+    }
+    else
+    {
+        dest = StringGrowBy(self, size, _Count);
+    }
+    day(dest, _Count, &_Ch, (std.fz*)self);
+}
+
 internal static unsafe uint StringSize(std.ea* self)
 {
     return (uint)(*(int*)((byte*)self + 16));
@@ -217,6 +234,11 @@ internal static unsafe void VectorReserve(std.el* self, uint _Newcapacity)
     }
 }
 
+internal static void bgg()
+{
+    throw new InvalidOperationException("vector too long");
+}
+
 internal static unsafe std.el *VectorMoveConstruct(std.el* self, std.el* _Right)
 {
     std.cq* first;
@@ -282,7 +304,7 @@ internal static unsafe uint HashSize(std.ej* self)
 
 internal static unsafe std.fp *HashBegin(std.ej* self, std.fp* result)
 {
-    *(int*)result = *(int*)((byte*)self + 4);
+    *(int*)result = *(int*)(*(int*)((byte*)self + 4));
     return result;
 }
 
@@ -372,6 +394,71 @@ internal static unsafe void StringSetSize(std.ea* self, uint _Newsize)
         data = (sbyte*)(IntPtr)(*(int*)self);
     }
     data[_Newsize] = 0;
+}
+
+internal static unsafe sbyte *StringGrowBy(std.ea* self, uint _Off, uint _Count)
+{
+    uint size;
+    uint oldCapacity;
+    uint capacity;
+    sbyte* old;
+    sbyte* data;
+    size = (uint)(*(int*)((byte*)self + 16));
+    oldCapacity = (uint)(*(int*)((byte*)self + 20));
+    capacity = (size + _Count) | 15u;
+    if (capacity > 2147483647u || oldCapacity > 2147483647u - (oldCapacity >> 1))
+    {
+        capacity = 2147483647u;
+    }
+    else if (capacity < oldCapacity + (oldCapacity >> 1))
+    {
+        capacity = oldCapacity + (oldCapacity >> 1);
+    }
+    data = AllocateChars((std.fz*)self, capacity + 1u);
+    old = StringData(self);
+    memmove(data, old, _Off);
+    memmove(data + _Off + _Count, old + _Off, size - _Off);
+    if (16u <= oldCapacity)
+    {
+        DeallocateBytes(old, oldCapacity + 1u);
+    }
+    *(int*)self = (int)data;
+    *(int*)((byte*)self + 20) = (int)capacity;
+    StringSetSize(self, size + _Count);
+    return data + _Off;
+}
+
+internal static unsafe void cqs(std.ea* self, sbyte* _Ptr, uint _Count)
+{
+    if (_Count <= (uint)(*(int*)((byte*)self + 20)))
+    {
+        memmove(StringData(self), _Ptr, _Count);
+        StringSetSize(self, _Count);
+    }
+    else
+    {
+        *(int*)((byte*)self + 16) = 0;
+        memmove(StringGrowBy(self, 0u, _Count), _Ptr, _Count);
+    }
+}
+
+internal static unsafe std.ea *czy(std.ea* self, uint _Off, sbyte* _Ptr, uint _Count)
+{
+    uint size;
+    sbyte* dest;
+    size = (uint)(*(int*)((byte*)self + 16));
+    if (_Count <= (uint)(*(int*)((byte*)self + 20)) - size)
+    {
+        dest = StringDataAt(self, _Off);
+        memmove(dest + _Count, dest, size - _Off + 1u);
+        *(int*)((byte*)self + 16) = (int)(size + _Count);
+    }
+    else
+    {
+        dest = StringGrowBy(self, _Off, _Count);
+    }
+    memmove(dest, _Ptr, _Count);
+    return self;
 }
 
 internal static unsafe uint StringLength(std.ea* self)
@@ -519,6 +606,37 @@ internal static unsafe void CharAssign(sbyte* _Left, sbyte* _Right)
     *_Left = *_Right;
 }
 
+internal static unsafe sbyte *day(sbyte* _Dest, uint _Count, sbyte* _Val, std.fz* _Al)
+{
+    uint index;
+    for (index = 0u; index < _Count; index++)
+    {
+        _Dest[index] = *_Val;
+    }
+    return _Dest + _Count;
+}
+
+internal static unsafe void dax(std.wi* self, uint _Newsize, sbyte* _Val)
+{
+    sbyte* first;
+    sbyte* data;
+    uint size;
+    uint capacity;
+    first = (sbyte*)(*(int*)self);
+    size = (uint)(*(int*)((byte*)self + 4) - (int)first);
+    capacity = dbw(self, _Newsize);
+    data = AllocateChars((std.fz*)self, capacity);
+    memmove(data, first, size);
+    day(data + size, _Newsize - size, _Val, (std.fz*)self);
+    if (first != null)
+    {
+        DeallocateBytes(first, (uint)(*(int*)((byte*)self + 8) - (int)first));
+    }
+    *(int*)self = (int)data;
+    *(int*)((byte*)self + 4) = (int)(data + _Newsize);
+    *(int*)((byte*)self + 8) = (int)(data + capacity);
+}
+
 internal static unsafe std.fp *IteratorConstruct(std.fp* self, std.gs* _Pnode, std.gt* _Plist)
 {
     *(int*)self = (int)_Pnode;
@@ -565,6 +683,11 @@ internal static unsafe std.cq *AllocatePairs(std.fu* self, uint _Count)
     return (std.cq*)memory;
 }
 
+internal static void bbb()
+{
+    throw new OutOfMemoryException("bad array new length");
+}
+
 internal static unsafe void VectorSwap(std.gv* self, std.gv* _Right)
 {
     std.df* end;
@@ -602,7 +725,7 @@ internal static unsafe uint HashMinBuckets(std.ej* self, uint _For_size)
 
 internal static unsafe std.df *HashBegin(std.ej* self, std.df* result)
 {
-    *(int*)result = *(int*)((byte*)self + 4);
+    *(int*)result = *(int*)(*(int*)((byte*)self + 4));
     return result;
 }
 

@@ -891,6 +891,24 @@ internal partial class Module1
 		Module1.cnq(self, state);
 	}
 
+	internal static unsafe void cnk(bp_stat.SendManager* self, [MarshalAs(UnmanagedType.U1)] bool enabled)
+	{
+		*(int*)((IntPtr)self + 116) = enabled ? 1 : 0;
+	}
+
+	internal static unsafe void cnq(bp_stat.SendManager* self, int state)
+	{
+		int task;
+		if (Module1.SendManagerIsActiveState(self, state))
+		{
+			Module1.dbg(Module1.SendManagerEnableTaskInit((bp_stat.an.__l12.rk*)&task, self));
+		}
+		else
+		{
+			Module1.dbd(Module1.SendManagerDisableTaskInit((bp_stat.ai.__l5.rl*)&task, self));
+		}
+	}
+
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool SendManagerIsActiveState(bp_stat.SendManager* self, int state)
 	{
@@ -1046,6 +1064,16 @@ internal partial class Module1
 	internal static unsafe void DestroyTk(std.tk* self)
 	{
 		Module1.cqo(self);
+	}
+
+	internal static unsafe void cqo(std.tk* self)
+	{
+		int impl = *(int*)((IntPtr)self + 36);
+		if (impl != 0)
+		{
+			((delegate*<int, bool, void>)Module1.VirtualSlot(impl, 4))(impl, impl != (int)self);
+			*(int*)((IntPtr)self + 36) = 0;
+		}
 	}
 
 	internal static unsafe long GetDurationCount(std.chrono.fa* self)

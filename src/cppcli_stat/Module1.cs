@@ -652,6 +652,25 @@ internal partial class Module1
         bfa(@this);
     }
 
+    internal static unsafe void bfa(std.el* @this)
+    {
+        int first;
+        first = *(int*)@this;
+        if (first != 0)
+        {
+            DestroySharedPtrRange((std.cq*)first, (std.cq*)(*(int*)((int)@this + 4)), (std.fu*)@this);
+            DeallocateBytes((void*)first, (uint)(*(int*)((int)@this + 8) - first));
+            *(int*)@this = 0;
+            *(int*)((int)@this + 4) = 0;
+            *(int*)((int)@this + 8) = 0;
+        }
+    }
+
+    internal static unsafe void cpm(std.tg* @this)
+    {
+        bfa((std.el*)@this);
+    }
+
     internal static unsafe List<cppcli_stat.SingleEvent> ToManagedList(std.el* vector)
     {
         std.cq* current;
@@ -702,6 +721,79 @@ internal partial class Module1
         *(int*)value = 0;
         *(int*)((int)value + 4) = 0;
         *(int*)((int)@this + 4) = *(int*)((int)@this + 4) + 8;
+    }
+
+    internal static unsafe void bgj(std.el* @this, uint newCapacity)
+    {
+        int first;
+        int size;
+        int newFirst;
+        first = *(int*)@this;
+        size = *(int*)((int)@this + 4) - first;
+        newFirst = (int)AllocatePairs((std.fu*)@this, newCapacity);
+        memmove((void*)newFirst, (void*)first, (uint)size);
+        if (first != 0)
+        {
+            DeallocateBytes((void*)first, (uint)(*(int*)((int)@this + 8) - first));
+        }
+        *(int*)@this = newFirst;
+        *(int*)((int)@this + 4) = newFirst + size;
+        *(int*)((int)@this + 8) = newFirst + (int)(newCapacity * 8u);
+    }
+
+    internal static unsafe void bjf(std.el* @this, uint where, std.cq* value)
+    {
+        int first;
+        int last;
+        uint size;
+        uint newCapacity;
+        int newFirst;
+        int before;
+        first = *(int*)@this;
+        last = *(int*)((int)@this + 4);
+        size = (uint)(last - first >> 3);
+        if (size == 536870911u)
+        {
+            bgg();
+        }
+        newCapacity = VectorCalculateGrowth(@this, size + 1u);
+        newFirst = (int)AllocatePairs((std.fu*)@this, newCapacity);
+        before = (int)where - first;
+        SharedPtrMoveConstruct((std.cq*)(newFirst + before), value);
+        memmove((void*)newFirst, (void*)first, (uint)before);
+        memmove((void*)(newFirst + before + 8), (void*)where, (uint)(last - (int)where));
+        if (first != 0)
+        {
+            DeallocateBytes((void*)first, (uint)(*(int*)((int)@this + 8) - first));
+        }
+        *(int*)@this = newFirst;
+        *(int*)((int)@this + 4) = newFirst + (last - first) + 8;
+        *(int*)((int)@this + 8) = newFirst + (int)(newCapacity * 8u);
+    }
+
+    internal static unsafe void csq(std.el* @this, uint count, std.cq** first, std.cq** last)
+    {
+        int dest;
+        int src;
+        int rep;
+        if (count != 0u)
+        {
+            dest = (int)AllocatePairs((std.fu*)@this, count);
+            *(int*)@this = dest;
+            *(int*)((int)@this + 8) = dest + (int)(count * 8u);
+            for (src = (int)*first; src != (int)*last; src += 8)
+            {
+                *(int*)dest = *(int*)src;
+                rep = *(int*)(src + 4);
+                *(int*)(dest + 4) = rep;
+                if (rep != 0)
+                {
+                    System.Threading.Interlocked.Increment(ref *(int*)(rep + 4));
+                }
+                dest += 8;
+            }
+            *(int*)((int)@this + 4) = dest;
+        }
     }
 
     internal static unsafe void ReleaseCqPointer(std.cq* @this)

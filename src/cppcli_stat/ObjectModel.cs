@@ -3,7 +3,6 @@
 // of Module1's slot functions, and a virtual call goes through that table. C# objects reach
 // native code as CsProxies made by ToCpp; native objects reach C# as CppProxies that own a
 // 16-byte djinni.cv handle and call through the native vtable.
-using System.Runtime.InteropServices;
 using System.Threading;
 
 internal partial class Module1
@@ -38,6 +37,18 @@ internal partial class Module1
 
     internal static readonly unsafe int StatInfoProviderHandleVtable = MakeVtable((int)(delegate*<djinni.cv.pr*, uint, void*>)&StatInfoProviderHandleDelete);
 
+    internal static readonly unsafe int WyFuncImplVtable = MakeVtable(0, 0, (int)(delegate*<std.wy*, void>)&czg, 0, (int)(delegate*<std.wy*, bool, void>)&czd, (int)(delegate*<std.wy*, void*>)&cze);
+
+    internal static readonly unsafe int WzFuncImplVtable = MakeVtable(0, 0, (int)(delegate*<std.wz*, void>)&czm, 0, (int)(delegate*<std.wz*, bool, void>)&czj, (int)(delegate*<std.wz*, void*>)&czk);
+
+    internal static readonly unsafe int XaFuncImplVtable = MakeVtable((int)(delegate*<std.xa*, void*, std.va*>)&czt, (int)(delegate*<std.xa*, void*, std.va*>)&czu, (int)(delegate*<std.xa*, void>)&czs, 0, (int)(delegate*<std.xa*, bool, void>)&czp, (int)(delegate*<std.xa*, void*>)&czq);
+
+    internal static readonly unsafe int XnFuncImplVtable = MakeVtable(0, 0, (int)(delegate*<std.xn*, int*, int*, std.ea*, void>)&dev, 0, (int)(delegate*<std.xn*, bool, void>)&des, (int)(delegate*<std.xn*, void*>)&det);
+
+    internal static readonly unsafe int XoFuncImplVtable = MakeVtable(0, 0, (int)(delegate*<std.xo*, int*, void>)&dfb, 0, (int)(delegate*<std.xo*, bool, void>)&dey, (int)(delegate*<std.xo*, void*>)&dez);
+
+    internal static readonly unsafe int AawFuncImplVtable = MakeVtable((int)(delegate*<std.aaw*, void*, std.va*>)&CopyPayload, (int)(delegate*<std.aaw*, void*, std.va*>)&MovePayload, 0, 0, (int)(delegate*<std.aaw*, bool, void>)&DeleteThis, (int)(delegate*<std.aaw*, void*>)&GetPayload);
+
     internal static unsafe int MakeVtable(params int[] slots)
     {
         int vtable;
@@ -52,6 +63,15 @@ internal partial class Module1
     internal static unsafe int VirtualSlot(int obj, int slot)
     {
         return *(int*)(*(int*)obj + 4 * slot);
+    }
+
+    internal static unsafe int NewFuncImpl(int vtable, void* payload)
+    {
+        int impl;
+        impl = (int)@new(68u);
+        *(int*)impl = vtable;
+        memmove((void*)(impl + 4), payload, 64u);
+        return impl;
     }
 
     internal static unsafe void bby(uint rep)
@@ -474,10 +494,12 @@ namespace cppcli_stat
             Module1.ToNativeString((std.ea*)args, url);
             MergedEvent.ToCpp((std.cr*)(args + 24), mergedEvent);
             SenderCallback.ToCpp((std.kd*)(args + 32), callback);
-            Module1.byf((std.ef*)(args + 40));
-            Module1.bye((std.ef*)(args + 40), (uint)data.Data.Length);
-            Marshal.Copy(data.Data, 0, (System.IntPtr)(*(int*)(args + 40)), data.Data.Length);
-            *(int*)(args + 44) = *(int*)(args + 40) + data.Data.Length;
+            fixed (byte* bytes = data.Data)
+            {
+                byte* first = bytes;
+                byte* last = bytes + data.Data.Length;
+                Module1.ddz((std.ef*)(args + 40), (uint)data.Data.Length, &first, &last);
+            }
             ((delegate*<int, std.ea*, std.cr*, bp_stat.SendData*, std.kd*, void>)Module1.VirtualSlot(obj, 1))(obj, (std.ea*)args, (std.cr*)(args + 24), (bp_stat.SendData*)(args + 40), (std.kd*)(args + 32));
             Module1.Destroy((bp_stat.SendData*)(args + 40));
             Module1.ReleaseShared((std.kd*)(args + 32));

@@ -541,6 +541,16 @@ internal unsafe partial class Module1
         dcj(self);
     }
 
+    internal static void dcg(std.xi* self)
+    {
+        cqo((std.tk*)self);
+    }
+
+    internal static void dcj(std.xj* self)
+    {
+        cqo((std.tk*)self);
+    }
+
     internal static std.fz* ejm(std.wi* self)
     {
         return (std.fz*)self;
@@ -717,6 +727,22 @@ internal unsafe partial class Module1
     internal static void ddt(bp_stat.ak.__l2.tb* _Obj)
     {
         cnh(_Obj);
+    }
+
+    internal static void cnh(bp_stat.ak.__l2.tb* self)
+    {
+        bp_stat.SendManager* _This;
+        _This = ((bp_stat.SendManager*)(*(int*)self));
+        cnq(_This, *(int*)((nint)((ulong)_This + 120uL)));
+    }
+
+    internal static void cnj(bp_stat.ak.__l2.tb* self)
+    {
+    }
+
+    internal static std.xa* dbk(bp_stat.ak.__l2.tb* _Val)
+    {
+        return ((std.xa*)NewFuncImpl(XaFuncImplVtable, _Val));
     }
 
     internal static bp_stat.ak.__l2.tb* ddu(bp_stat.ak.__l2.tb* _Arg)
@@ -988,6 +1014,18 @@ internal unsafe partial class Module1
     internal static void dfy(bp_stat.am.__l2.se* _Obj, int* _Arg1)
     {
         cnu(_Obj, *_Arg1);
+    }
+
+    internal static void cnu(bp_stat.am.__l2.se* self, int resCode)
+    {
+        SendManagerSetState(((bp_stat.SendManager*)(*(int*)self)), 1);
+    }
+
+    internal static void cnw(bp_stat.am.__l2.tc* self, int resCode, int errCode, std.ea* errMsg)
+    {
+        bp_stat.SendRetryBean* _Bean;
+        _Bean = ((bp_stat.SendRetryBean*)(*(int*)self));
+        *(int*)((nint)((ulong)_Bean + 8uL)) = GetSendRetryBeanValue(_Bean) + 1;
     }
 
     internal static bp_stat.am.__l2.se* dfz(bp_stat.am.__l2.se* _Arg)

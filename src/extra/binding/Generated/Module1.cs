@@ -405,6 +405,20 @@ internal partial class Module1
         *(uint*)((byte*)self + 36) = dmi(_Val);
     }
 
+    internal unsafe static uint dmi(bp_stat.al.__l2.aaj* _Val)
+    {
+        return (uint)dms(_Val);
+    }
+
+    internal unsafe static std.aaw* dms(bp_stat.al.__l2.aaj* _Val)
+    {
+        return (std.aaw*)NewFuncImpl(AawFuncImplVtable, _Val);
+    }
+
+    internal unsafe static void dhd(bp_stat.al.__l2.aaj* self)
+    {
+    }
+
     internal unsafe static bp_stat.aj.__l2.aag* ForwardArg(bp_stat.aj.__l2.aag* _Arg)
     {
         return _Arg;
@@ -443,6 +457,19 @@ internal partial class Module1
     internal unsafe static void DestroyMsgHandler(basex.MsgHandler* _Obj)
     {
         efb(_Obj);
+    }
+
+    internal unsafe static void dli(bp_stat.SendManager* self)
+    {
+        StringTidyDeallocate((std.ea*)((byte*)self + 24));
+    }
+
+    internal unsafe static void dlj(bp_stat.DataPacker* self)
+    {
+    }
+
+    internal unsafe static void efb(basex.MsgHandler* self)
+    {
     }
 
     internal unsafe static void* DeletingDestructor(bp_stat.SendManager* self, uint flags)
@@ -534,6 +561,11 @@ internal partial class Module1
     internal unsafe static void CallStatLoggerWithLogger(bp_stat.StatLogger* _Obj, std.le* self)
     {
         dgg(_Obj, self);
+    }
+
+    internal unsafe static void dgg(bp_stat.StatLogger* self, std.le* _Logger)
+    {
+        eji((std.le*)self, _Logger);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -647,6 +679,16 @@ internal partial class Module1
         }
     }
 
+    internal unsafe static void dnu(std.xj* self, int resCode)
+    {
+        int impl = *(int*)((byte*)self + 36);
+        if (impl == 0)
+        {
+            throw new InvalidOperationException("bad function call");
+        }
+        ((delegate*<int, int*, void>)VirtualSlot(impl, 2))(impl, &resCode);
+    }
+
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static bool HasTarget(std.xd* self)
     {
@@ -757,6 +799,18 @@ internal partial class Module1
     {
         bfs((ew*)self, (ew*)other);
         return self;
+    }
+
+    internal unsafe static ev* bfr(ev* self, ev* other)
+    {
+        FreeEvHandle(self);
+        return CopyHandle(self, other);
+    }
+
+    internal unsafe static ew* bfs(ew* self, ew* other)
+    {
+        FreeEwHandle(self);
+        return WeakHandleCopy(self, other);
     }
 
     internal unsafe static void DestroyWeakRefEntry(std.acl* self)

@@ -317,7 +317,10 @@ internal partial class Module1
 		uint num2 = (uint)(*(int*)((byte*)bytes + 4) - num);
 		byte[] array = new byte[(int)num2];
 		IntPtr source = new IntPtr(num);
-		Marshal.Copy(source, array, 0, (int)num2);
+		if (num2 != 0U)
+		{
+			Marshal.Copy(source, array, 0, (int)num2);
+		}
 		return array;
 	}
 
@@ -452,6 +455,25 @@ internal partial class Module1
 		}
 	}
 
+	internal static void byl()
+	{
+		throw new InvalidOperationException("vector too long");
+	}
+
+	internal static unsafe void byo(std.ef* self, uint _Newcapacity)
+	{
+		int first = *(int*)self;
+		byte* newvec = Module1.byr((std.ex*)self, _Newcapacity);
+		byte* last = Module1.cal((byte*)first, (byte*)(*(int*)((byte*)self + 4)), newvec);
+		if (first != 0)
+		{
+			Module1.DeallocateBytes((void*)first, (uint)(*(int*)((byte*)self + 8) - first));
+		}
+		*(int*)self = (int)newvec;
+		*(int*)((byte*)self + 4) = (int)last;
+		*(int*)((byte*)self + 8) = (int)(newvec + _Newcapacity);
+	}
+
 	internal static unsafe std.ef* ejc(std.ef* self, std.ef* _Right)
 	{
 		byte* end = (byte*)(*(int*)((byte*)_Right + 8));
@@ -472,6 +494,24 @@ internal partial class Module1
 		*(int*)((byte*)self + 4) = 0;
 		*(int*)((byte*)self + 8) = 0;
 		return self;
+	}
+
+	internal static unsafe void bst(std.ef* self)
+	{
+		int first = *(int*)self;
+		if (first != 0)
+		{
+			Module1.DeallocateBytes((void*)first, (uint)(*(int*)((byte*)self + 8) - first));
+			*(int*)self = 0;
+			*(int*)((byte*)self + 4) = 0;
+			*(int*)((byte*)self + 8) = 0;
+		}
+	}
+
+	internal static unsafe void ddz(std.ef* self, uint _Count, byte** _First, byte** _Last)
+	{
+		Module1.ded(self, _Count);
+		*(int*)((byte*)self + 4) = (int)Module1.cal((byte*)(*(int*)_First), (byte*)(*(int*)_Last), (byte*)(*(int*)self));
 	}
 
 	internal static unsafe void* byg(djinni.cv.ma* self, uint _Flags)
