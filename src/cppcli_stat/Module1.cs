@@ -83,7 +83,7 @@ internal partial class Module1
     [MethodImpl(MethodImplOptions.Unmanaged)]
     internal static extern void _invalid_parameter_noinfo_noreturn();
 
-    [DllImportAttribute("ucrtbased.dll", EntryPoint = "WideCharToMultiByte", CallingConvention = CallingConvention.StdCall, CharSet = CharSet.Ansi, ExactSpelling = false, SetLastError = true)]
+    [DllImportAttribute("KERNEL32.dll", EntryPoint = "WideCharToMultiByte", CallingConvention = CallingConvention.StdCall, CharSet = CharSet.Ansi, ExactSpelling = false, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity()]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     internal static extern unsafe int WideCharToMultiByte(uint p0, uint p1, char* p2, int p3, sbyte* p4, int p5, sbyte* p6, int* p7);
@@ -256,21 +256,21 @@ internal partial class Module1
 
     /// Return Type: void
     ///p0: RTL_CRITICAL_SECTION*
-    [DllImportAttribute("ucrtbased.dll", EntryPoint = "InitializeCriticalSection", CallingConvention = CallingConvention.StdCall, CharSet = CharSet.Ansi, ExactSpelling = false, SetLastError = true)]
+    [DllImportAttribute("KERNEL32.dll", EntryPoint = "InitializeCriticalSection", CallingConvention = CallingConvention.StdCall, CharSet = CharSet.Ansi, ExactSpelling = false, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity()]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     internal static extern unsafe void InitializeCriticalSection(_RTL_CRITICAL_SECTION* p0);
 
     /// Return Type: void
     ///p0: RTL_CRITICAL_SECTION*
-    [DllImportAttribute("ucrtbased.dll", EntryPoint = "LeaveCriticalSection", CallingConvention = CallingConvention.StdCall, CharSet = CharSet.Ansi, ExactSpelling = false, SetLastError = true)]
+    [DllImportAttribute("KERNEL32.dll", EntryPoint = "LeaveCriticalSection", CallingConvention = CallingConvention.StdCall, CharSet = CharSet.Ansi, ExactSpelling = false, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity()]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     internal static extern unsafe void LeaveCriticalSection(_RTL_CRITICAL_SECTION* p0);
 
     /// Return Type: void
     ///p0: RTL_CRITICAL_SECTION*
-    [DllImportAttribute("ucrtbased.dll", EntryPoint = "EnterCriticalSection", CallingConvention = CallingConvention.StdCall, CharSet = CharSet.Ansi, ExactSpelling = false, SetLastError = true)]
+    [DllImportAttribute("KERNEL32.dll", EntryPoint = "EnterCriticalSection", CallingConvention = CallingConvention.StdCall, CharSet = CharSet.Ansi, ExactSpelling = false, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity()]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     internal static extern unsafe void EnterCriticalSection(_RTL_CRITICAL_SECTION* p0);
@@ -282,7 +282,7 @@ internal partial class Module1
     ///p3: int
     ///p4: wchar_t*
     ///p5: int
-    [DllImportAttribute("ucrtbased.dll", EntryPoint = "MultiByteToWideChar", CallingConvention = CallingConvention.StdCall, CharSet = CharSet.Ansi, ExactSpelling = false, SetLastError = true)]
+    [DllImportAttribute("KERNEL32.dll", EntryPoint = "MultiByteToWideChar", CallingConvention = CallingConvention.StdCall, CharSet = CharSet.Ansi, ExactSpelling = false, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity()]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     internal static extern unsafe int MultiByteToWideChar(uint p0, uint p1, sbyte* p2, int p3, char* p4, int p5);
