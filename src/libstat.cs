@@ -9,24 +9,24 @@ internal static unsafe sbyte *CharBufferRelease(msclr.interop.details.fd* self)
     int buffer;
     buffer = *(int*)self;
     *(int*)self = 0;
-    return (sbyte*)(IntPtr)buffer;
+    return (sbyte*)buffer;
 }
 
 internal static unsafe sbyte *CharBufferGet(msclr.interop.details.fd* self)
 {
-    return (sbyte*)(IntPtr)(*(int*)self);
+    return (sbyte*)(*(int*)self);
 }
 
 internal static unsafe void CharBufferDestroy(msclr.interop.details.fd* self)
 {
     {
-        eew((void*)(IntPtr)(*(int*)self));
+        eew((void*)(*(int*)self));
     }
 }
 
 internal static unsafe msclr.interop.details.fd* CharBufferConstruct(msclr.interop.details.fd* self, uint _size)
 {
-    *(int*)self = (int)(IntPtr)eeu(_size);
+    *(int*)self = (int)eeu(_size);
     return self;
 }
 
@@ -41,7 +41,7 @@ internal static unsafe void StringResize(std.ea* self, uint _Newsize, sbyte _Ch)
         data = (sbyte*)self;
         if (16u <= (uint)(*(int*)((byte*)self + 20)))
         {
-            data = (sbyte*)(IntPtr)(*(int*)self);
+            data = (sbyte*)(*(int*)self);
         }
         data[_Newsize] = 0;
     }
@@ -79,7 +79,7 @@ internal static unsafe sbyte *StringCStr(std.ea* self)
     data = (sbyte*)self;
     if (16u <= (uint)(*(int*)((byte*)self + 20)))
     {
-        data = (sbyte*)(IntPtr)(*(int*)self);
+        data = (sbyte*)(*(int*)self);
     }
     return data;
 }
@@ -90,7 +90,7 @@ internal static unsafe sbyte *StringData(std.ea* self)
     data = (sbyte*)self;
     if (16u <= (uint)(*(int*)((byte*)self + 20)))
     {
-        data = (sbyte*)(IntPtr)(*(int*)self);
+        data = (sbyte*)(*(int*)self);
     }
     return data;
 }
@@ -101,7 +101,7 @@ internal static unsafe sbyte *StringDataAt(std.ea* self, uint _Off)
     data = (sbyte*)self;
     if (16u <= (uint)(*(int*)((byte*)self + 20)))
     {
-        data = (sbyte*)(IntPtr)(*(int*)self);
+        data = (sbyte*)(*(int*)self);
     }
     return data + _Off;
 }
@@ -379,7 +379,7 @@ internal static unsafe void StringTidyDeallocate(std.ea* self)
     capacity = (uint)(*(int*)((byte*)self + 20));
     if (16u <= capacity)
     {
-        DeallocateBytes((void*)(IntPtr)(*(int*)self), capacity + 1u);
+        DeallocateBytes((void*)(*(int*)self), capacity + 1u);
     }
     StringTidyInit(self);
 }
@@ -391,7 +391,7 @@ internal static unsafe void StringSetSize(std.ea* self, uint _Newsize)
     data = (sbyte*)self;
     if (16u <= (uint)(*(int*)((byte*)self + 20)))
     {
-        data = (sbyte*)(IntPtr)(*(int*)self);
+        data = (sbyte*)(*(int*)self);
     }
     data[_Newsize] = 0;
 }
@@ -476,7 +476,7 @@ internal static unsafe sbyte *StringValPtr(std.fo* self)
     data = (sbyte*)self;
     if (16u <= (uint)(*(int*)((byte*)self + 20)))
     {
-        data = (sbyte*)(IntPtr)(*(int*)self);
+        data = (sbyte*)(*(int*)self);
     }
     return data;
 }
@@ -487,7 +487,7 @@ internal static unsafe sbyte *StringValConstPtr(std.fo* self)
     data = (sbyte*)self;
     if (16u <= (uint)(*(int*)((byte*)self + 20)))
     {
-        data = (sbyte*)(IntPtr)(*(int*)self);
+        data = (sbyte*)(*(int*)self);
     }
     return data;
 }

@@ -4,7 +4,7 @@ using System.Threading;
 using cppcli_stat;
 using Xunit;
 
-// Job 5: managed handles. Job 6: C# objects called by native code through CsProxy vtables.
+// Managed handles, and C# objects called by native code through CsProxy vtables.
 public unsafe class CsProxyTests
 {
     sealed class Log : Logger

@@ -10,9 +10,9 @@ internal partial class Module1
 	internal static unsafe std.nk* SenderCallbackPtrMove(std.nk* self, std.nk* _Right)
 	{
 		*(int*)self = *(int*)_Right;
-		*(int*)((IntPtr)self + 4) = *(int*)((IntPtr)_Right + 4);
+		*(int*)((byte*)self + 4) = *(int*)((byte*)_Right + 4);
 		*(int*)_Right = 0;
-		*(int*)((IntPtr)_Right + 4) = 0;
+		*(int*)((byte*)_Right + 4) = 0;
 		return self;
 	}
 
@@ -24,32 +24,32 @@ internal partial class Module1
 	internal static unsafe void SenderCallbackPtrSet(std.nk* self, cppcli_stat.SenderCallbackCsProxy* _Px, std._Ref_count_base* _Rx)
 	{
 		*(int*)self = (int)_Px;
-		*(int*)((IntPtr)self + 4) = (int)_Rx;
+		*(int*)((byte*)self + 4) = (int)_Rx;
 	}
 
 	internal static unsafe void SharedPtrBaseMoveFromSenderCallback(std.ih* self, std.nn* _Right)
 	{
 		*(int*)self = *(int*)_Right;
-		*(int*)((IntPtr)self + 4) = *(int*)((IntPtr)_Right + 4);
+		*(int*)((byte*)self + 4) = *(int*)((byte*)_Right + 4);
 		*(int*)_Right = 0;
-		*(int*)((IntPtr)_Right + 4) = 0;
+		*(int*)((byte*)_Right + 4) = 0;
 	}
 
 	internal static unsafe std.nk* SenderCallbackPtrAlias(std.nk* self, std.hw* _Right, cppcli_stat.SenderCallbackCsProxy* _Px)
 	{
 		*(int*)self = (int)_Px;
-		*(int*)((IntPtr)self + 4) = *(int*)((IntPtr)_Right + 4);
+		*(int*)((byte*)self + 4) = *(int*)((byte*)_Right + 4);
 		*(int*)_Right = 0;
-		*(int*)((IntPtr)_Right + 4) = 0;
+		*(int*)((byte*)_Right + 4) = 0;
 		return self;
 	}
 
 	internal static unsafe void SenderCallbackPtrBaseMove(std.nn* self, std.nn* _Right)
 	{
 		*(int*)self = *(int*)_Right;
-		*(int*)((IntPtr)self + 4) = *(int*)((IntPtr)_Right + 4);
+		*(int*)((byte*)self + 4) = *(int*)((byte*)_Right + 4);
 		*(int*)_Right = 0;
-		*(int*)((IntPtr)_Right + 4) = 0;
+		*(int*)((byte*)_Right + 4) = 0;
 	}
 
 	internal static unsafe void SenderCallbackProxyConstruct(cppcli_stat.SenderCallbackCsProxy* _Obj, djinni.eg* self)
@@ -60,9 +60,9 @@ internal partial class Module1
 	internal static unsafe void SenderCallbackPtrBaseAlias(std.nn* self, std.hw* _Other, cppcli_stat.SenderCallbackCsProxy* _Px)
 	{
 		*(int*)self = (int)_Px;
-		*(int*)((IntPtr)self + 4) = *(int*)((IntPtr)_Other + 4);
+		*(int*)((byte*)self + 4) = *(int*)((byte*)_Other + 4);
 		*(int*)_Other = 0;
-		*(int*)((IntPtr)_Other + 4) = 0;
+		*(int*)((byte*)_Other + 4) = 0;
 	}
 
 	internal static unsafe void* SenderCallbackProxyVoidify(cppcli_stat.SenderCallbackCsProxy* _It)
@@ -81,7 +81,7 @@ internal partial class Module1
 
 	internal static unsafe cppcli_stat.SingleEvent SingleEventProxyGetTarget(cppcli_stat.SingleEventCsProxy* self)
 	{
-		return Module1.SingleEventRootTarget((oi*)((IntPtr)self + 12));
+		return Module1.SingleEventRootTarget((oi*)((byte*)self + 12));
 	}
 
 	internal static unsafe void SingleEventRefDestroy(djinni.og* self)
@@ -97,7 +97,7 @@ internal partial class Module1
 
 	internal static unsafe void SingleEventProxyPtrRelease(std.oh* self)
 	{
-		uint controlBlock = (uint)(*(int*)((IntPtr)self + 4));
+		uint controlBlock = (uint)(*(int*)((byte*)self + 4));
 		if (controlBlock != 0U)
 		{
 			Module1.bby(controlBlock);
@@ -135,7 +135,7 @@ internal partial class Module1
 
 	internal static unsafe djinni.og* SingleEventRefOf(djinni.eo.oj* self)
 	{
-		return (djinni.og*)((IntPtr)self + 8);
+		return (djinni.og*)((byte*)self + 8);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -156,7 +156,7 @@ internal partial class Module1
 	internal static unsafe std.cq* SingleEventPtrInitNull(std.cq* self, void* nullValue)
 	{
 		*(int*)self = 0;
-		*(int*)((IntPtr)self + 4) = 0;
+		*(int*)((byte*)self + 4) = 0;
 		return self;
 	}
 
@@ -167,7 +167,7 @@ internal partial class Module1
 
 	internal static unsafe std.cq* SingleEventHandlePtr(djinni.cv.oe* self)
 	{
-		return (std.cq*)((IntPtr)self + 8);
+		return (std.cq*)((byte*)self + 8);
 	}
 
 	internal static unsafe void* SingleEventHandleDelete(djinni.cv.oe* self, uint flags)
@@ -182,7 +182,7 @@ internal partial class Module1
 
 	internal static unsafe void SingleEventBasePtrRelease(std.ok* self)
 	{
-		uint controlBlock = (uint)(*(int*)((IntPtr)self + 4));
+		uint controlBlock = (uint)(*(int*)((byte*)self + 4));
 		if (controlBlock != 0U)
 		{
 			Module1.bby(controlBlock);
@@ -230,9 +230,9 @@ internal partial class Module1
 	internal static unsafe std.cq* SingleEventPtrMoveFromProxy(std.cq* self, std.oh* _Right)
 	{
 		*(int*)self = *(int*)_Right;
-		*(int*)((IntPtr)self + 4) = *(int*)((IntPtr)_Right + 4);
+		*(int*)((byte*)self + 4) = *(int*)((byte*)_Right + 4);
 		*(int*)_Right = 0;
-		*(int*)((IntPtr)_Right + 4) = 0;
+		*(int*)((byte*)_Right + 4) = 0;
 		return self;
 	}
 
@@ -264,9 +264,9 @@ internal partial class Module1
 	internal static unsafe std.hw* SharedHandleMoveFromSingleEventProxy(std.hw* self, std.oh* _Right)
 	{
 		*(int*)self = *(int*)_Right;
-		*(int*)((IntPtr)self + 4) = *(int*)((IntPtr)_Right + 4);
+		*(int*)((byte*)self + 4) = *(int*)((byte*)_Right + 4);
 		*(int*)_Right = 0;
-		*(int*)((IntPtr)_Right + 4) = 0;
+		*(int*)((byte*)_Right + 4) = 0;
 		return self;
 	}
 
@@ -278,31 +278,31 @@ internal partial class Module1
 	internal static unsafe void SingleEventHolderMove(std.fv* self, std.ok* _Right)
 	{
 		*(int*)self = *(int*)_Right;
-		*(int*)((IntPtr)self + 4) = *(int*)((IntPtr)_Right + 4);
+		*(int*)((byte*)self + 4) = *(int*)((byte*)_Right + 4);
 		*(int*)_Right = 0;
-		*(int*)((IntPtr)_Right + 4) = 0;
+		*(int*)((byte*)_Right + 4) = 0;
 	}
 
 	internal static unsafe std.oh* SingleEventProxyPtrInit(std.oh* self)
 	{
 		*(int*)self = 0;
-		*(int*)((IntPtr)self + 4) = 0;
+		*(int*)((byte*)self + 4) = 0;
 		return self;
 	}
 
 	internal static unsafe std.ok* SingleEventBasePtrInit(std.ok* self)
 	{
 		*(int*)self = 0;
-		*(int*)((IntPtr)self + 4) = 0;
+		*(int*)((byte*)self + 4) = 0;
 		return self;
 	}
 
 	internal static unsafe std.oh* SingleEventProxyPtrInit(std.oh* self, std.oh* _Right)
 	{
 		*(int*)self = *(int*)_Right;
-		*(int*)((IntPtr)self + 4) = *(int*)((IntPtr)_Right + 4);
+		*(int*)((byte*)self + 4) = *(int*)((byte*)_Right + 4);
 		*(int*)_Right = 0;
-		*(int*)((IntPtr)_Right + 4) = 0;
+		*(int*)((byte*)_Right + 4) = 0;
 		return self;
 	}
 
@@ -314,32 +314,32 @@ internal partial class Module1
 	internal static unsafe void SingleEventProxyPtrSet(std.oh* self, cppcli_stat.SingleEventCsProxy* _Px, std._Ref_count_base* _Rx)
 	{
 		*(int*)self = (int)_Px;
-		*(int*)((IntPtr)self + 4) = (int)_Rx;
+		*(int*)((byte*)self + 4) = (int)_Rx;
 	}
 
 	internal static unsafe void SharedPtrBaseMoveFromSingleEvent(std.ih* self, std.ok* _Right)
 	{
 		*(int*)self = *(int*)_Right;
-		*(int*)((IntPtr)self + 4) = *(int*)((IntPtr)_Right + 4);
+		*(int*)((byte*)self + 4) = *(int*)((byte*)_Right + 4);
 		*(int*)_Right = 0;
-		*(int*)((IntPtr)_Right + 4) = 0;
+		*(int*)((byte*)_Right + 4) = 0;
 	}
 
 	internal static unsafe std.oh* SingleEventProxyPtrAlias(std.oh* self, std.hw* _Right, cppcli_stat.SingleEventCsProxy* _Px)
 	{
 		*(int*)self = (int)_Px;
-		*(int*)((IntPtr)self + 4) = *(int*)((IntPtr)_Right + 4);
+		*(int*)((byte*)self + 4) = *(int*)((byte*)_Right + 4);
 		*(int*)_Right = 0;
-		*(int*)((IntPtr)_Right + 4) = 0;
+		*(int*)((byte*)_Right + 4) = 0;
 		return self;
 	}
 
 	internal static unsafe void SingleEventBasePtrMove(std.ok* self, std.ok* _Right)
 	{
 		*(int*)self = *(int*)_Right;
-		*(int*)((IntPtr)self + 4) = *(int*)((IntPtr)_Right + 4);
+		*(int*)((byte*)self + 4) = *(int*)((byte*)_Right + 4);
 		*(int*)_Right = 0;
-		*(int*)((IntPtr)_Right + 4) = 0;
+		*(int*)((byte*)_Right + 4) = 0;
 	}
 
 	internal static unsafe void SingleEventProxyConstruct(cppcli_stat.SingleEventCsProxy* _Obj, djinni.eg* self)
@@ -350,9 +350,9 @@ internal partial class Module1
 	internal static unsafe void SingleEventBasePtrAlias(std.ok* self, std.hw* _Other, cppcli_stat.SingleEventCsProxy* _Px)
 	{
 		*(int*)self = (int)_Px;
-		*(int*)((IntPtr)self + 4) = *(int*)((IntPtr)_Other + 4);
+		*(int*)((byte*)self + 4) = *(int*)((byte*)_Other + 4);
 		*(int*)_Other = 0;
-		*(int*)((IntPtr)_Other + 4) = 0;
+		*(int*)((byte*)_Other + 4) = 0;
 	}
 
 	internal static unsafe void* SingleEventProxyVoidify(cppcli_stat.SingleEventCsProxy* _It)
@@ -373,7 +373,7 @@ internal partial class Module1
 
 	internal static unsafe std.oz* StatHandlePtr(djinni.cv.pb* self)
 	{
-		return (std.oz*)((IntPtr)self + 8);
+		return (std.oz*)((byte*)self + 8);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -393,7 +393,7 @@ internal partial class Module1
 
 	internal static unsafe void StatPtrRelease(std.oz* self)
 	{
-		uint controlBlock = (uint)(*(int*)((IntPtr)self + 4));
+		uint controlBlock = (uint)(*(int*)((byte*)self + 4));
 		if (controlBlock != 0U)
 		{
 			Module1.bby(controlBlock);
@@ -403,14 +403,14 @@ internal partial class Module1
 	internal static unsafe std.oz* StatPtrInitNull(std.oz* self, void* nullValue)
 	{
 		*(int*)self = 0;
-		*(int*)((IntPtr)self + 4) = 0;
+		*(int*)((byte*)self + 4) = 0;
 		return self;
 	}
 
 	internal static unsafe std.pg* StatBasePtrInit(std.pg* self)
 	{
 		*(int*)self = 0;
-		*(int*)((IntPtr)self + 4) = 0;
+		*(int*)((byte*)self + 4) = 0;
 		return self;
 	}
 
@@ -426,7 +426,7 @@ internal partial class Module1
 
 	internal static unsafe void StatBasePtrRelease(std.pg* self)
 	{
-		uint controlBlock = (uint)(*(int*)((IntPtr)self + 4));
+		uint controlBlock = (uint)(*(int*)((byte*)self + 4));
 		if (controlBlock != 0U)
 		{
 			Module1.bby(controlBlock);
@@ -469,52 +469,52 @@ internal partial class Module1
 
 	internal static unsafe int StatInfoProviderGetUid(cppcli_stat.StatInfoProviderCsProxy* self)
 	{
-		return Module1.StatInfoProviderRootTarget((qc*)((IntPtr)self + 12)).GetUid();
+		return Module1.StatInfoProviderRootTarget((qc*)((byte*)self + 12)).GetUid();
 	}
 
 	internal static unsafe int StatInfoProviderGetLatitude(cppcli_stat.StatInfoProviderCsProxy* self)
 	{
-		return Module1.StatInfoProviderRootTarget((qc*)((IntPtr)self + 12)).GetLatitude();
+		return Module1.StatInfoProviderRootTarget((qc*)((byte*)self + 12)).GetLatitude();
 	}
 
 	internal static unsafe int StatInfoProviderGetLongitude(cppcli_stat.StatInfoProviderCsProxy* self)
 	{
-		return Module1.StatInfoProviderRootTarget((qc*)((IntPtr)self + 12)).GetLongitude();
+		return Module1.StatInfoProviderRootTarget((qc*)((byte*)self + 12)).GetLongitude();
 	}
 
 	internal static unsafe int StatInfoProviderGetClientIP(cppcli_stat.StatInfoProviderCsProxy* self)
 	{
-		return Module1.StatInfoProviderRootTarget((qc*)((IntPtr)self + 12)).GetClientIP();
+		return Module1.StatInfoProviderRootTarget((qc*)((byte*)self + 12)).GetClientIP();
 	}
 
 	internal static unsafe long StatInfoProviderGetAdjustedTs(cppcli_stat.StatInfoProviderCsProxy* self)
 	{
-		return Module1.StatInfoProviderRootTarget((qc*)((IntPtr)self + 12)).GetAdjustedTs();
+		return Module1.StatInfoProviderRootTarget((qc*)((byte*)self + 12)).GetAdjustedTs();
 	}
 
 	internal static unsafe int StatInfoProviderGetLinkdState(cppcli_stat.StatInfoProviderCsProxy* self)
 	{
-		return Module1.StatInfoProviderRootTarget((qc*)((IntPtr)self + 12)).GetLinkdState();
+		return Module1.StatInfoProviderRootTarget((qc*)((byte*)self + 12)).GetLinkdState();
 	}
 
 	internal static unsafe int StatInfoProviderGetLoginState(cppcli_stat.StatInfoProviderCsProxy* self)
 	{
-		return Module1.StatInfoProviderRootTarget((qc*)((IntPtr)self + 12)).GetLoginState();
+		return Module1.StatInfoProviderRootTarget((qc*)((byte*)self + 12)).GetLoginState();
 	}
 
 	internal static unsafe long StatInfoProviderGetUid64(cppcli_stat.StatInfoProviderCsProxy* self)
 	{
-		return Module1.StatInfoProviderRootTarget((qc*)((IntPtr)self + 12)).GetUid64();
+		return Module1.StatInfoProviderRootTarget((qc*)((byte*)self + 12)).GetUid64();
 	}
 
 	internal static unsafe int StatInfoProviderGetVersionCode(cppcli_stat.StatInfoProviderCsProxy* self)
 	{
-		return Module1.StatInfoProviderRootTarget((qc*)((IntPtr)self + 12)).GetVersionCode();
+		return Module1.StatInfoProviderRootTarget((qc*)((byte*)self + 12)).GetVersionCode();
 	}
 
 	internal static unsafe cppcli_stat.StatInfoProvider StatInfoProviderProxyGetTarget(cppcli_stat.StatInfoProviderCsProxy* self)
 	{
-		return Module1.StatInfoProviderRootTarget((qc*)((IntPtr)self + 12));
+		return Module1.StatInfoProviderRootTarget((qc*)((byte*)self + 12));
 	}
 
 	internal static unsafe void StatInfoProviderRefDestroy(djinni.qa* self)
@@ -530,7 +530,7 @@ internal partial class Module1
 
 	internal static unsafe void StatInfoProviderProxyPtrRelease(std.qb* self)
 	{
-		uint controlBlock = (uint)(*(int*)((IntPtr)self + 4));
+		uint controlBlock = (uint)(*(int*)((byte*)self + 4));
 		if (controlBlock != 0U)
 		{
 			Module1.bby(controlBlock);
@@ -568,7 +568,7 @@ internal partial class Module1
 
 	internal static unsafe djinni.qa* StatInfoProviderRefOf(djinni.eo.qd* self)
 	{
-		return (djinni.qa*)((IntPtr)self + 8);
+		return (djinni.qa*)((byte*)self + 8);
 	}
 
 	internal static long PassInt64(long x)
@@ -599,14 +599,14 @@ internal partial class Module1
 	internal static unsafe std.ct* StatInfoProviderPtrInitNull(std.ct* self, void* nullValue)
 	{
 		*(int*)self = 0;
-		*(int*)((IntPtr)self + 4) = 0;
+		*(int*)((byte*)self + 4) = 0;
 		return self;
 	}
 
 	internal static unsafe std.fw* StatInfoProviderHolderInit(std.fw* self)
 	{
 		*(int*)self = 0;
-		*(int*)((IntPtr)self + 4) = 0;
+		*(int*)((byte*)self + 4) = 0;
 		return self;
 	}
 
@@ -617,7 +617,7 @@ internal partial class Module1
 
 	internal static unsafe std.ct* StatInfoProviderHandlePtr(djinni.cv.pr* self)
 	{
-		return (std.ct*)((IntPtr)self + 8);
+		return (std.ct*)((byte*)self + 8);
 	}
 
 	internal static unsafe void* StatInfoProviderHandleDelete(djinni.cv.pr* self, uint flags)
@@ -632,7 +632,7 @@ internal partial class Module1
 
 	internal static unsafe void StatInfoProviderBasePtrRelease(std.qf* self)
 	{
-		uint controlBlock = (uint)(*(int*)((IntPtr)self + 4));
+		uint controlBlock = (uint)(*(int*)((byte*)self + 4));
 		if (controlBlock != 0U)
 		{
 			Module1.bby(controlBlock);
@@ -680,9 +680,9 @@ internal partial class Module1
 	internal static unsafe std.ct* StatInfoProviderPtrMoveFromProxy(std.ct* self, std.qb* _Right)
 	{
 		*(int*)self = *(int*)_Right;
-		*(int*)((IntPtr)self + 4) = *(int*)((IntPtr)_Right + 4);
+		*(int*)((byte*)self + 4) = *(int*)((byte*)_Right + 4);
 		*(int*)_Right = 0;
-		*(int*)((IntPtr)_Right + 4) = 0;
+		*(int*)((byte*)_Right + 4) = 0;
 		return self;
 	}
 
@@ -714,9 +714,9 @@ internal partial class Module1
 	internal static unsafe std.hw* SharedHandleMoveFromStatInfoProviderProxy(std.hw* self, std.qb* _Right)
 	{
 		*(int*)self = *(int*)_Right;
-		*(int*)((IntPtr)self + 4) = *(int*)((IntPtr)_Right + 4);
+		*(int*)((byte*)self + 4) = *(int*)((byte*)_Right + 4);
 		*(int*)_Right = 0;
-		*(int*)((IntPtr)_Right + 4) = 0;
+		*(int*)((byte*)_Right + 4) = 0;
 		return self;
 	}
 
@@ -728,31 +728,31 @@ internal partial class Module1
 	internal static unsafe void StatInfoProviderHolderMove(std.fw* self, std.qf* _Right)
 	{
 		*(int*)self = *(int*)_Right;
-		*(int*)((IntPtr)self + 4) = *(int*)((IntPtr)_Right + 4);
+		*(int*)((byte*)self + 4) = *(int*)((byte*)_Right + 4);
 		*(int*)_Right = 0;
-		*(int*)((IntPtr)_Right + 4) = 0;
+		*(int*)((byte*)_Right + 4) = 0;
 	}
 
 	internal static unsafe std.qb* StatInfoProviderProxyPtrInit(std.qb* self)
 	{
 		*(int*)self = 0;
-		*(int*)((IntPtr)self + 4) = 0;
+		*(int*)((byte*)self + 4) = 0;
 		return self;
 	}
 
 	internal static unsafe std.qf* StatInfoProviderBasePtrInit(std.qf* self)
 	{
 		*(int*)self = 0;
-		*(int*)((IntPtr)self + 4) = 0;
+		*(int*)((byte*)self + 4) = 0;
 		return self;
 	}
 
 	internal static unsafe std.qb* StatInfoProviderProxyPtrInit(std.qb* self, std.qb* _Right)
 	{
 		*(int*)self = *(int*)_Right;
-		*(int*)((IntPtr)self + 4) = *(int*)((IntPtr)_Right + 4);
+		*(int*)((byte*)self + 4) = *(int*)((byte*)_Right + 4);
 		*(int*)_Right = 0;
-		*(int*)((IntPtr)_Right + 4) = 0;
+		*(int*)((byte*)_Right + 4) = 0;
 		return self;
 	}
 
@@ -764,32 +764,32 @@ internal partial class Module1
 	internal static unsafe void StatInfoProviderProxyPtrSet(std.qb* self, cppcli_stat.StatInfoProviderCsProxy* _Px, std._Ref_count_base* _Rx)
 	{
 		*(int*)self = (int)_Px;
-		*(int*)((IntPtr)self + 4) = (int)_Rx;
+		*(int*)((byte*)self + 4) = (int)_Rx;
 	}
 
 	internal static unsafe void SharedPtrBaseMoveFromStatInfoProvider(std.ih* self, std.qf* _Right)
 	{
 		*(int*)self = *(int*)_Right;
-		*(int*)((IntPtr)self + 4) = *(int*)((IntPtr)_Right + 4);
+		*(int*)((byte*)self + 4) = *(int*)((byte*)_Right + 4);
 		*(int*)_Right = 0;
-		*(int*)((IntPtr)_Right + 4) = 0;
+		*(int*)((byte*)_Right + 4) = 0;
 	}
 
 	internal static unsafe std.qb* StatInfoProviderProxyPtrAlias(std.qb* self, std.hw* _Right, cppcli_stat.StatInfoProviderCsProxy* _Px)
 	{
 		*(int*)self = (int)_Px;
-		*(int*)((IntPtr)self + 4) = *(int*)((IntPtr)_Right + 4);
+		*(int*)((byte*)self + 4) = *(int*)((byte*)_Right + 4);
 		*(int*)_Right = 0;
-		*(int*)((IntPtr)_Right + 4) = 0;
+		*(int*)((byte*)_Right + 4) = 0;
 		return self;
 	}
 
 	internal static unsafe void StatInfoProviderBasePtrMove(std.qf* self, std.qf* _Right)
 	{
 		*(int*)self = *(int*)_Right;
-		*(int*)((IntPtr)self + 4) = *(int*)((IntPtr)_Right + 4);
+		*(int*)((byte*)self + 4) = *(int*)((byte*)_Right + 4);
 		*(int*)_Right = 0;
-		*(int*)((IntPtr)_Right + 4) = 0;
+		*(int*)((byte*)_Right + 4) = 0;
 	}
 
 	internal static unsafe void StatInfoProviderProxyConstruct(cppcli_stat.StatInfoProviderCsProxy* _Obj, djinni.eg* self)
@@ -800,9 +800,9 @@ internal partial class Module1
 	internal static unsafe void StatInfoProviderBasePtrAlias(std.qf* self, std.hw* _Other, cppcli_stat.StatInfoProviderCsProxy* _Px)
 	{
 		*(int*)self = (int)_Px;
-		*(int*)((IntPtr)self + 4) = *(int*)((IntPtr)_Other + 4);
+		*(int*)((byte*)self + 4) = *(int*)((byte*)_Other + 4);
 		*(int*)_Other = 0;
-		*(int*)((IntPtr)_Other + 4) = 0;
+		*(int*)((byte*)_Other + 4) = 0;
 	}
 
 	internal static unsafe void* StatInfoProviderProxyVoidify(cppcli_stat.StatInfoProviderCsProxy* _It)
@@ -827,7 +827,7 @@ internal partial class Module1
 	internal static unsafe std.so* InitSoPtr(std.so* self)
 	{
 		*(int*)self = 0;
-		*(int*)((IntPtr)self + 4) = 0;
+		*(int*)((byte*)self + 4) = 0;
 		return self;
 	}
 
@@ -838,40 +838,40 @@ internal partial class Module1
 
 	internal static unsafe int GetSendRetryBeanValue(bp_stat.SendRetryBean* self)
 	{
-		return *(int*)((IntPtr)self + 8);
+		return *(int*)((byte*)self + 8);
 	}
 
 	internal static unsafe std.sx* InitSxPtr(std.sx* self)
 	{
 		*(int*)self = 0;
-		*(int*)((IntPtr)self + 4) = 0;
+		*(int*)((byte*)self + 4) = 0;
 		return self;
 	}
 
 	internal static unsafe std.sy* InitSyPtr(std.sy* self)
 	{
 		*(int*)self = 0;
-		*(int*)((IntPtr)self + 4) = 0;
+		*(int*)((byte*)self + 4) = 0;
 		return self;
 	}
 
 	internal static unsafe std.sz* InitSzPtr(std.sz* self)
 	{
 		*(int*)self = 0;
-		*(int*)((IntPtr)self + 4) = 0;
+		*(int*)((byte*)self + 4) = 0;
 		return self;
 	}
 
 	internal static unsafe std.ta* InitTaPtr(std.ta* self)
 	{
 		*(int*)self = 0;
-		*(int*)((IntPtr)self + 4) = 0;
+		*(int*)((byte*)self + 4) = 0;
 		return self;
 	}
 
 	internal static unsafe void SendManagerSetReportUrl(bp_stat.SendManager* self, std.ea* newReportUrl)
 	{
-		Module1.AssignString((std.ea*)((IntPtr)self + 24), newReportUrl);
+		Module1.AssignString((std.ea*)((byte*)self + 24), newReportUrl);
 	}
 
 	internal static unsafe void SendManagerEnableTask(bp_stat.an.__l12.rk* self)
@@ -887,13 +887,13 @@ internal partial class Module1
 
 	internal static unsafe void SendManagerSetState(bp_stat.SendManager* self, int state)
 	{
-		*(int*)((IntPtr)self + 120) = state;
+		*(int*)((byte*)self + 120) = state;
 		Module1.cnq(self, state);
 	}
 
 	internal static unsafe void cnk(bp_stat.SendManager* self, [MarshalAs(UnmanagedType.U1)] bool enabled)
 	{
-		*(int*)((IntPtr)self + 116) = enabled ? 1 : 0;
+		*(int*)((byte*)self + 116) = enabled ? 1 : 0;
 	}
 
 	internal static unsafe void cnq(bp_stat.SendManager* self, int state)
@@ -934,7 +934,7 @@ internal partial class Module1
 
 	internal static unsafe void SendManagerCallbackPtrRelease(bp_stat.am.__l2.tc* self)
 	{
-		uint controlBlock = (uint)(*(int*)((IntPtr)self + 4));
+		uint controlBlock = (uint)(*(int*)((byte*)self + 4));
 		if (controlBlock != 0U)
 		{
 			Module1.bby(controlBlock);
@@ -943,7 +943,7 @@ internal partial class Module1
 
 	internal static unsafe void ReleaseTdPtr(std.td* self)
 	{
-		uint controlBlock = (uint)(*(int*)((IntPtr)self + 4));
+		uint controlBlock = (uint)(*(int*)((byte*)self + 4));
 		if (controlBlock != 0U)
 		{
 			Module1.bby(controlBlock);
@@ -952,7 +952,7 @@ internal partial class Module1
 
 	internal static unsafe void ReleaseTePtr(std.te* self)
 	{
-		uint controlBlock = (uint)(*(int*)((IntPtr)self + 4));
+		uint controlBlock = (uint)(*(int*)((byte*)self + 4));
 		if (controlBlock != 0U)
 		{
 			Module1.bby(controlBlock);
@@ -961,7 +961,7 @@ internal partial class Module1
 
 	internal static unsafe void ReleaseTfPtr(std.tf* self)
 	{
-		uint controlBlock = (uint)(*(int*)((IntPtr)self + 4));
+		uint controlBlock = (uint)(*(int*)((byte*)self + 4));
 		if (controlBlock != 0U)
 		{
 			Module1.bby(controlBlock);
@@ -971,12 +971,12 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool IsTgEmpty(std.tg* self)
 	{
-		return ((*(int*)self == *(int*)((IntPtr)self + 4)) ? 1 : 0) != 0;
+		return ((*(int*)self == *(int*)((byte*)self + 4)) ? 1 : 0) != 0;
 	}
 
 	internal static unsafe std.tf* GetTgEnd(std.tg* self)
 	{
-		return (std.tf*)(*(int*)((IntPtr)self + 4));
+		return (std.tf*)(*(int*)((byte*)self + 4));
 	}
 
 	internal static unsafe std.tf* GetTgBegin(std.tg* self)
@@ -991,34 +991,34 @@ internal partial class Module1
 
 	internal static unsafe uint GetThCount(bp_stat.th* self)
 	{
-		return (uint)(*(int*)((IntPtr)self + 4 + 4) - *(int*)((IntPtr)self + 4) >> 3);
+		return (uint)(*(int*)((IntPtr)self + 4 + 4) - *(int*)((byte*)self + 4) >> 3);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool IsSingleEventVectorEmpty(std.el* self)
 	{
-		return ((*(int*)self == *(int*)((IntPtr)self + 4)) ? 1 : 0) != 0;
+		return ((*(int*)self == *(int*)((byte*)self + 4)) ? 1 : 0) != 0;
 	}
 
 	[SpecialName]
 	internal static unsafe std.el* SingleEventVectorCopy(std.el* self, std.el* _Right)
 	{
 		*(int*)self = 0;
-		*(int*)((IntPtr)self + 4) = 0;
-		*(int*)((IntPtr)self + 8) = 0;
-		std.el* rightEnd = (std.el*)((IntPtr)_Right + 4);
+		*(int*)((byte*)self + 4) = 0;
+		*(int*)((byte*)self + 8) = 0;
+		std.el* rightEnd = (std.el*)((byte*)_Right + 4);
 		Module1.csq(self, (uint)(*(int*)rightEnd - *(int*)_Right >> 3), (std.cq**)_Right, (std.cq**)rightEnd);
 		return self;
 	}
 
 	internal static unsafe uint GetTiCount(bp_stat.ti* self)
 	{
-		return (uint)(*(int*)((IntPtr)self + 4 + 4) - *(int*)((IntPtr)self + 4) >> 3);
+		return (uint)(*(int*)((IntPtr)self + 4 + 4) - *(int*)((byte*)self + 4) >> 3);
 	}
 
 	internal static unsafe void ReleaseSzPtr(std.sz* self)
 	{
-		uint controlBlock = (uint)(*(int*)((IntPtr)self + 4));
+		uint controlBlock = (uint)(*(int*)((byte*)self + 4));
 		if (controlBlock != 0U)
 		{
 			Module1.bby(controlBlock);
@@ -1027,7 +1027,7 @@ internal partial class Module1
 
 	internal static unsafe void ReleaseSxPtr(std.sx* self)
 	{
-		uint controlBlock = (uint)(*(int*)((IntPtr)self + 4));
+		uint controlBlock = (uint)(*(int*)((byte*)self + 4));
 		if (controlBlock != 0U)
 		{
 			Module1.bby(controlBlock);
@@ -1036,7 +1036,7 @@ internal partial class Module1
 
 	internal static unsafe void ReleaseSwPtr(std.sw* self)
 	{
-		uint controlBlock = (uint)(*(int*)((IntPtr)self + 4));
+		uint controlBlock = (uint)(*(int*)((byte*)self + 4));
 		if (controlBlock != 0U)
 		{
 			Module1.bby(controlBlock);
@@ -1045,7 +1045,7 @@ internal partial class Module1
 
 	internal static unsafe void ReleaseSvPtr(std.sv* self)
 	{
-		uint controlBlock = (uint)(*(int*)((IntPtr)self + 4));
+		uint controlBlock = (uint)(*(int*)((byte*)self + 4));
 		if (controlBlock != 0U)
 		{
 			Module1.bby(controlBlock);
@@ -1054,7 +1054,7 @@ internal partial class Module1
 
 	internal static unsafe void ReleaseSuPtr(std.su* self)
 	{
-		uint controlBlock = (uint)(*(int*)((IntPtr)self + 4));
+		uint controlBlock = (uint)(*(int*)((byte*)self + 4));
 		if (controlBlock != 0U)
 		{
 			Module1.bby(controlBlock);
@@ -1068,11 +1068,11 @@ internal partial class Module1
 
 	internal static unsafe void cqo(std.tk* self)
 	{
-		int impl = *(int*)((IntPtr)self + 36);
+		int impl = *(int*)((byte*)self + 36);
 		if (impl != 0)
 		{
 			((delegate*<int, bool, void>)Module1.VirtualSlot(impl, 4))(impl, impl != (int)self);
-			*(int*)((IntPtr)self + 36) = 0;
+			*(int*)((byte*)self + 36) = 0;
 		}
 	}
 
@@ -1087,7 +1087,7 @@ internal partial class Module1
 		{
 			sbyte* text = (sbyte*)_Right;
 			byte result;
-			if (16U > (uint)(*(int*)((IntPtr)_Right + 20)))
+			if (16U > (uint)(*(int*)((byte*)_Right + 20)))
 			{
 				result = 0;
 			}
@@ -1099,7 +1099,7 @@ internal partial class Module1
 			{
 				text = (sbyte*)(*(int*)_Right);
 			}
-			Module1.cqs(self, text, (uint)(*(int*)((IntPtr)_Right + 16)));
+			Module1.cqs(self, text, (uint)(*(int*)((byte*)_Right + 16)));
 		}
 		return self;
 	}
@@ -1107,21 +1107,21 @@ internal partial class Module1
 	internal static unsafe std.um* InitUmPtr(std.um* self)
 	{
 		*(int*)self = 0;
-		*(int*)((IntPtr)self + 4) = 0;
+		*(int*)((byte*)self + 4) = 0;
 		return self;
 	}
 
 	internal static unsafe std.un* InitUnPtr(std.un* self)
 	{
 		*(int*)self = 0;
-		*(int*)((IntPtr)self + 4) = 0;
+		*(int*)((byte*)self + 4) = 0;
 		return self;
 	}
 
 	internal static unsafe std.uo* InitUoPtr(std.uo* self)
 	{
 		*(int*)self = 0;
-		*(int*)((IntPtr)self + 4) = 0;
+		*(int*)((byte*)self + 4) = 0;
 		return self;
 	}
 

@@ -15,16 +15,16 @@ internal unsafe partial class Module1
         uint _Last;
         uint _First;
         uint _Oldsize;
-        _Last = ((uint)*(int*)((nint)((ulong)self + 4uL)));
+        _Last = ((uint)*(int*)((byte*)self + 4));
         _First = ((uint)*(int*)self);
         _Oldsize = (_Last - _First);
         if (_Newsize < _Oldsize)
         {
-            *(int*)((nint)((ulong)self + 4uL)) = ((int)(_First + _Newsize));
+            *(int*)((byte*)self + 4) = ((int)(_First + _Newsize));
         }
         else if (_Newsize > _Oldsize)
         {
-            if (_Newsize > ((uint)((*(int*)((nint)((ulong)self + 8uL))) - ((int)_First))))
+            if (_Newsize > ((uint)((*(int*)((byte*)self + 8)) - ((int)_First))))
             {
                 dax(self, _Newsize, _Val);
             }
@@ -32,7 +32,7 @@ internal unsafe partial class Module1
             {
                 sbyte* _Dest;
                 _Dest = (sbyte*)_Last;
-                *(int*)((nint)((ulong)self + 4uL)) = ((int)day(_Dest, (_Newsize - _Oldsize), _Val, (std.fz*)self));
+                *(int*)((byte*)self + 4) = ((int)day(_Dest, (_Newsize - _Oldsize), _Val, (std.fz*)self));
             }
         }
     }
@@ -40,17 +40,17 @@ internal unsafe partial class Module1
     internal static std.wu* cyk(std.wu* self, std._Zero_then_variadic_args_t A_0)
     {
         *(int*)self = 0;
-        *(int*)((nint)((ulong)self + 4uL)) = 0;
-        *(int*)((nint)((ulong)self + 8uL)) = 0;
+        *(int*)((byte*)self + 4) = 0;
+        *(int*)((byte*)self + 8) = 0;
         return self;
     }
 
     internal static void cyl(std.uu* self, std.uu* _Right)
     {
-        *(int*)self = (((int)(*(int*)_Right)));
-        *(int*)((nint)((ulong)self + 4uL)) = (((int)(((int)(*(int*)((nint)((ulong)_Right + 4uL)))))));
+        *(int*)self = *(int*)_Right;
+        *(int*)((byte*)self + 4) = *(int*)((byte*)_Right + 4);
         *(int*)_Right = 0;
-        *(int*)((nint)((ulong)_Right + 4uL)) = 0;
+        *(int*)((byte*)_Right + 4) = 0;
     }
 
     internal static std.te* cym(std.te* _Arg)
@@ -60,18 +60,18 @@ internal unsafe partial class Module1
 
     internal static void cyn(std.uv* self, std.uv* _Right)
     {
-        *(int*)self = (((int)(*(int*)_Right)));
-        *(int*)((nint)((ulong)self + 4uL)) = (((int)(((int)(*(int*)((nint)((ulong)_Right + 4uL)))))));
+        *(int*)self = *(int*)_Right;
+        *(int*)((byte*)self + 4) = *(int*)((byte*)_Right + 4);
         *(int*)_Right = 0;
-        *(int*)((nint)((ulong)_Right + 4uL)) = 0;
+        *(int*)((byte*)_Right + 4) = 0;
     }
 
     internal static void cyo(std.uw* self, std.uw* _Right)
     {
-        *(int*)self = (((int)(*(int*)_Right)));
-        *(int*)((nint)((ulong)self + 4uL)) = (((int)(((int)(*(int*)((nint)((ulong)_Right + 4uL)))))));
+        *(int*)self = *(int*)_Right;
+        *(int*)((byte*)self + 4) = *(int*)((byte*)_Right + 4);
         *(int*)_Right = 0;
-        *(int*)((nint)((ulong)_Right + 4uL)) = 0;
+        *(int*)((byte*)_Right + 4) = 0;
     }
 
     internal static void cyq(sbyte* _First, sbyte* _Last, std.fz* _Al)
@@ -81,60 +81,60 @@ internal unsafe partial class Module1
     internal static void cyr(bp_stat.SendRetryBean** _Left, bp_stat.SendRetryBean** _Right)
     {
         bp_stat.SendRetryBean* tmp;
-        tmp = (((bp_stat.SendRetryBean*)(*(int*)_Left)));
-        *(int*)_Left = (((int)(*(int*)_Right)));
-        *(int*)_Right = (((int)(((int)tmp))));
+        tmp = (bp_stat.SendRetryBean*)*(int*)_Left;
+        *(int*)_Left = *(int*)_Right;
+        *(int*)_Right = (int)tmp;
     }
 
     internal static void cys(bp_stat.SingleEvent** _Left, bp_stat.SingleEvent** _Right)
     {
         bp_stat.SingleEvent* tmp;
-        tmp = (((bp_stat.SingleEvent*)(*(int*)_Left)));
-        *(int*)_Left = (((int)(*(int*)_Right)));
-        *(int*)_Right = (((int)(((int)tmp))));
+        tmp = (bp_stat.SingleEvent*)*(int*)_Left;
+        *(int*)_Left = *(int*)_Right;
+        *(int*)_Right = (int)tmp;
     }
 
     internal static void* cyt(bp_stat.SendRetryBean* self, uint A_0)
     {
         uint _Result;
-        _Result = ((uint)*(int*)((nint)((ulong)self + 4uL)));
+        _Result = ((uint)*(int*)((byte*)self + 4));
         if (_Result != 0u)
         {
             bby(_Result);
         }
         if ((A_0 & 1u) != 0)
         {
-            delete(((void*)self), 12u);
+            delete((void*)self, 12u);
         }
         return ((void*)self);
     }
 
     internal static void* cyu(bp_stat.SendData* self, uint A_0)
     {
-        bst(((std.ef*)self));
+        bst((std.ef*)self);
         if ((A_0 & 1u) != 0)
         {
-            delete(((void*)self), 12u);
+            delete((void*)self, 12u);
         }
         return ((void*)self);
     }
 
     internal static void* cyv(bp_stat.th* self, uint A_0)
     {
-        cpm((std.tg*)((nint)((ulong)self + 4uL)));
+        cpm((std.tg*)((byte*)self + 4));
         if ((A_0 & 1u) != 0)
         {
-            delete(((void*)self), 16u);
+            delete((void*)self, 16u);
         }
         return ((void*)self);
     }
 
     internal static void* cyw(bp_stat.ti* self, uint A_0)
     {
-        bfa((std.el*)((nint)((ulong)self + 4uL)));
+        bfa((std.el*)((byte*)self + 4));
         if ((A_0 & 1u) != 0)
         {
-            delete(((void*)self), 16u);
+            delete((void*)self, 16u);
         }
         return ((void*)self);
     }
@@ -142,7 +142,7 @@ internal unsafe partial class Module1
     internal static void cyx(bp_stat.SendRetryBean* self)
     {
         uint _Result;
-        _Result = ((uint)*(int*)((nint)((ulong)self + 4uL)));
+        _Result = ((uint)*(int*)((byte*)self + 4));
         if (_Result != 0u)
         {
             bby(_Result);
@@ -151,17 +151,17 @@ internal unsafe partial class Module1
 
     internal static void cyy(bp_stat.th* self)
     {
-        cpm((std.tg*)((nint)((ulong)self + 4uL)));
+        cpm((std.tg*)((byte*)self + 4));
     }
 
     internal static void cyz(bp_stat.ti* self)
     {
-        bfa((std.el*)((nint)((ulong)self + 4uL)));
+        bfa((std.el*)((byte*)self + 4));
     }
 
     internal static std.tf* cza(std.ww* self)
     {
-        var result = ((std.tf*)(((int)(*(int*)((nint)((ulong)self + 4uL)))))); *(int*)self = (((int)(((int)result))));
+        var result = ((std.tf*)*(int*)((byte*)self + 4)); *(int*)self = (int)result;
         return result;
     }
 
@@ -169,25 +169,25 @@ internal unsafe partial class Module1
     {
         std.tf* _First;
         std.tf* _Last;
-        _First = ((std.tf*)(((int)(*(int*)self))));
-        _Last = ((std.tf*)(((int)(*(int*)((nint)((ulong)self + 4uL))))));
-        while (((int)_First) != ((int)_Last))
+        _First = ((std.tf*)*(int*)self);
+        _Last = ((std.tf*)*(int*)((byte*)self + 4));
+        while ((int)_First != (int)_Last)
         {
             uint _Pvalue;
-            _Pvalue = ((uint)*(int*)((nint)((ulong)_First + 4uL)));
+            _Pvalue = ((uint)*(int*)((byte*)_First + 4));
             if (_Pvalue != 0u)
             {
                 bby(_Pvalue);
             }
-            _First = ((std.tf*)(((int)_First + 8)));
+            _First = (std.tf*)((int)_First + 8);
         }
     }
 
     internal static std.ww* czc(std.ww* self, std.tf* _Dest, std.vg* _Al_)
     {
-        *(int*)self = (((int)_Dest));
-        *(int*)((nint)((ulong)self + 4uL)) = (((int)_Dest));
-        *(int*)((nint)((ulong)self + 8uL)) = (((int)(((int)_Al_))));
+        *(int*)self = (int)_Dest;
+        *(int*)((byte*)self + 4) = (int)_Dest;
+        *(int*)((byte*)self + 8) = (int)_Al_;
         return self;
     }
 
@@ -195,55 +195,55 @@ internal unsafe partial class Module1
     {
         if (_Dealloc)
         {
-            delete(((void*)self), 8u);
+            delete((void*)self, 8u);
         }
     }
 
     internal static void* cze(std.wy* self)
     {
-        return ((void*)((nint)((ulong)self + 4uL)));
+        return ((void*)((byte*)self + 4));
     }
 
     internal static void czg(std.wy* self)
     {
-        cnk((bp_stat.SendManager*)*(int*)((nint)((ulong)self + 4uL)), false);
+        cnk((bp_stat.SendManager*)*(int*)((byte*)self + 4), false);
     }
 
     internal static void czj(std.wz* self, [MarshalAs(UnmanagedType.U1)] bool _Dealloc)
     {
         if (_Dealloc)
         {
-            delete(((void*)self), 8u);
+            delete((void*)self, 8u);
         }
     }
 
     internal static void* czk(std.wz* self)
     {
-        return ((void*)((nint)((ulong)self + 4uL)));
+        return ((void*)((byte*)self + 4));
     }
 
     internal static void czm(std.wz* self)
     {
-        cnk((bp_stat.SendManager*)*(int*)((nint)((ulong)self + 4uL)), true);
+        cnk((bp_stat.SendManager*)*(int*)((byte*)self + 4), true);
     }
 
     internal static void czp(std.xa* self, [MarshalAs(UnmanagedType.U1)] bool _Dealloc)
     {
-        cnj((bp_stat.ak.__l2.tb*)((nint)((ulong)self + 4uL)));
+        cnj((bp_stat.ak.__l2.tb*)((byte*)self + 4));
         if (_Dealloc)
         {
-            delete(((void*)self), 68u);
+            delete((void*)self, 68u);
         }
     }
 
     internal static void* czq(std.xa* self)
     {
-        return ((void*)((nint)((ulong)self + 4uL)));
+        return ((void*)((byte*)self + 4));
     }
 
     internal static void czs(std.xa* self)
     {
-        cnh((bp_stat.ak.__l2.tb*)((nint)((ulong)self + 4uL)));
+        cnh((bp_stat.ak.__l2.tb*)((byte*)self + 4));
     }
 
     internal static std.va* czt(std.xa* self, void* _Where)
@@ -253,13 +253,14 @@ internal unsafe partial class Module1
 
     internal static std.va* czu(std.xa* self, void* _Where)
     {
-        return ((std.va*)(((int)dbk((bp_stat.ak.__l2.tb*)((nint)((ulong)self + 4uL)))))); }
+        return (std.va*)dbk((bp_stat.ak.__l2.tb*)((byte*)self + 4));
+    }
 
     internal static std.xb* czv(std.xb* self)
     {
         *(int*)self = 0;
-        *(int*)((nint)((ulong)self + 4uL)) = 0;
-        *(int*)((nint)((ulong)self + 8uL)) = 0;
+        *(int*)((byte*)self + 4) = 0;
+        *(int*)((byte*)self + 8) = 0;
         return self;
     }
 
@@ -280,33 +281,33 @@ internal unsafe partial class Module1
 
     internal static void* czz(std.xa* self, uint A_0)
     {
-        cnj((bp_stat.ak.__l2.tb*)((nint)((ulong)self + 4uL)));
+        cnj((bp_stat.ak.__l2.tb*)((byte*)self + 4));
         if ((A_0 & 1u) != 0)
         {
-            delete(((void*)self), 68u);
+            delete((void*)self, 68u);
         }
         return ((void*)self);
     }
 
     internal static void daa(std.xa* self)
     {
-        cnj((bp_stat.ak.__l2.tb*)((nint)((ulong)self + 4uL)));
+        cnj((bp_stat.ak.__l2.tb*)((byte*)self + 4));
     }
 
     internal static void dac(bp_stat.ti* _Obj)
     {
         *(int*)_Obj = 2000;
-        *(int*)((nint)((ulong)_Obj + 4uL)) = 0;
-        *(int*)((nint)((ulong)_Obj + 4uL + 4uL)) = 0;
-        *(int*)((nint)((ulong)_Obj + 4uL + 8uL)) = 0;
+        *(int*)((byte*)_Obj + 4) = 0;
+        *(int*)((byte*)_Obj + 8) = 0;
+        *(int*)((byte*)_Obj + 12) = 0;
     }
 
     internal static void dad(bp_stat.th* _Obj)
     {
         *(int*)_Obj = 2000;
-        *(int*)((nint)((ulong)_Obj + 4uL)) = 0;
-        *(int*)((nint)((ulong)_Obj + 4uL + 4uL)) = 0;
-        *(int*)((nint)((ulong)_Obj + 4uL + 8uL)) = 0;
+        *(int*)((byte*)_Obj + 4) = 0;
+        *(int*)((byte*)_Obj + 8) = 0;
+        *(int*)((byte*)_Obj + 12) = 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -360,8 +361,8 @@ internal unsafe partial class Module1
     internal static std.gc* das(std.gc* self, std._One_then_variadic_args_t __unnamed000, std.gg* _Val1)
     {
         *(int*)self = 0;
-        *(int*)((nint)((ulong)self + 4uL)) = 0;
-        *(int*)((nint)((ulong)self + 8uL)) = 0;
+        *(int*)((byte*)self + 4) = 0;
+        *(int*)((byte*)self + 8) = 0;
         return self;
     }
 
@@ -372,14 +373,14 @@ internal unsafe partial class Module1
     internal static void daw(std.ww* self, std.tf* _Val)
     {
         std.tf* _Last;
-        _Last = ((std.tf*)(*(int*)((nint)((ulong)self + 4uL))));
+        _Last = ((std.tf*)(*(int*)((byte*)self + 4)));
         *(int*)_Last = 0;
-        *(int*)((nint)((ulong)_Last + 4uL)) = 0;
+        *(int*)((byte*)_Last + 4) = 0;
         *(int*)_Last = (*(int*)_Val);
-        *(int*)((nint)((ulong)_Last + 4uL)) = (*(int*)((nint)((ulong)_Val + 4uL)));
+        *(int*)((byte*)_Last + 4) = (*(int*)((byte*)_Val + 4));
         *(int*)_Val = 0;
-        *(int*)((nint)((ulong)_Val + 4uL)) = 0;
-        *(int*)((nint)((ulong)self + 4uL)) = (*(int*)((nint)((ulong)self + 4uL))) + 8;
+        *(int*)((byte*)_Val + 4) = 0;
+        *(int*)((byte*)self + 4) = (*(int*)((byte*)self + 4)) + 8;
     }
 
     internal static bp_stat.SendRetryBean** daz(bp_stat.SendRetryBean** _Arg)
@@ -439,17 +440,17 @@ internal unsafe partial class Module1
 
     internal static void dbo(std.xd* self)
     {
-        dcg(((std.xi*)self));
+        dcg((std.xi*)self);
     }
 
     internal static void dbp(std.xe* self)
     {
-        dcj(((std.xj*)self));
+        dcj((std.xj*)self);
     }
 
     internal static sbyte* dbq(std.xf* self)
     {
-        var result = ((sbyte*)(((int)(*(int*)((nint)((ulong)self + 4uL)))))); *(int*)self = (((int)(((int)result))));
+        var result = ((sbyte*)*(int*)((byte*)self + 4)); *(int*)self = (int)result;
         return result;
     }
 
@@ -459,15 +460,15 @@ internal unsafe partial class Module1
 
     internal static std.xf* dbs(std.xf* self, sbyte* _Dest, std.fz* _Al_)
     {
-        *(int*)self = (((int)_Dest));
-        *(int*)((nint)((ulong)self + 4uL)) = (((int)_Dest));
-        *(int*)((nint)((ulong)self + 8uL)) = (((int)(((int)_Al_))));
+        *(int*)self = (int)_Dest;
+        *(int*)((byte*)self + 4) = (int)_Dest;
+        *(int*)((byte*)self + 8) = (int)_Al_;
         return self;
     }
 
     internal static std.ea* dbt(std.fq* _Val)
     {
-        return (((std.ea*)(((int)_Val))));
+        return (std.ea*)_Val;
     }
 
     internal static uint dbw(std.wi* self, uint _Newsize)
@@ -475,7 +476,7 @@ internal unsafe partial class Module1
         uint _Oldcapacity;
         uint _Newcapacity;
         uint _Half;
-        _Oldcapacity = ((uint)((*(int*)((nint)((ulong)self + 8uL))) - (*(int*)self)));
+        _Oldcapacity = ((uint)((*(int*)((byte*)self + 8)) - (*(int*)self)));
         _Half = (_Oldcapacity >> 1);
         if (_Oldcapacity > (2147483647u - _Half))
         {
@@ -493,27 +494,27 @@ internal unsafe partial class Module1
     internal static bp_stat.th* dby(bp_stat.th* self, int maxSize)
     {
         *(int*)self = maxSize;
-        *(int*)((nint)((ulong)self + 4uL)) = 0;
-        *(int*)((nint)((ulong)self + 4uL + 4uL)) = 0;
-        *(int*)((nint)((ulong)self + 4uL + 8uL)) = 0;
+        *(int*)((byte*)self + 4) = 0;
+        *(int*)((byte*)self + 8) = 0;
+        *(int*)((byte*)self + 12) = 0;
         return self;
     }
 
     internal static bp_stat.ti* dbz(bp_stat.ti* self, int maxSize)
     {
         *(int*)self = maxSize;
-        *(int*)((nint)((ulong)self + 4uL)) = 0;
-        *(int*)((nint)((ulong)self + 4uL + 4uL)) = 0;
-        *(int*)((nint)((ulong)self + 4uL + 8uL)) = 0;
+        *(int*)((byte*)self + 4) = 0;
+        *(int*)((byte*)self + 8) = 0;
+        *(int*)((byte*)self + 12) = 0;
         return self;
     }
 
     internal static std.cr* ejb(std.cr* self, std.cr* _Right)
     {
-        *(int*)self = (((int)(*(int*)_Right)));
-        *(int*)((nint)((ulong)self + 4uL)) = (((int)(((int)(*(int*)((nint)((ulong)_Right + 4uL)))))));
+        *(int*)self = *(int*)_Right;
+        *(int*)((byte*)self + 4) = *(int*)((byte*)_Right + 4);
         *(int*)_Right = 0;
-        *(int*)((nint)((ulong)_Right + 4uL)) = 0;
+        *(int*)((byte*)_Right + 4) = 0;
         return self;
     }
 
@@ -521,11 +522,11 @@ internal unsafe partial class Module1
     internal static std.ef* byf(std.ef* self, std.ef* _Right)
     {
         *(int*)self = 0;
-        *(int*)((nint)((ulong)self + 4uL)) = 0;
-        *(int*)((nint)((ulong)self + 8uL)) = 0;
+        *(int*)((byte*)self + 4) = 0;
+        *(int*)((byte*)self + 8) = 0;
         {
             std.ef* _Right1;
-            _Right1 = ((std.ef*)((nint)((ulong)_Right + 4uL)));
+            _Right1 = ((std.ef*)((byte*)_Right + 4));
             ddz(self, ((uint)((*(int*)_Right1) - (*(int*)_Right))), ((byte**)_Right), ((byte**)_Right1));
         }
         return self;
@@ -558,7 +559,7 @@ internal unsafe partial class Module1
 
     internal static uint dce(std.wi* self)
     {
-        return ((uint)(((int)(((int)(((int)(*(int*)((nint)((ulong)self + 8uL)))) - ((int)(((int)(*(int*)self))))))))));
+        return (uint)(*(int*)((byte*)self + 8) - *(int*)self);
     }
 
     internal static std.ex* dcf(std.ex* self, std.ex* _Al)
@@ -568,13 +569,13 @@ internal unsafe partial class Module1
 
     internal static std.xi* dci(std.xi* self)
     {
-        *(int*)((nint)((ulong)self + 36uL)) = 0;
+        *(int*)((byte*)self + 36) = 0;
         return self;
     }
 
     internal static std.xj* dcl(std.xj* self)
     {
-        *(int*)((nint)((ulong)self + 36uL)) = 0;
+        *(int*)((byte*)self + 36) = 0;
         return self;
     }
 
@@ -585,44 +586,46 @@ internal unsafe partial class Module1
 
     internal static void dcm(std.xi* self, std.xk* _Ptr)
     {
-        *(int*)((nint)((ulong)self + 36uL)) = (((int)_Ptr));
+        *(int*)((byte*)self + 36) = (int)_Ptr;
     }
 
     internal static std.xk* dcn(std.xi* self)
     {
-        return ((std.xk*)(((int)(*(int*)((nint)((ulong)self + 36uL)))))); }
+        return (std.xk*)*(int*)((byte*)self + 36);
+    }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool dco(std.xi* self)
     {
-        return ((bool)((((int)(*(int*)((nint)((ulong)self + 36uL))))) == ((int)self)));
+        return *(int*)((byte*)self + 36) == ((int)self);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool dcp(std.xi* self)
     {
-        return ((bool)((((int)(*(int*)((nint)((ulong)self + 36uL))))) == 0));
+        return *(int*)((byte*)self + 36) == 0;
     }
 
     internal static void dcq(std.xj* self, std.xl* _Ptr)
     {
-        *(int*)((nint)((ulong)self + 36uL)) = (((int)_Ptr));
+        *(int*)((byte*)self + 36) = (int)_Ptr;
     }
 
     internal static std.xl* dcr(std.xj* self)
     {
-        return ((std.xl*)(((int)(*(int*)((nint)((ulong)self + 36uL)))))); }
+        return (std.xl*)*(int*)((byte*)self + 36);
+    }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool dcs(std.xj* self)
     {
-        return ((bool)((((int)(*(int*)((nint)((ulong)self + 36uL))))) == ((int)self)));
+        return *(int*)((byte*)self + 36) == ((int)self);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool dct(std.xj* self)
     {
-        return ((bool)((((int)(*(int*)((nint)((ulong)self + 36uL))))) == 0));
+        return *(int*)((byte*)self + 36) == 0;
     }
 
     internal static std.gd* dcw(std.gd* self, std.gg* A_0)
@@ -642,7 +645,7 @@ internal unsafe partial class Module1
 
     internal static void* dda(void** _Val, void** _New_val)
     {
-        var result = (((void*)(((int)(*(int*)_Val))))); *(int*)_Val = (*(int*)_New_val);
+        var result = (void*)*(int*)_Val; *(int*)_Val = *(int*)_New_val;
         return result;
     }
 
@@ -679,29 +682,29 @@ internal unsafe partial class Module1
     internal static void ddj(std.vg* __unnamed000, std.tf* _Ptr, std.tf* _Src)
     {
         *(int*)_Ptr = 0;
-        *(int*)((nint)((ulong)_Ptr + 4uL)) = 0;
+        *(int*)((byte*)_Ptr + 4) = 0;
         *(int*)_Ptr = (*(int*)_Src);
-        *(int*)((nint)((ulong)_Ptr + 4uL)) = (*(int*)((nint)((ulong)_Src + 4uL)));
+        *(int*)((byte*)_Ptr + 4) = (*(int*)((byte*)_Src + 4));
         *(int*)_Src = 0;
-        *(int*)((nint)((ulong)_Src + 4uL)) = 0;
+        *(int*)((byte*)_Src + 4) = 0;
     }
 
     internal static sbyte* ddk(sbyte* _First, sbyte* _Last, sbyte* _Dest, std.fz* _Al)
     {
         int _Count;
         _Count = ((int)((nint)_Last - (nint)_First));
-        memmove(((void*)_Dest), ((void*)_First), (uint)_Count);
+        memmove((void*)_Dest, (void*)_First, (uint)_Count);
         return ((sbyte*)(_Count + ((nint)_Dest)));
     }
 
     internal static sbyte* ddl(sbyte** _It)
     {
-        return ((sbyte*)(((int)(*(int*)_It))));
+        return ((sbyte*)*(int*)_It);
     }
 
     internal static sbyte* ddn(sbyte** _Val)
     {
-        return ((sbyte*)(((int)(*(int*)_Val))));
+        return ((sbyte*)*(int*)_Val);
     }
 
     internal static void ddp(bp_stat.ai.__l5.rl* _Obj)
@@ -733,7 +736,7 @@ internal unsafe partial class Module1
     {
         bp_stat.SendManager* _This;
         _This = ((bp_stat.SendManager*)(*(int*)self));
-        cnq(_This, *(int*)((nint)((ulong)_This + 120uL)));
+        cnq(_This, *(int*)((byte*)_This + 120));
     }
 
     internal static void cnj(bp_stat.ak.__l2.tb* self)
@@ -757,17 +760,17 @@ internal unsafe partial class Module1
 
     internal static void ddx(std.ft* self, std.ft* _Right)
     {
-        *(int*)self = (((int)(*(int*)_Right)));
-        *(int*)((nint)((ulong)self + 4uL)) = (((int)(((int)(*(int*)((nint)((ulong)_Right + 4uL)))))));
+        *(int*)self = *(int*)_Right;
+        *(int*)((byte*)self + 4) = *(int*)((byte*)_Right + 4);
         *(int*)_Right = 0;
-        *(int*)((nint)((ulong)_Right + 4uL)) = 0;
+        *(int*)((byte*)_Right + 4) = 0;
     }
 
     internal static std.fx* ddy(std.fx* self, std._One_then_variadic_args_t __unnamed000, std.ex* _Val1)
     {
         *(int*)self = 0;
-        *(int*)((nint)((ulong)self + 4uL)) = 0;
-        *(int*)((nint)((ulong)self + 8uL)) = 0;
+        *(int*)((byte*)self + 4) = 0;
+        *(int*)((byte*)self + 8) = 0;
         return self;
     }
 
@@ -805,8 +808,8 @@ internal unsafe partial class Module1
         void* _Buy;
         byte** _Last;
         byte** _End;
-        _Last = ((byte**)((nint)((ulong)self + 4uL)));
-        _End = ((byte**)((nint)((ulong)self + 8uL)));
+        _Last = ((byte**)((byte*)self + 4));
+        _End = ((byte**)((byte*)self + 8));
         if (_Newcapacity >= 4096u)
         {
             _Buy = AllocateBigBlock(_Newcapacity);
@@ -815,9 +818,9 @@ internal unsafe partial class Module1
         {
             _Buy = ((_Newcapacity != 0u) ? @new(_Newcapacity) : (void*)0);
         }
-        *(int*)self = (((int)_Buy));
-        *(int*)_Last = (((int)_Buy));
-        *(int*)_End = ((int)(((int)_Buy) + ((int)_Newcapacity)));
+        *(int*)self = (int)_Buy;
+        *(int*)_Last = (int)_Buy;
+        *(int*)_End = (int)_Buy + (int)_Newcapacity;
     }
 
     internal static bp_stat.am.__l2.se* def(bp_stat.am.__l2.se* _Arg)
@@ -844,7 +847,7 @@ internal unsafe partial class Module1
     {
         uint _Count;
         _Count = (uint)((int)((nint)_Last - (nint)_First));
-        memmove(((void*)_Dest), ((void*)_First), _Count);
+        memmove((void*)_Dest, (void*)_First, _Count);
         return ((sbyte*)((int)_Count + ((nint)_Dest)));
     }
 
@@ -867,7 +870,7 @@ internal unsafe partial class Module1
     {
         int _Count;
         _Count = ((int)((nint)_Last - (nint)_First));
-        memmove(((void*)_Dest), ((void*)_First), (uint)_Count);
+        memmove((void*)_Dest, (void*)_First, (uint)_Count);
         return ((byte*)(_Count + ((nint)_Dest)));
     }
 
@@ -875,59 +878,59 @@ internal unsafe partial class Module1
     {
         uint _Pvalue;
         bp_stat.am.__l2.tc* _Rx;
-        _Rx = ((bp_stat.am.__l2.tc*)((nint)((ulong)self + 4uL)));
-        _Pvalue = ((uint)*(int*)((nint)((ulong)_Rx + 4uL)));
+        _Rx = ((bp_stat.am.__l2.tc*)((byte*)self + 4));
+        _Pvalue = ((uint)*(int*)((byte*)_Rx + 4));
         if (_Pvalue != 0u)
         {
             bby(_Pvalue);
         }
         if (_Dealloc)
         {
-            delete(((void*)self), 20u);
+            delete((void*)self, 20u);
         }
     }
 
     internal static void* det(std.xn* self)
     {
-        return ((void*)((nint)((ulong)self + 4uL)));
+        return ((void*)((byte*)self + 4));
     }
 
     internal static void dev(std.xn* self, int* _Arg1, int* _Arg2, std.ea* _Arg3)
     {
-        cnw(((bp_stat.am.__l2.tc*)((nint)((ulong)self + 4uL))), *_Arg1, *_Arg2, _Arg3);
+        cnw((bp_stat.am.__l2.tc*)((byte*)self + 4), *_Arg1, *_Arg2, _Arg3);
     }
 
     internal static void dey(std.xo* self, [MarshalAs(UnmanagedType.U1)] bool _Dealloc)
     {
         if (_Dealloc)
         {
-            delete(((void*)self), 8u);
+            delete((void*)self, 8u);
         }
     }
 
     internal static void* dez(std.xo* self)
     {
-        return ((void*)((nint)((ulong)self + 4uL)));
+        return ((void*)((byte*)self + 4));
     }
 
     internal static void dfb(std.xo* self, int* _Arg1)
     {
-        cnu(((bp_stat.am.__l2.se*)((nint)((ulong)self + 4uL))), *_Arg1);
+        cnu((bp_stat.am.__l2.se*)((byte*)self + 4), *_Arg1);
     }
 
     internal static void* dfe(std.xn* self, uint A_0)
     {
         uint _Pvalue;
         bp_stat.am.__l2.tc* _Rx;
-        _Rx = ((bp_stat.am.__l2.tc*)((nint)((ulong)self + 4uL)));
-        _Pvalue = ((uint)*(int*)((nint)((ulong)_Rx + 4uL)));
+        _Rx = ((bp_stat.am.__l2.tc*)((byte*)self + 4));
+        _Pvalue = ((uint)*(int*)((byte*)_Rx + 4));
         if (_Pvalue != 0u)
         {
             bby(_Pvalue);
         }
         if ((A_0 & 1u) != 0)
         {
-            delete(((void*)self), 20u);
+            delete((void*)self, 20u);
         }
         return ((void*)self);
     }
@@ -936,8 +939,8 @@ internal unsafe partial class Module1
     {
         uint _Pvalue;
         bp_stat.am.__l2.tc* _Rx;
-        _Rx = ((bp_stat.am.__l2.tc*)((nint)((ulong)self + 4uL)));
-        _Pvalue = ((uint)*(int*)((nint)((ulong)_Rx + 4uL)));
+        _Rx = ((bp_stat.am.__l2.tc*)((byte*)self + 4));
+        _Pvalue = ((uint)*(int*)((byte*)_Rx + 4));
         if (_Pvalue != 0u)
         {
             bby(_Pvalue);
@@ -1018,14 +1021,14 @@ internal unsafe partial class Module1
 
     internal static void cnu(bp_stat.am.__l2.se* self, int resCode)
     {
-        SendManagerSetState(((bp_stat.SendManager*)(*(int*)self)), 1);
+        SendManagerSetState((bp_stat.SendManager*)*(int*)self, 1);
     }
 
     internal static void cnw(bp_stat.am.__l2.tc* self, int resCode, int errCode, std.ea* errMsg)
     {
         bp_stat.SendRetryBean* _Bean;
         _Bean = ((bp_stat.SendRetryBean*)(*(int*)self));
-        *(int*)((nint)((ulong)_Bean + 8uL)) = GetSendRetryBeanValue(_Bean) + 1;
+        *(int*)((byte*)_Bean + 8) = GetSendRetryBeanValue(_Bean) + 1;
     }
 
     internal static bp_stat.am.__l2.se* dfz(bp_stat.am.__l2.se* _Arg)
@@ -1044,60 +1047,60 @@ internal unsafe partial class Module1
 
     internal static int dgb(std._Ref_count_base* self)
     {
-        return (((int)(*(int*)((nint)((ulong)self + 4uL)))));
+        return *(int*)((byte*)self + 4);
     }
 
     internal static std.sw* cos(std.sw* self)
     {
         *(int*)self = 0;
-        *(int*)((nint)((ulong)self + 4uL)) = 0;
+        *(int*)((byte*)self + 4) = 0;
         return self;
     }
 
     internal static std.aah* dgx(std.aah* self)
     {
         *(int*)self = 0;
-        *(int*)((nint)((ulong)self + 4uL)) = 0;
+        *(int*)((byte*)self + 4) = 0;
         return self;
     }
 
     internal static std.aai* dgy(std.aai* self)
     {
         *(int*)self = 0;
-        *(int*)((nint)((ulong)self + 4uL)) = 0;
+        *(int*)((byte*)self + 4) = 0;
         return self;
     }
 
     internal static std.su* cow(std.su* self)
     {
         *(int*)self = 0;
-        *(int*)((nint)((ulong)self + 4uL)) = 0;
+        *(int*)((byte*)self + 4) = 0;
         return self;
     }
 
     internal static std.sv* cou(std.sv* self)
     {
         *(int*)self = 0;
-        *(int*)((nint)((ulong)self + 4uL)) = 0;
+        *(int*)((byte*)self + 4) = 0;
         return self;
     }
 
     internal static void dhe(bp_stat.StatImpl* self, std.ea* newReportUrl)
     {
-        SendManagerSetReportUrl((bp_stat.SendManager*)*(int*)((nint)((ulong)self + 36uL)), newReportUrl);
+        SendManagerSetReportUrl((bp_stat.SendManager*)*(int*)((byte*)self + 36), newReportUrl);
     }
 
     internal static bp_stat.aj.__l2.aag* dhh(bp_stat.aj.__l2.aag* self, bp_stat.StatImpl* _This, int* _Val)
     {
-        *(int*)self = (((int)_This));
-        *(int*)((nint)((ulong)self + 4uL)) = (((int)(*_Val)));
+        *(int*)self = (int)_This;
+        *(int*)((byte*)self + 4) = *_Val;
         return self;
     }
 
     internal static void dhj(std.aah* self)
     {
         uint _Rep;
-        _Rep = ((uint)*(int*)((nint)((ulong)self + 4uL)));
+        _Rep = ((uint)*(int*)((byte*)self + 4));
         if (_Rep != 0u)
         {
             bby(_Rep);
@@ -1106,37 +1109,37 @@ internal unsafe partial class Module1
 
     internal static std.ke* eiy(std.ke* self, std.ke* _Right)
     {
-        *(int*)self = (((int)(*(int*)_Right)));
-        *(int*)((nint)((ulong)self + 4uL)) = (((int)(((int)(*(int*)((nint)((ulong)_Right + 4uL)))))));
+        *(int*)self = *(int*)_Right;
+        *(int*)((byte*)self + 4) = *(int*)((byte*)_Right + 4);
         *(int*)_Right = 0;
-        *(int*)((nint)((ulong)_Right + 4uL)) = 0;
+        *(int*)((byte*)_Right + 4) = 0;
         return self;
     }
 
     internal static std.ct* ejd(std.ct* self, std.ct* _Right)
     {
-        *(int*)self = (((int)(*(int*)_Right)));
-        *(int*)((nint)((ulong)self + 4uL)) = (((int)(((int)(*(int*)((nint)((ulong)_Right + 4uL)))))));
+        *(int*)self = *(int*)_Right;
+        *(int*)((byte*)self + 4) = *(int*)((byte*)_Right + 4);
         *(int*)_Right = 0;
-        *(int*)((nint)((ulong)_Right + 4uL)) = 0;
+        *(int*)((byte*)_Right + 4) = 0;
         return self;
     }
 
     internal static std.cu* eif(std.cu* self, std.cu* _Right)
     {
-        *(int*)self = (((int)(*(int*)_Right)));
-        *(int*)((nint)((ulong)self + 4uL)) = (((int)(((int)(*(int*)((nint)((ulong)_Right + 4uL)))))));
+        *(int*)self = *(int*)_Right;
+        *(int*)((byte*)self + 4) = *(int*)((byte*)_Right + 4);
         *(int*)_Right = 0;
-        *(int*)((nint)((ulong)_Right + 4uL)) = 0;
+        *(int*)((byte*)_Right + 4) = 0;
         return self;
     }
 
     internal static std.le* eji(std.le* self, std.le* _Right)
     {
-        *(int*)self = (((int)(*(int*)_Right)));
-        *(int*)((nint)((ulong)self + 4uL)) = (((int)(((int)(*(int*)((nint)((ulong)_Right + 4uL)))))));
+        *(int*)self = *(int*)_Right;
+        *(int*)((byte*)self + 4) = *(int*)((byte*)_Right + 4);
         *(int*)_Right = 0;
-        *(int*)((nint)((ulong)_Right + 4uL)) = 0;
+        *(int*)((byte*)_Right + 4) = 0;
         return self;
     }
 
@@ -1145,25 +1148,25 @@ internal unsafe partial class Module1
         std._Ref_count_base* _Tmp0;
         bp_stat.SendManager* _Tmp = ((bp_stat.SendManager*)(*(int*)self));
         *(int*)self = (*(int*)_Other);
-        *(int*)_Other = (((int)_Tmp));
-        _Tmp0 = ((std._Ref_count_base*)(*(int*)((nint)((ulong)self + 4uL))));
-        *(int*)((nint)((ulong)self + 4uL)) = (*(int*)((nint)((ulong)_Other + 4uL)));
-        *(int*)((nint)((ulong)_Other + 4uL)) = (((int)_Tmp0));
+        *(int*)_Other = (int)_Tmp;
+        _Tmp0 = ((std._Ref_count_base*)(*(int*)((byte*)self + 4)));
+        *(int*)((byte*)self + 4) = (*(int*)((byte*)_Other + 4));
+        *(int*)((byte*)_Other + 4) = (int)_Tmp0;
     }
 
     internal static std.aah* dgx(std.aah* self, std.aah* _Right)
     {
-        *(int*)self = (((int)(*(int*)_Right)));
-        *(int*)((nint)((ulong)self + 4uL)) = (((int)(((int)(*(int*)((nint)((ulong)_Right + 4uL)))))));
+        *(int*)self = *(int*)_Right;
+        *(int*)((byte*)self + 4) = *(int*)((byte*)_Right + 4);
         *(int*)_Right = 0;
-        *(int*)((nint)((ulong)_Right + 4uL)) = 0;
+        *(int*)((byte*)_Right + 4) = 0;
         return self;
     }
 
     internal static void dho(std.aai* self)
     {
         uint _Rep;
-        _Rep = ((uint)*(int*)((nint)((ulong)self + 4uL)));
+        _Rep = ((uint)*(int*)((byte*)self + 4));
         if (_Rep != 0u)
         {
             bby(_Rep);
