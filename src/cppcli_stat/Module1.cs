@@ -337,9 +337,7 @@ internal partial class Module1
 
     internal static unsafe void* @new(uint size, void* _Where, q.__clr_placement_new_t tag)
     {
-        void* p;
-        p = _Where;
-        return p;
+        return _Where;
     }
 
     internal static unsafe void delete(void* pointer, void* place, q.__clr_placement_new_t tag)
@@ -348,23 +346,17 @@ internal partial class Module1
 
     internal static unsafe void* @new(uint _Size, void* _Where)
     {
-        void* p;
-        p = _Where;
-        return p;
+        return _Where;
     }
 
     internal static float ceilf(float _X)
     {
-        float f;
-        f = (float)Math.Ceiling((double)_X);
-        return f;
+        return (float)Math.Ceiling((double)_X);
     }
 
     internal static int MaxIntValue()
     {
-        int i;
-        i = int.MaxValue;
-        return i;
+        return int.MaxValue;
     }
 
     internal static unsafe uint HashBytes(uint _Val, byte* _First, uint _Count)
@@ -450,10 +442,7 @@ internal partial class Module1
 
     internal static unsafe std._Fake_proxy_ptr_impl* InitFakeProxy(std._Fake_proxy_ptr_impl* @this, std._Fake_allocator* allocator, std._Container_base0* _Cont)
     {
-        std._Fake_proxy_ptr_impl* _Fake_proxy_ptr_impl;
-
-        _Fake_proxy_ptr_impl = @this;
-        return _Fake_proxy_ptr_impl;
+        return @this;
     }
 
     internal static unsafe void DestroyFakeProxy(std._Fake_proxy_ptr_impl* @this)
@@ -464,17 +453,12 @@ internal partial class Module1
     [SpecialName]
     internal static unsafe std.ec* AssignEc(std.ec* @this, std.ec* _Right)
     {
-        std.ec* ec;
-
-        ec = @this;
-        return ec;
+        return @this;
     }
 
     internal static uint RoundValue(uint _Value)
     {
-        uint i;
-        i = unchecked(Module1.TransformValue(_Value - 1u) + 1u);
-        return i;
+        return unchecked(Module1.TransformValue(_Value - 1u) + 1u);
     }
 
     internal static unsafe void DestroyRefCountBase(std._Ref_count_base* @this)
@@ -484,10 +468,7 @@ internal partial class Module1
 
     internal static unsafe void* LookupByType(std._Ref_count_base* @this, type_info* _Type)
     {
-        void* p;
-
-        p = (void*)0;
-        return p;
+        return (void*)0;
     }
 
     internal static unsafe std._Ref_count_base* InitRefCountBase(std._Ref_count_base* @this)
@@ -631,9 +612,7 @@ internal partial class Module1
 
     internal static unsafe djinni.ek* GetFactoryHandle(djinni.eo.ep* @this)
     {
-        djinni.ek* _ek;
-        _ek = (djinni.ek*)((int)@this + 8);
-        return _ek;
+        return (djinni.ek*)((int)@this + 8);
     }
 
     internal static unsafe void ReleaseCrPointer(std.cr* @this)
@@ -831,9 +810,7 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool HasValue(std.cu* pString)
     {
-        bool flag;
-        flag = (*(int*)pString == 0 ? false : true);
-        return flag;
+        return *(int*)pString != 0;
     }
 
     internal static unsafe void ReleaseCuPointer(std.cu* @this)
@@ -871,15 +848,12 @@ internal partial class Module1
 
     internal static unsafe cynevio.EventFactory* GetEventFactory(std.eu* @this)
     {
-        cynevio.EventFactory* _EventFactory = (cynevio.EventFactory*)(*(int*)@this);
-        return _EventFactory;
+        return (cynevio.EventFactory*)(*(int*)@this);
     }
 
     internal static unsafe std.cu* GetCuPointer(djinni.cv.cw* @this)
     {
-        std.cu* cu;
-        cu = (std.cu*)((int)@this + 8);
-        return cu;
+        return (std.cu*)((int)@this + 8);
     }
 
     [DebuggerStepThrough]
@@ -894,16 +868,12 @@ internal partial class Module1
 
     internal static unsafe object GetTarget(djinni.eg* @this)
     {
-        object target;
-        target = GetHandleTarget((ev*)@this);
-        return target;
+        return GetHandleTarget((ev*)@this);
     }
 
     internal static unsafe object GetTargetConst(djinni.eg* @this)
     {
-        object target;
-        target = GetHandleTarget((ev*)@this);
-        return target;
+        return GetHandleTarget((ev*)@this);
     }
 
     internal static unsafe djinni.eg* InitObjectHandle(djinni.eg* @this, object r)

@@ -38,8 +38,7 @@ internal partial class Module1
 
 	internal static unsafe cppcli_stat.Logger buz(cppcli_stat.LoggerCsProxy* self)
 	{
-		cppcli_stat.Logger result = Module1.LoggerCsProxyGetThis((lj*)((byte*)self + 12));
-		return result;
+		return Module1.LoggerCsProxyGetThis((lj*)((byte*)self + 12));
 	}
 
 	internal static unsafe void bva(djinni.lf* self)
@@ -194,8 +193,7 @@ internal partial class Module1
 
 	internal static unsafe cppcli_stat.Logger bwc(djinni.lf* ptr)
 	{
-		cppcli_stat.Logger result = Module1.LoggerCsProxyGetThis((lj*)ptr);
-		return result;
+		return Module1.LoggerCsProxyGetThis((lj*)ptr);
 	}
 
 	internal static unsafe djinni.lf* bwd(djinni.lf* _Arg)
@@ -326,14 +324,12 @@ internal partial class Module1
 
 	internal static unsafe int bxg(cppcli_stat.MergedEventCsProxy* self)
 	{
-		int result = Module1.MergedEventCsProxyGetThis((mg*)((byte*)self + 12)).Uri();
-		return result;
+		return Module1.MergedEventCsProxyGetThis((mg*)((byte*)self + 12)).Uri();
 	}
 
 	internal static unsafe cppcli_stat.MergedEvent bxj(cppcli_stat.MergedEventCsProxy* self)
 	{
-		cppcli_stat.MergedEvent result = Module1.MergedEventCsProxyGetThis((mg*)((byte*)self + 12));
-		return result;
+		return Module1.MergedEventCsProxyGetThis((mg*)((byte*)self + 12));
 	}
 
 	internal static unsafe void bxk(djinni.me* self)
@@ -378,8 +374,7 @@ internal partial class Module1
 
 	internal static unsafe cppcli_stat.MergedEvent bxs(djinni.me* self)
 	{
-		cppcli_stat.MergedEvent result = Module1.MergedEventCsProxyGetThis((mg*)self);
-		return result;
+		return Module1.MergedEventCsProxyGetThis((mg*)self);
 	}
 
 	internal static unsafe djinni.me* bxo(djinni.me* self, cppcli_stat.MergedEvent @ref)
@@ -931,8 +926,7 @@ internal partial class Module1
 
 	internal static unsafe cppcli_stat.SenderCallback cbs(cppcli_stat.SenderCallbackCsProxy* self)
 	{
-		cppcli_stat.SenderCallback result = Module1.SenderCallbackCsProxyGetThis((nl*)((byte*)self + 12));
-		return result;
+		return Module1.SenderCallbackCsProxyGetThis((nl*)((byte*)self + 12));
 	}
 
 	internal static unsafe void cbt(djinni.nj* self)
@@ -977,8 +971,7 @@ internal partial class Module1
 
 	internal static unsafe cppcli_stat.SenderCallback ccb(djinni.nj* self)
 	{
-		cppcli_stat.SenderCallback result = Module1.SenderCallbackCsProxyGetThis((nl*)self);
-		return result;
+		return Module1.SenderCallbackCsProxyGetThis((nl*)self);
 	}
 
 	internal static unsafe djinni.nj* cbx(djinni.nj* self, cppcli_stat.SenderCallback @ref)
