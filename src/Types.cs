@@ -179,12 +179,6 @@ namespace c
     internal struct __clr_placement_new_t { }
 }
 
-namespace cynevio
-{
-    [StructLayout(LayoutKind.Sequential)]
-    internal struct EventFactory { }
-}
-
 namespace djinni
 {
     internal static unsafe class ace

@@ -138,7 +138,7 @@ internal static unsafe void StringValDestroy(std.fo* self)
 [return: MarshalAs(UnmanagedType.U1)]
 internal static unsafe bool IteratorNotEqual(std.fp* self, std.fp* _Right)
 {
-    return *(int*)self == *(int*)_Right ? 0 != 0 : 0 == 0;
+    return *(int*)self != *(int*)_Right;
 }
 
 internal static unsafe std.fq *IteratorValue(std.fp* self)
@@ -178,7 +178,7 @@ internal static unsafe en *CreateEventFactoryHandle(en* self, cppcli_stat.EventF
 [return: MarshalAs(UnmanagedType.U1)]
 internal static unsafe bool HasEventFactory(djinni.ek* self)
 {
-    return GetEventFactory((en*)self) == null ? 0 != 0 : 0 == 0;
+    return GetEventFactory((en*)self) != null;
 }
 
 internal static unsafe void SharedPtrDestroy(std.fs* self)
@@ -495,7 +495,7 @@ internal static unsafe sbyte *StringValConstPtr(std.fo* self)
 [return: MarshalAs(UnmanagedType.U1)]
 internal static unsafe bool IteratorEqual(std.fp* self, std.fp* _Right)
 {
-    return *(int*)self == *(int*)_Right ? 0 == 0 : 0 != 0;
+    return *(int*)self == *(int*)_Right;
 }
 
 internal static unsafe void SharedPtrDestroy(std.ga* self)
@@ -598,7 +598,7 @@ internal static unsafe void StringPropagateAllocator(std.ea* self, std.ea* _Righ
 [return: MarshalAs(UnmanagedType.U1)]
 internal static unsafe bool StringIsLarge(std.fo* self)
 {
-    return 16u <= (uint)(*(int*)((byte*)self + 20)) ? 0 == 0 : 0 != 0;
+    return 16u <= (uint)(*(int*)((byte*)self + 20));
 }
 
 internal static unsafe void CharAssign(sbyte* _Left, sbyte* _Right)
@@ -952,7 +952,7 @@ internal static unsafe uint HashBytes(sbyte* _First, uint _Count)
         {
             hash = ((byte)_First[index] ^ hash) * 16777619u;
 
-            index = (uint)(index + (uint)(1));
+            index++;
         }
         while (index < _Count);
 

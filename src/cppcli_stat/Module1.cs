@@ -6,18 +6,12 @@ using System.Security;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Text;
-using cynevio;
 using q = Microsoft.VisualC;
-#pragma warning disable 109
-
-#pragma warning disable 109
 using basex;
 using std;
 using djinni;
-#pragma warning restore 109
-
-#pragma warning restore 109
 using std.chrono;
+
 internal partial class Module1
 {
     [FixedAddressValueType]
@@ -846,9 +840,9 @@ internal partial class Module1
         return eu;
     }
 
-    internal static unsafe cynevio.EventFactory* GetEventFactory(std.eu* @this)
+    internal static unsafe bp_stat.EventFactory* GetEventFactory(std.eu* @this)
     {
-        return (cynevio.EventFactory*)(*(int*)@this);
+        return (bp_stat.EventFactory*)(*(int*)@this);
     }
 
     internal static unsafe std.cu* GetCuPointer(djinni.cv.cw* @this)
