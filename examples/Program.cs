@@ -18,20 +18,20 @@ static unsafe class Program
     static void Main()
     {
         // shared_ptr<Logger> to a C++ proxy of a C# object; LogI is vtable slot 3.
-        std.le* result = (std.le*)Module1.@new(8);
+        std.shared_ptr_Logger* result = (std.shared_ptr_Logger*)Module1.@new(8);
         cppcli_stat.Logger.ToCpp(result, new ConsoleLogger());
         int proxy = *(int*)result;
-        std.ea* tag = (std.ea*)Module1.@new(24);
-        std.ea* msg = (std.ea*)Module1.@new(24);
+        std.basic_string* tag = (std.basic_string*)Module1.@new(24);
+        std.basic_string* msg = (std.basic_string*)Module1.@new(24);
         Module1.ToNativeString(tag, "example");
         Module1.ToNativeString(msg, "native code called a C# logger through its vtable");
-        ((delegate*<int, std.ea*, std.ea*, void>)(*(int*)(*(int*)proxy + 4 * 3)))(proxy, tag, msg);
+        ((delegate*<int, std.basic_string*, std.basic_string*, void>)(*(int*)(*(int*)proxy + 4 * 3)))(proxy, tag, msg);
 
         // A native std::vector<uint8_t> (first, last, end) read as SendData.
         byte[] bytes = Encoding.ASCII.GetBytes("payload");
-        std.ef* buf = (std.ef*)Module1.@new(12);
-        Module1.byf(buf);
-        Module1.bye(buf, (uint)bytes.Length);
+        std.vector_unsigned_char* buf = (std.vector_unsigned_char*)Module1.@new(12);
+        Module1.ByteVectorConstruct(buf);
+        Module1.ByteVectorReserve(buf, (uint)bytes.Length);
         for (int i = 0; i < bytes.Length; i++)
             *(byte*)(*(int*)buf + i) = bytes[i];
         *(int*)((byte*)buf + 4) = *(int*)buf + bytes.Length;

@@ -4,29 +4,29 @@
 using System.Runtime.InteropServices;
 
 [StructLayout(LayoutKind.Sequential, Size = 4)]
-internal struct en { }
+internal struct EventFactoryGcRoot { }
 [StructLayout(LayoutKind.Sequential, Size = 4)]
-internal struct ev { }
+internal struct ObjectGcRoot { }
 [StructLayout(LayoutKind.Sequential, Size = 4)]
-internal struct ew { }
+internal struct WeakReferenceGcRoot { }
 [StructLayout(LayoutKind.Sequential)]
-internal struct oi { }
+internal struct SingleEventGcRoot { }
 [StructLayout(LayoutKind.Sequential)]
-internal struct qc { }
+internal struct StatInfoProviderGcRoot { }
 [StructLayout(LayoutKind.Sequential)]
-internal struct lj { }
+internal struct LoggerGcRoot { }
 [StructLayout(LayoutKind.Sequential)]
-internal struct mg { }
+internal struct MergedEventGcRoot { }
 [StructLayout(LayoutKind.Sequential)]
-internal struct nl { }
+internal struct SenderCallbackGcRoot { }
 [StructLayout(LayoutKind.Sequential, Size = 4)]
-internal struct kj { }
+internal struct HttpSenderDelegateGcRoot { }
 [StructLayout(LayoutKind.Sequential)]
 internal struct type_info { }
 [StructLayout(LayoutKind.Sequential)]
 internal struct Mutex { }
 [StructLayout(LayoutKind.Sequential)]
-internal struct acq { }
+internal struct MutexLockGuard { }
 [StructLayout(LayoutKind.Sequential, Size = 24)]
 internal struct _RTL_CRITICAL_SECTION { }
 [StructLayout(LayoutKind.Sequential)]
@@ -112,7 +112,7 @@ namespace bp_stat
         internal struct __l5
         {
             [StructLayout(LayoutKind.Sequential)]
-            internal struct rl { }
+            internal struct DisableTaskLambda { }
         }
     }
     [StructLayout(LayoutKind.Sequential)]
@@ -132,7 +132,7 @@ namespace bp_stat
         internal struct __l2
         {
             [StructLayout(LayoutKind.Sequential)]
-            internal struct tb { }
+            internal struct ReapplyStateLambda { }
         }
     }
     [StructLayout(LayoutKind.Sequential)]
@@ -142,7 +142,7 @@ namespace bp_stat
         internal struct __l2
         {
             [StructLayout(LayoutKind.Sequential)]
-            internal struct aaj { }
+            internal struct StoredLambda { }
         }
     }
     [StructLayout(LayoutKind.Sequential)]
@@ -152,9 +152,9 @@ namespace bp_stat
         internal struct __l2
         {
             [StructLayout(LayoutKind.Sequential)]
-            internal struct se { }
+            internal struct SendSuccessLambda { }
             [StructLayout(LayoutKind.Sequential)]
-            internal struct tc { }
+            internal struct SendFailLambda { }
         }
     }
     [StructLayout(LayoutKind.Sequential)]
@@ -164,13 +164,13 @@ namespace bp_stat
         internal struct __l12
         {
             [StructLayout(LayoutKind.Sequential)]
-            internal struct rk { }
+            internal struct EnableTaskLambda { }
         }
     }
     [StructLayout(LayoutKind.Sequential)]
-    internal struct th { }
+    internal struct EventCache { }
     [StructLayout(LayoutKind.Sequential)]
-    internal struct ti { }
+    internal struct SingleEventCache { }
 }
 
 namespace c
@@ -183,18 +183,18 @@ namespace djinni
 {
     internal static unsafe class ace
     {
-        internal static readonly std.fs* Instance = (std.fs*)Module1.InitCuEmpty((std.cu*)Module1.@new(8u), null);
+        internal static readonly std.fs* Instance = (std.fs*)Module1.EventFactoryPtrInitNull((std.shared_ptr_EventFactory*)Module1.@new(8u), null);
     }
 
     internal static unsafe class acf
     {
-        internal static readonly std.gh* Instance = (std.gh*)Module1.InitCuEmpty((std.cu*)Module1.@new(8u), null);
+        internal static readonly std.gh* Instance = (std.gh*)Module1.EventFactoryPtrInitNull((std.shared_ptr_EventFactory*)Module1.@new(8u), null);
     }
 
     [StructLayout(LayoutKind.Sequential)]
     internal struct WeakCsRef { }
     [StructLayout(LayoutKind.Sequential)]
-    internal struct cv
+    internal struct CppProxyCache
     {
         [StructLayout(LayoutKind.Sequential)]
         internal struct Pimpl
@@ -205,56 +205,56 @@ namespace djinni
             internal struct KeyHash { }
         }
         [StructLayout(LayoutKind.Sequential, Size = 16)]
-        internal struct cw { }
+        internal struct EventFactoryCppHandle { }
         [StructLayout(LayoutKind.Sequential, Size = 16)]
-        internal struct kf { }
+        internal struct HttpSenderDelegateCppHandle { }
         [StructLayout(LayoutKind.Sequential, Size = 16)]
-        internal struct ma { }
+        internal struct MergedEventCppHandle { }
         [StructLayout(LayoutKind.Sequential, Size = 16)]
-        internal struct ng { }
+        internal struct SenderCallbackCppHandle { }
         [StructLayout(LayoutKind.Sequential, Size = 16)]
-        internal struct oe { }
+        internal struct SingleEventCppHandle { }
         [StructLayout(LayoutKind.Sequential, Size = 16)]
-        internal struct pb { }
+        internal struct StatCppHandle { }
         [StructLayout(LayoutKind.Sequential, Size = 16)]
-        internal struct pr { }
+        internal struct StatInfoProviderCppHandle { }
     }
     [StructLayout(LayoutKind.Sequential, Size = 4)]
-    internal struct eg { }
+    internal struct ObjectCsRef { }
     [StructLayout(LayoutKind.Sequential, Size = 4)]
-    internal struct eh { }
+    internal struct WeakReferenceCsRef { }
     [StructLayout(LayoutKind.Sequential, Size = 4)]
-    internal struct ek { }
+    internal struct EventFactoryCsRef { }
     [StructLayout(LayoutKind.Sequential)]
-    internal struct eo
+    internal struct CsProxyCache
     {
         [StructLayout(LayoutKind.Sequential)]
-        internal struct ep { }
+        internal struct EventFactoryCsHandle { }
         [StructLayout(LayoutKind.Sequential)]
-        internal struct kk { }
+        internal struct HttpSenderDelegateCsHandle { }
         [StructLayout(LayoutKind.Sequential)]
-        internal struct lk { }
+        internal struct LoggerCsHandle { }
         [StructLayout(LayoutKind.Sequential)]
-        internal struct mh { }
+        internal struct MergedEventCsHandle { }
         [StructLayout(LayoutKind.Sequential)]
-        internal struct nm { }
+        internal struct SenderCallbackCsHandle { }
         [StructLayout(LayoutKind.Sequential)]
-        internal struct oj { }
+        internal struct SingleEventCsHandle { }
         [StructLayout(LayoutKind.Sequential)]
-        internal struct qd { }
+        internal struct StatInfoProviderCsHandle { }
     }
     [StructLayout(LayoutKind.Sequential)]
-    internal struct kh { }
+    internal struct HttpSenderDelegateCsRef { }
     [StructLayout(LayoutKind.Sequential)]
-    internal struct lf { }
+    internal struct LoggerCsRef { }
     [StructLayout(LayoutKind.Sequential)]
-    internal struct me { }
+    internal struct MergedEventCsRef { }
     [StructLayout(LayoutKind.Sequential)]
-    internal struct nj { }
+    internal struct SenderCallbackCsRef { }
     [StructLayout(LayoutKind.Sequential)]
-    internal struct og { }
+    internal struct SingleEventCsRef { }
     [StructLayout(LayoutKind.Sequential)]
-    internal struct qa { }
+    internal struct StatInfoProviderCsRef { }
 }
 
 namespace g
@@ -278,7 +278,7 @@ namespace i
 namespace msclr.interop.details
 {
     [StructLayout(LayoutKind.Sequential, Size = 4)]
-    internal struct fd { }
+    internal struct CharBuffer { }
 }
 
 namespace n
@@ -320,23 +320,23 @@ namespace std
     [StructLayout(LayoutKind.Sequential)]
     internal struct _Zero_then_variadic_args_t { }
     [StructLayout(LayoutKind.Sequential)]
-    internal struct aah { }
+    internal struct shared_ptr_SendManager { }
     [StructLayout(LayoutKind.Sequential)]
-    internal struct aai { }
+    internal struct _Ptr_base_SendManager { }
     [StructLayout(LayoutKind.Sequential)]
-    internal struct aak { }
+    internal struct _Ref_count_obj2_SendManager { }
     [StructLayout(LayoutKind.Sequential)]
-    internal struct aam { }
+    internal struct _Ref_count_obj2_DataPacker { }
     [StructLayout(LayoutKind.Sequential)]
-    internal struct aao { }
+    internal struct _Ref_count_obj2_MsgHandler { }
     [StructLayout(LayoutKind.Sequential)]
     internal struct aas { }
     [StructLayout(LayoutKind.Sequential)]
-    internal struct aat { }
+    internal struct _Temporary_owner_StatImpl { }
     [StructLayout(LayoutKind.Sequential)]
     internal struct aav { }
     [StructLayout(LayoutKind.Sequential)]
-    internal struct aaw { }
+    internal struct _Func_impl_no_alloc_StoredLambda { }
     [StructLayout(LayoutKind.Sequential)]
     internal struct aax { }
     [StructLayout(LayoutKind.Sequential)]
@@ -344,7 +344,7 @@ namespace std
     [StructLayout(LayoutKind.Sequential)]
     internal struct ach { }
     [StructLayout(LayoutKind.Sequential)]
-    internal struct ack { }
+    internal struct pair_type_index_void_ptr { }
     [StructLayout(LayoutKind.Sequential)]
     internal struct acl { }
     [StructLayout(LayoutKind.Sequential)]
@@ -356,9 +356,9 @@ namespace std
     [StructLayout(LayoutKind.Sequential)]
     internal struct acp { }
     [StructLayout(LayoutKind.Sequential)]
-    internal struct acr { }
+    internal struct equal_to_void_ptr { }
     [StructLayout(LayoutKind.Sequential)]
-    internal struct acs { }
+    internal struct hash_void_ptr { }
     [StructLayout(LayoutKind.Sequential)]
     internal struct act { }
     [StructLayout(LayoutKind.Sequential)]
@@ -424,25 +424,25 @@ namespace std
         }
     }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct cq { }
+    internal struct shared_ptr_SingleEvent { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct cr { }
+    internal struct shared_ptr_MergedEvent { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct ct { }
+    internal struct shared_ptr_StatInfoProvider { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct cu { }
+    internal struct shared_ptr_EventFactory { }
     [StructLayout(LayoutKind.Sequential)]
-    internal struct df { }
+    internal struct _List_unchecked_iterator_pair_string_string { }
     [StructLayout(LayoutKind.Sequential, Size = 24)]
-    internal struct ea { }
+    internal struct basic_string { }
     [StructLayout(LayoutKind.Sequential)]
     internal struct ec { }
     [StructLayout(LayoutKind.Sequential, Size = 12)]
-    internal struct ef { }
+    internal struct vector_unsigned_char { }
     [StructLayout(LayoutKind.Sequential)]
-    internal struct ei { }
+    internal struct unordered_map_string_string { }
     [StructLayout(LayoutKind.Sequential, Size = 32)]
-    internal struct ej
+    internal struct _Hash_string_string
     {
         [StructLayout(LayoutKind.Sequential)]
         internal struct _Clear_guard { }
@@ -450,143 +450,143 @@ namespace std
         internal struct _Range_eraser { }
     }
     [StructLayout(LayoutKind.Sequential, Size = 12)]
-    internal struct el { }
+    internal struct vector_shared_ptr_SingleEvent { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct em { }
+    internal struct shared_ptr_EventFactoryCsProxy { }
     [StructLayout(LayoutKind.Sequential, Size = 12)]
-    internal struct er { }
+    internal struct _Hash_vec_pair_string_string { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct es { }
+    internal struct list_pair_string_string { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct eu { }
+    internal struct _Ptr_base_EventFactory { }
     [StructLayout(LayoutKind.Sequential)]
-    internal struct ex { }
+    internal struct allocator_unsigned_char { }
     [StructLayout(LayoutKind.Sequential)]
     internal struct exception_ptr { }
     [StructLayout(LayoutKind.Sequential)]
-    internal struct fk { }
+    internal struct _Compressed_pair_basic_string { }
     [StructLayout(LayoutKind.Sequential, Size = 24)]
-    internal struct fo
+    internal struct _String_val
     {
         [StructLayout(LayoutKind.Sequential)]
         internal struct _Bxty { }
     }
     [StructLayout(LayoutKind.Sequential)]
-    internal struct fp { }
+    internal struct _List_const_iterator_pair_string_string { }
     [StructLayout(LayoutKind.Sequential)]
-    internal struct fq { }
+    internal struct pair_string_string { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct fr { }
+    internal struct _Ptr_base_EventFactoryCsProxy { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
     internal struct fs { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct ft { }
+    internal struct _Ptr_base_MergedEvent { }
     [StructLayout(LayoutKind.Sequential)]
-    internal struct fu { }
+    internal struct allocator_shared_ptr_SingleEvent { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct fv { }
+    internal struct _Ptr_base_SingleEvent { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct fw { }
+    internal struct _Ptr_base_StatInfoProvider { }
     [StructLayout(LayoutKind.Sequential)]
-    internal struct fx { }
+    internal struct _Compressed_pair_vector_unsigned_char { }
     [StructLayout(LayoutKind.Sequential)]
-    internal struct fz { }
+    internal struct allocator_char { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
     internal struct ga { }
     [StructLayout(LayoutKind.Sequential)]
-    internal struct gb { }
+    internal struct _Compressed_pair_vector_shared_ptr_SingleEvent { }
     [StructLayout(LayoutKind.Sequential)]
-    internal struct gc { }
+    internal struct _Compressed_pair_Hash_vec_pair_string_string { }
     [StructLayout(LayoutKind.Sequential)]
-    internal struct gd { }
+    internal struct allocator_List_unchecked_iterator_pair_string_string { }
     [StructLayout(LayoutKind.Sequential)]
-    internal struct ge { }
+    internal struct _Uhash_compare_string { }
     [StructLayout(LayoutKind.Sequential)]
-    internal struct gf { }
+    internal struct allocator_pair_string_string { }
     [StructLayout(LayoutKind.Sequential)]
-    internal struct gg { }
+    internal struct allocator_List_node_pair_string_string { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
     internal struct gh { }
     [StructLayout(LayoutKind.Sequential)]
-    internal struct gs { }
+    internal struct _List_node_pair_string_string { }
     [StructLayout(LayoutKind.Sequential)]
-    internal struct gt { }
+    internal struct _List_val_pair_string_string { }
     [StructLayout(LayoutKind.Sequential)]
-    internal struct gv { }
+    internal struct _Vector_val_List_unchecked_iterator_pair_string_string { }
     [StructLayout(LayoutKind.Sequential)]
-    internal struct gw { }
+    internal struct _Compressed_pair_list_pair_string_string { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
     internal struct gy { }
     [StructLayout(LayoutKind.Sequential)]
-    internal struct hp { }
+    internal struct _Compressed_pair_hash_string { }
     [StructLayout(LayoutKind.Sequential)]
-    internal struct hq { }
+    internal struct _Uninitialized_backout_List_unchecked_iterator_pair_string_string { }
     [StructLayout(LayoutKind.Sequential)]
-    internal struct hr { }
+    internal struct _Uninitialized_backout_al_shared_ptr_SingleEvent { }
     [StructLayout(LayoutKind.Sequential)]
-    internal struct hs { }
+    internal struct _Uninitialized_backout_al_unsigned_char { }
     [StructLayout(LayoutKind.Sequential)]
-    internal struct hu { }
+    internal struct _Alloc_construct_ptr_List_node_pair_string_string { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct hw { }
+    internal struct shared_ptr_void { }
     [StructLayout(LayoutKind.Sequential)]
-    internal struct hx { }
+    internal struct _Vector_val_shared_ptr_SingleEvent { }
     [StructLayout(LayoutKind.Sequential)]
-    internal struct hy { }
+    internal struct _List_iterator_pair_string_string { }
     [StructLayout(LayoutKind.Sequential)]
-    internal struct ia { }
+    internal struct hash_string { }
     [StructLayout(LayoutKind.Sequential)]
-    internal struct ib { }
+    internal struct _Compressed_pair_equal_to_string { }
     [StructLayout(LayoutKind.Sequential)]
-    internal struct ic { }
+    internal struct equal_to_string { }
     [StructLayout(LayoutKind.Sequential)]
-    internal struct ie { }
+    internal struct _Vector_val_unsigned_char { }
     [StructLayout(LayoutKind.Sequential)]
     internal struct ig { }
     [StructLayout(LayoutKind.Sequential)]
-    internal struct ih { }
+    internal struct _Ptr_base_void { }
     [StructLayout(LayoutKind.Sequential)]
     internal struct io { }
     [StructLayout(LayoutKind.Sequential)]
-    internal struct kd { }
+    internal struct shared_ptr_SenderCallback { }
     [StructLayout(LayoutKind.Sequential)]
-    internal struct ke { }
+    internal struct shared_ptr_HttpSenderDelegate { }
     [StructLayout(LayoutKind.Sequential)]
-    internal struct ki { }
+    internal struct shared_ptr_HttpSenderDelegateCsProxy { }
     [StructLayout(LayoutKind.Sequential)]
-    internal struct kl { }
+    internal struct _Ptr_base_HttpSenderDelegate { }
     [StructLayout(LayoutKind.Sequential)]
-    internal struct km { }
+    internal struct _Ptr_base_HttpSenderDelegateCsProxy { }
     [StructLayout(LayoutKind.Sequential)]
-    internal struct kn { }
+    internal struct _Ptr_base_SenderCallback { }
     [StructLayout(LayoutKind.Sequential)]
-    internal struct le { }
+    internal struct shared_ptr_Logger { }
     [StructLayout(LayoutKind.Sequential)]
-    internal struct lg { }
+    internal struct shared_ptr_LoggerCsProxy { }
     [StructLayout(LayoutKind.Sequential)]
-    internal struct lh { }
+    internal struct _Ptr_base_Logger { }
     [StructLayout(LayoutKind.Sequential)]
-    internal struct ll { }
+    internal struct _Ptr_base_LoggerCsProxy { }
     [StructLayout(LayoutKind.Sequential)]
-    internal struct mf { }
+    internal struct shared_ptr_MergedEventCsProxy { }
     [StructLayout(LayoutKind.Sequential)]
-    internal struct mi { }
+    internal struct _Ptr_base_MergedEventCsProxy { }
     [StructLayout(LayoutKind.Sequential)]
-    internal struct nk { }
+    internal struct shared_ptr_SenderCallbackCsProxy { }
     [StructLayout(LayoutKind.Sequential)]
-    internal struct nn { }
+    internal struct _Ptr_base_SenderCallbackCsProxy { }
     [StructLayout(LayoutKind.Sequential)]
-    internal struct oh { }
+    internal struct shared_ptr_SingleEventCsProxy { }
     [StructLayout(LayoutKind.Sequential)]
-    internal struct ok { }
+    internal struct _Ptr_base_SingleEventCsProxy { }
     [StructLayout(LayoutKind.Sequential)]
-    internal struct oz { }
+    internal struct shared_ptr_Stat { }
     [StructLayout(LayoutKind.Sequential)]
-    internal struct pg { }
+    internal struct _Ptr_base_Stat { }
     [StructLayout(LayoutKind.Sequential)]
-    internal struct qb { }
+    internal struct shared_ptr_StatInfoProviderCsProxy { }
     [StructLayout(LayoutKind.Sequential)]
-    internal struct qf { }
+    internal struct _Ptr_base_StatInfoProviderCsProxy { }
     [StructLayout(LayoutKind.Sequential)]
     internal struct ro { }
     [StructLayout(LayoutKind.Sequential)]
@@ -594,13 +594,13 @@ namespace std
     [StructLayout(LayoutKind.Sequential)]
     internal struct so { }
     [StructLayout(LayoutKind.Sequential)]
-    internal struct ss { }
+    internal struct function_void { }
     [StructLayout(LayoutKind.Sequential)]
-    internal struct su { }
+    internal struct shared_ptr_DataPacker { }
     [StructLayout(LayoutKind.Sequential)]
-    internal struct sv { }
+    internal struct shared_ptr_StatLogger { }
     [StructLayout(LayoutKind.Sequential)]
-    internal struct sw { }
+    internal struct shared_ptr_MsgHandler { }
     [StructLayout(LayoutKind.Sequential)]
     internal struct sx { }
     [StructLayout(LayoutKind.Sequential)]
@@ -618,17 +618,17 @@ namespace std
     [StructLayout(LayoutKind.Sequential, Size = 12)]
     internal struct tg { }
     [StructLayout(LayoutKind.Sequential, Size = 40)]
-    internal struct tk { }
+    internal struct _Func_class_void { }
     [StructLayout(LayoutKind.Sequential)]
     internal struct type_index { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct um { }
+    internal struct _Ptr_base_MsgHandler { }
     [StructLayout(LayoutKind.Sequential)]
-    internal struct un { }
+    internal struct _Ptr_base_StatLogger { }
     [StructLayout(LayoutKind.Sequential)]
-    internal struct uo { }
+    internal struct _Ptr_base_DataPacker { }
     [StructLayout(LayoutKind.Sequential)]
-    internal struct us { }
+    internal struct _Vector_iterator_shared_ptr_SingleEvent { }
     [StructLayout(LayoutKind.Sequential)]
     internal struct ut { }
     [StructLayout(LayoutKind.Sequential)]
@@ -638,43 +638,43 @@ namespace std
     [StructLayout(LayoutKind.Sequential)]
     internal struct uw { }
     [StructLayout(LayoutKind.Sequential)]
-    internal struct va { }
+    internal struct _Func_base_void { }
     [StructLayout(LayoutKind.Sequential)]
     internal struct vg { }
     [StructLayout(LayoutKind.Sequential, Size = 12)]
-    internal struct wi { }
+    internal struct vector_char { }
     [StructLayout(LayoutKind.Sequential)]
-    internal struct wu { }
+    internal struct _Compressed_pair_vector_char { }
     [StructLayout(LayoutKind.Sequential)]
     internal struct ww { }
     [StructLayout(LayoutKind.Sequential)]
-    internal struct wy { }
+    internal struct _Func_impl_no_alloc_SendManagerDisableTask { }
     [StructLayout(LayoutKind.Sequential)]
-    internal struct wz { }
+    internal struct _Func_impl_no_alloc_SendManagerEnableTask { }
     [StructLayout(LayoutKind.Sequential)]
-    internal struct xa { }
+    internal struct _Func_impl_no_alloc_SendManagerQueuedTask { }
     [StructLayout(LayoutKind.Sequential)]
     internal struct xb { }
     [StructLayout(LayoutKind.Sequential)]
     internal struct xd { }
     [StructLayout(LayoutKind.Sequential)]
-    internal struct xe { }
+    internal struct function_void_int { }
     [StructLayout(LayoutKind.Sequential)]
-    internal struct xf { }
+    internal struct _Uninitialized_backout_al_char { }
     [StructLayout(LayoutKind.Sequential, Size = 40)]
     internal struct xi { }
     [StructLayout(LayoutKind.Sequential, Size = 40)]
-    internal struct xj { }
+    internal struct _Func_class_void_int { }
     [StructLayout(LayoutKind.Sequential)]
     internal struct xk { }
     [StructLayout(LayoutKind.Sequential)]
-    internal struct xl { }
+    internal struct _Func_base_void_int { }
     [StructLayout(LayoutKind.Sequential)]
-    internal struct xm { }
+    internal struct _Tidy_guard_vector_unsigned_char { }
     [StructLayout(LayoutKind.Sequential)]
-    internal struct xn { }
+    internal struct _Func_impl_no_alloc_SendManagerSendFail { }
     [StructLayout(LayoutKind.Sequential)]
-    internal struct xo { }
+    internal struct _Func_impl_no_alloc_SendManagerSendSuccess { }
 }
 
 namespace std.chrono
@@ -682,7 +682,7 @@ namespace std.chrono
     [StructLayout(LayoutKind.Sequential)]
     internal struct ez { }
     [StructLayout(LayoutKind.Sequential)]
-    internal struct fa { }
+    internal struct duration { }
 }
 
 namespace u

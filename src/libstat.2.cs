@@ -1,36 +1,36 @@
 internal partial class Module1
 {
-	internal static unsafe std.gt* ClearPair(std.gt* _This)
+	internal static unsafe std._List_val_pair_string_string* ClearPair(std._List_val_pair_string_string* _This)
 	{
 		*(int*)_This = 0;
 		*(int*)((int)(_This) + 4) = 0;
 		return _This;
 	}
 
-	internal static unsafe std.hy* MakeIterator(std.es* _Container, std.hy* _Result, std.gs* _Where)
+	internal static unsafe std._List_iterator_pair_string_string* MakeIterator(std.list_pair_string_string* _Container, std._List_iterator_pair_string_string* _Result, std._List_node_pair_string_string* _Where)
 	{
 		*(int*)(_Result) = ((int)_Where);
 		return (_Result);
 	}
 
-	internal static unsafe std.ia* GetHasher(std.hp* _Val)
+	internal static unsafe std.hash_string* GetHasher(std._Compressed_pair_hash_string* _Val)
 	{
-		return (std.ia*)(_Val);
+		return (std.hash_string*)(_Val);
 	}
 
-	internal static unsafe std.ic* GetKeyEqual(std.ib* _Val)
+	internal static unsafe std.equal_to_string* GetKeyEqual(std._Compressed_pair_equal_to_string* _Val)
 	{
-		return (std.ic*)(_Val);
+		return (std.equal_to_string*)(_Val);
 	}
 
-	internal static unsafe uint HashString(std.ia* _Hasher, std.ea* _Keyval)
+	internal static unsafe uint HashString(std.hash_string* _Hasher, std.basic_string* _Keyval)
 	{
 		uint _Val = 2166136261U;
 		uint _Size;
 		sbyte* _First;
 
 		_Size = (*(uint*)((int)_Keyval + 16));
-		_First = (sbyte*)((std.ea*)(_Keyval));
+		_First = (sbyte*)((std.basic_string*)(_Keyval));
 
 		if (16 <= (*(uint*)((int)_Keyval + 20)))
 			_First = (*(sbyte**)(_Keyval));
@@ -45,12 +45,12 @@ internal partial class Module1
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static unsafe bool KeysEqual(std.ic* _Comparer, std.ea* _Left, std.ea* _Right)
+	internal static unsafe bool KeysEqual(std.equal_to_string* _Comparer, std.basic_string* _Left, std.basic_string* _Right)
 	{
 		return StringEquals(_Left, _Right);
 	}
 
-	internal static unsafe uint bms(std.ej* _This, uint _For_size)
+	internal static unsafe uint HashDesiredBucketCount(std._Hash_string_string* _This, uint _For_size)
 	{
 		uint _Old_buckets = *(uint*)((int)(_This) + 28);
 		uint _Req_buckets = HashMinBuckets(_This, _For_size);
@@ -63,22 +63,22 @@ internal partial class Module1
 		return (_Req_buckets);
 	}
 
-	internal static unsafe void bhn(std.ej* _This, uint _Buckets)
+	internal static unsafe void HashForcedRehash(std._Hash_string_string* _This, uint _Buckets)
 	{
 		HashForcedRehash(_This, _Buckets, false);
 	}
 
-	internal static unsafe uint dsn(std.act* _This, uint _For_size)
+	internal static unsafe uint PointerMapDesiredBucketCount(std.act* _This, uint _For_size)
 	{
-		return bms((std.ej*)(_This), _For_size);
+		return HashDesiredBucketCount((std._Hash_string_string*)(_This), _For_size);
 	}
 
-	internal static unsafe void dsm(std.act* _This, uint _Buckets)
+	internal static unsafe void PointerMapForcedRehash(std.act* _This, uint _Buckets)
 	{
-		HashForcedRehash((std.ej*)(_This), _Buckets, true);
+		HashForcedRehash((std._Hash_string_string*)(_This), _Buckets, true);
 	}
 
-	internal static unsafe void HashForcedRehash(std.ej* _This, uint _Buckets, bool _Pointer_keys)
+	internal static unsafe void HashForcedRehash(std._Hash_string_string* _This, uint _Buckets, bool _Pointer_keys)
 	{
 		uint _Count = 8;
 		int _Head = *(int*)((int)(_This) + 4);
@@ -89,66 +89,66 @@ internal partial class Module1
 
 		while (_Count < _Buckets)
 			_Count <<= 1;
-		BucketVectorAssignGrow((std.er*)((int)(_This) + 12), _Count * 2, _Head);
+		BucketVectorAssignGrow((std._Hash_vec_pair_string_string*)((int)(_This) + 12), _Count * 2, _Head);
 		*(int*)((int)(_This) + 24) = (int)(_Count - 1);
 		*(int*)((int)(_This) + 28) = (int)(_Count);
 
 		for (_Node = *(int*)(_Head); _Node != _Head; _Node = _Next)
 		{
 			_Next = *(int*)(_Node);
-			_Hashval = _Pointer_keys ? HashPointerBytes((void**)(_Node + 8)) : HashString((std.ia*)(_This), (std.ea*)(_Node + 8));
+			_Hashval = _Pointer_keys ? HashPointerBytes((void**)(_Node + 8)) : HashString((std.hash_string*)(_This), (std.basic_string*)(_Node + 8));
 			_Bucket = *(int*)((int)(_This) + 12) + (int)(_Hashval & (_Count - 1)) * 8;
 			if (*(int*)(_Bucket) == _Head)
 				*(int*)(_Bucket) = _Node;
 			else if (*(int*)(*(int*)(_Bucket + 4)) != _Node)
-				ListSplice((std.gs*)(*(int*)(*(int*)(_Bucket + 4))), (std.gs*)(_Node), (std.gs*)(_Next));
+				ListSplice((std._List_node_pair_string_string*)(*(int*)(*(int*)(_Bucket + 4))), (std._List_node_pair_string_string*)(_Node), (std._List_node_pair_string_string*)(_Next));
 			*(int*)(_Bucket + 4) = _Node;
 		}
 	}
 
-	internal static unsafe void bgp(std.ej* _This, uint _Buckets)
+	internal static unsafe void HashRehash(std._Hash_string_string* _This, uint _Buckets)
 	{
 		uint _Min_buckets = HashMinBuckets(_This, *(uint*)((int)(_This) + 8));
 		if (_Buckets < _Min_buckets)
 			_Buckets = _Min_buckets;
 		if (_Buckets > *(uint*)((int)(_This) + 28))
-			bhn(_This, _Buckets);
+			HashForcedRehash(_This, _Buckets);
 	}
 
-	internal static unsafe std.ej* bgr(std.ej* _This, std.ej* _Right)
+	internal static unsafe std._Hash_string_string* HashCopyConstruct(std._Hash_string_string* _This, std._Hash_string_string* _Right)
 	{
 		int _Head;
 		int _Node;
 		int _Bucket;
 		uint _Hashval;
-		std.gs* _Newnode;
+		std._List_node_pair_string_string* _Newnode;
 
 		*(float*)(_This) = *(float*)(_Right);
-		ListConstruct((std.es*)((int)(_This) + 4), (std.gf*)(_This));
+		ListConstruct((std.list_pair_string_string*)((int)(_This) + 4), (std.allocator_pair_string_string*)(_This));
 		_Head = *(int*)((int)(_This) + 4);
-		BucketVectorConstruct((std.er*)((int)(_This) + 12), (std.gf*)(_This));
-		BucketVectorAssignGrow((std.er*)((int)(_This) + 12), BucketVectorSize((std.er*)((int)(_Right) + 12)), _Head);
+		BucketVectorConstruct((std._Hash_vec_pair_string_string*)((int)(_This) + 12), (std.allocator_pair_string_string*)(_This));
+		BucketVectorAssignGrow((std._Hash_vec_pair_string_string*)((int)(_This) + 12), BucketVectorSize((std._Hash_vec_pair_string_string*)((int)(_Right) + 12)), _Head);
 		*(int*)((int)(_This) + 24) = *(int*)((int)(_Right) + 24);
 		*(int*)((int)(_This) + 28) = *(int*)((int)(_Right) + 28);
 
 		for (_Node = *(int*)(*(int*)((int)(_Right) + 4)); _Node != *(int*)((int)(_Right) + 4); _Node = *(int*)(_Node))
 		{
-			_Newnode = AllocateNodes((std.gg*)((int)(_This) + 4), 1);
-			der((std.fq*)((int)(_Newnode) + 8), (std.fq*)(_Node + 8));
-			_Hashval = HashString((std.ia*)(_This), (std.ea*)(_Node + 8));
+			_Newnode = AllocateNodes((std.allocator_List_node_pair_string_string*)((int)(_This) + 4), 1);
+			KeyValuePairCopyConstruct((std.pair_string_string*)((int)(_Newnode) + 8), (std.pair_string_string*)(_Node + 8));
+			_Hashval = HashString((std.hash_string*)(_This), (std.basic_string*)(_Node + 8));
 			_Bucket = *(int*)((int)(_This) + 12) + (int)(_Hashval & *(uint*)((int)(_This) + 24)) * 8;
-			HashInsertNode(_This, _Hashval, (std.gs*)(*(int*)(_Bucket) == _Head ? _Head : *(int*)(*(int*)(_Bucket + 4))), _Newnode);
+			HashInsertNode(_This, _Hashval, (std._List_node_pair_string_string*)(*(int*)(_Bucket) == _Head ? _Head : *(int*)(*(int*)(_Bucket + 4))), _Newnode);
 		}
 		return _This;
 	}
 
-	internal static unsafe void bih(uint _Target)
+	internal static unsafe void HashClear(uint _Target)
 	{
-		ListClear((std.es*)((int)(_Target) + 4));
-		BucketVectorAssignGrow((std.er*)((int)(_Target) + 12), BucketVectorSize((std.er*)((int)(_Target) + 12)), *(int*)((int)(_Target) + 4));
+		ListClear((std.list_pair_string_string*)((int)(_Target) + 4));
+		BucketVectorAssignGrow((std._Hash_vec_pair_string_string*)((int)(_Target) + 12), BucketVectorSize((std._Hash_vec_pair_string_string*)((int)(_Target) + 12)), *(int*)((int)(_Target) + 4));
 	}
 
-	internal static unsafe void ListClear(std.es* _This)
+	internal static unsafe void ListClear(std.list_pair_string_string* _This)
 	{
 		int _Head = *(int*)(_This);
 		int _Node;
@@ -157,29 +157,29 @@ internal partial class Module1
 		for (_Node = *(int*)(_Head); _Node != _Head; _Node = _Next)
 		{
 			_Next = *(int*)(_Node);
-			StringTidyDeallocate((std.ea*)(_Node + 32));
-			StringTidyDeallocate((std.ea*)(_Node + 8));
-			DeallocateNode((std.gg*)(_This), (std.gs*)(_Node));
+			StringTidyDeallocate((std.basic_string*)(_Node + 32));
+			StringTidyDeallocate((std.basic_string*)(_Node + 8));
+			DeallocateNode((std.allocator_List_node_pair_string_string*)(_This), (std._List_node_pair_string_string*)(_Node));
 		}
 		*(int*)(_Head) = _Head;
 		*(int*)(_Head + 4) = _Head;
 		*(int*)((int)(_This) + 4) = 0;
 	}
 
-	internal static unsafe void bfn(std.es* _This)
+	internal static unsafe void ListDestroy(std.list_pair_string_string* _This)
 	{
 		ListClear(_This);
-		DeallocateNode((std.gg*)(_This), (std.gs*)(*(int*)(_This)));
+		DeallocateNode((std.allocator_List_node_pair_string_string*)(_This), (std._List_node_pair_string_string*)(*(int*)(_This)));
 	}
 
-	internal static unsafe void BucketVectorAssignGrow(std.er* _This, uint _Cells, int _Val)
+	internal static unsafe void BucketVectorAssignGrow(std._Hash_vec_pair_string_string* _This, uint _Cells, int _Val)
 	{
 		int _Bucket;
 
 		if (BucketVectorSize(_This) < _Cells)
 		{
-			bfi(_This);
-			*(int*)(_This) = (int)(AllocateBuckets((std.gd*)(_This), _Cells));
+			BucketVectorTidy(_This);
+			*(int*)(_This) = (int)(AllocateBuckets((std.allocator_List_unchecked_iterator_pair_string_string*)(_This), _Cells));
 			*(int*)((int)(_This) + 4) = *(int*)(_This) + (int)(_Cells) * 4;
 			*(int*)((int)(_This) + 8) = *(int*)((int)(_This) + 4);
 		}
@@ -187,7 +187,7 @@ internal partial class Module1
 			*(int*)(_Bucket) = _Val;
 	}
 
-	internal static unsafe void bfi(std.er* _This)
+	internal static unsafe void BucketVectorTidy(std._Hash_vec_pair_string_string* _This)
 	{
 		if (*(int*)(_This) != 0)
 		{
@@ -198,12 +198,12 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe uint MaxSize(std.ea* _This)
+	internal static unsafe uint MaxSize(std.basic_string* _This)
 	{
 		return 2147483647;
 	}
 
-	internal static unsafe sbyte* AllocateChars(std.fz* _Allocator, uint _Count)
+	internal static unsafe sbyte* AllocateChars(std.allocator_char* _Allocator, uint _Count)
 	{
 		void* _Ptr;
 		if (4096 <= _Count)
@@ -221,7 +221,7 @@ internal partial class Module1
 		return (sbyte*)_Ptr;
 	}
 
-	internal static unsafe std.fz* Forward(std.fz* _Val)
+	internal static unsafe std.allocator_char* Forward(std.allocator_char* _Val)
 	{
 		return (_Val);
 	}
@@ -233,14 +233,14 @@ internal partial class Module1
 		return _This;
 	}
 
-	internal static unsafe std.fv* ClearPair(std.fv* _This)
+	internal static unsafe std._Ptr_base_SingleEvent* ClearPair(std._Ptr_base_SingleEvent* _This)
 	{
 		*(int*)_This = 0;
 		*(int*)((int)(_This) + 4) = 0;
 		return _This;
 	}
 
-	internal static unsafe std.hy* ConstructIterator(std.hy* _This, std.gs* _U0, std.gt* _U1)
+	internal static unsafe std._List_iterator_pair_string_string* ConstructIterator(std._List_iterator_pair_string_string* _This, std._List_node_pair_string_string* _U0, std._List_val_pair_string_string* _U1)
 	{
 		*(int*)(_This) = ((int)(_U0));
 		return (_This);
@@ -253,13 +253,13 @@ internal partial class Module1
 		return _This;
 	}
 
-	internal static unsafe std.ig* ConstructIterator(std.ig* _This, std.gs* _U0, std.gt* _U1)
+	internal static unsafe std.ig* ConstructIterator(std.ig* _This, std._List_node_pair_string_string* _U0, std._List_val_pair_string_string* _U1)
 	{
 		*(int*)(_This) = ((int)(_U0));
 		return (_This);
 	}
 
-	internal static unsafe void FreeNode(std.hu* _This)
+	internal static unsafe void FreeNode(std._Alloc_construct_ptr_List_node_pair_string_string* _This)
 	{
 		if (0 != *(uint*)((int)_This + 4))
 		{
@@ -267,93 +267,93 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void ReleaseShared(std.ih* _This)
+	internal static unsafe void ReleaseShared(std._Ptr_base_void* _This)
 	{
 		if (0 != *(uint*)((int)_This + 4))
 		{
-			bby(*(uint*)((int)_This + 4));
+			RefCountDecref(*(uint*)((int)_This + 4));
 		}
 	}
 
-	internal static unsafe uint MaxSize(std.es* _This)
+	internal static unsafe uint MaxSize(std.list_pair_string_string* _This)
 	{
 		return 76695844;
 	}
 
-	internal static unsafe std.fz* GetAllocator(std.ea* _Val)
+	internal static unsafe std.allocator_char* GetAllocator(std.basic_string* _Val)
 	{
-		return (std.fz*)(_Val);
+		return (std.allocator_char*)(_Val);
 	}
 
-	internal static unsafe std.fo._Bxty* ClearBuffer(std.fo._Bxty* _This)
+	internal static unsafe std._String_val._Bxty* ClearBuffer(std._String_val._Bxty* _This)
 	{
 		*(void**)(_This) = ((void*)0);
 		return (_This);
 	}
 
-	internal static unsafe uint MaxSize(std.fz* _Allocator)
+	internal static unsafe uint MaxSize(std.allocator_char* _Allocator)
 	{
 		return 4294967295U;
 	}
 
-	internal static unsafe std.gg* GetAllocator(std.es* _Val)
+	internal static unsafe std.allocator_List_node_pair_string_string* GetAllocator(std.list_pair_string_string* _Val)
 	{
-		return (std.gg*)(_Val);
+		return (std.allocator_List_node_pair_string_string*)(_Val);
 	}
 
-	internal static unsafe uint MaxSize(std.gg* _Allocator)
+	internal static unsafe uint MaxSize(std.allocator_List_node_pair_string_string* _Allocator)
 	{
 		return 76695844;
 	}
 
-	internal static unsafe std.fz* GetAllocator(std.fk* _Val)
+	internal static unsafe std.allocator_char* GetAllocator(std._Compressed_pair_basic_string* _Val)
 	{
-		return (std.fz*)(_Val);
+		return (std.allocator_char*)(_Val);
 	}
 
-	internal static unsafe std.gg* GetAllocator(std.gw* _Val)
+	internal static unsafe std.allocator_List_node_pair_string_string* GetAllocator(std._Compressed_pair_list_pair_string_string* _Val)
 	{
-		return (std.gg*)(_Val);
+		return (std.allocator_List_node_pair_string_string*)(_Val);
 	}
 
-	internal static unsafe std.ib* ConstructMaxLoadFactor(std.ib* _This, std._Zero_then_variadic_args_t _, float* _Args_0)
+	internal static unsafe std._Compressed_pair_equal_to_string* ConstructMaxLoadFactor(std._Compressed_pair_equal_to_string* _This, std._Zero_then_variadic_args_t _, float* _Args_0)
 	{
 		*(float*)(_This) = *(float*)(_Args_0);
 		return (_This);
 	}
 
-	internal static unsafe void Swap(std.df** _Left, std.df** _Right)
+	internal static unsafe void Swap(std._List_unchecked_iterator_pair_string_string** _Left, std._List_unchecked_iterator_pair_string_string** _Right)
 	{
-		std.df* _Tmp;
-		_Tmp = ((std.df*)(*(int*)(_Left)));
+		std._List_unchecked_iterator_pair_string_string* _Tmp;
+		_Tmp = ((std._List_unchecked_iterator_pair_string_string*)(*(int*)(_Left)));
 		*(int*)(_Left) = ((int)(*(int*)(_Right)));
 		*(int*)(_Right) = ((int)(_Tmp));
 	}
 
-	internal static unsafe void Swap(std.gs** _Left, std.gs** _Right)
+	internal static unsafe void Swap(std._List_node_pair_string_string** _Left, std._List_node_pair_string_string** _Right)
 	{
-		std.gs* _Tmp;
-		_Tmp = ((std.gs*)(*(int*)(_Left)));
+		std._List_node_pair_string_string* _Tmp;
+		_Tmp = ((std._List_node_pair_string_string*)(*(int*)(_Left)));
 		*(int*)(_Left) = ((int)(*(int*)(_Right)));
 		*(int*)(_Right) = ((int)(_Tmp));
 	}
 
-	internal static unsafe std.gg* ConvertAllocator(std.gg* _This, std.gf* _U0)
+	internal static unsafe std.allocator_List_node_pair_string_string* ConvertAllocator(std.allocator_List_node_pair_string_string* _This, std.allocator_pair_string_string* _U0)
 	{
 		return _This;
 	}
 
-	internal static unsafe std.cu* Forward(std.cu* _Arg)
+	internal static unsafe std.shared_ptr_EventFactory* Forward(std.shared_ptr_EventFactory* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe djinni.ek* Forward(djinni.ek* _Arg)
+	internal static unsafe djinni.EventFactoryCsRef* Forward(djinni.EventFactoryCsRef* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe std.hw* MovePair(std.hw* _This, std.em* _Right)
+	internal static unsafe std.shared_ptr_void* MovePair(std.shared_ptr_void* _This, std.shared_ptr_EventFactoryCsProxy* _Right)
 	{
 		*(int*)(_This) = ((int)(*(int*)(_Right)));
 		*(int*)((int)(_This) + 4) = ((int)(*(int*)((int)(_Right) + 4)));
@@ -362,12 +362,12 @@ internal partial class Module1
 		return _This;
 	}
 
-	internal static unsafe std.em* Forward(std.em* _Arg)
+	internal static unsafe std.shared_ptr_EventFactoryCsProxy* Forward(std.shared_ptr_EventFactoryCsProxy* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe void MovePair(std.eu* _This, std.fr* _Right)
+	internal static unsafe void MovePair(std._Ptr_base_EventFactory* _This, std._Ptr_base_EventFactoryCsProxy* _Right)
 	{
 		*(int*)(_This) = ((int)(*(int*)(_Right)));
 		*(int*)((int)(_This) + 4) = ((int)(*(int*)((int)(_Right) + 4)));
@@ -375,40 +375,40 @@ internal partial class Module1
 		*(int*)((int)(_Right) + 4) = 0;
 	}
 
-	internal static unsafe void* VoidPointer(std.cq* _It)
+	internal static unsafe void* VoidPointer(std.shared_ptr_SingleEvent* _It)
 	{
 		return ((void*)(_It));
 	}
 
-	internal static unsafe std.ea* Forward(std.ea* _Val)
+	internal static unsafe std.basic_string* Forward(std.basic_string* _Val)
 	{
 		return (_Val);
 	}
 
-	internal static unsafe std.fz* Move(std.fz* _Val)
+	internal static unsafe std.allocator_char* Move(std.allocator_char* _Val)
 	{
 		return (_Val);
 	}
 
-	internal static unsafe void DestroyElement(std.fu* _U0, std.cq* _Ptr)
+	internal static unsafe void DestroyElement(std.allocator_shared_ptr_SingleEvent* _U0, std.shared_ptr_SingleEvent* _Ptr)
 	{
 		if (0 != *(uint*)((int)_Ptr + 4))
 		{
-			bby(*(uint*)((int)_Ptr + 4));
+			RefCountDecref(*(uint*)((int)_Ptr + 4));
 		}
 	}
 
-	internal static unsafe std.fu* Forward(std.fu* _Val)
+	internal static unsafe std.allocator_shared_ptr_SingleEvent* Forward(std.allocator_shared_ptr_SingleEvent* _Val)
 	{
 		return (_Val);
 	}
 
-	internal static unsafe std.cq** Forward(std.cq** _Val)
+	internal static unsafe std.shared_ptr_SingleEvent** Forward(std.shared_ptr_SingleEvent** _Val)
 	{
 		return (_Val);
 	}
 
-	internal static unsafe void DestroyPointer(std.gs** _Obj)
+	internal static unsafe void DestroyPointer(std._List_node_pair_string_string** _Obj)
 	{
 	}
 
@@ -432,15 +432,15 @@ internal partial class Module1
 		return (_Val);
 	}
 
-	internal static unsafe std.cq* Forward(std.cq* _Val)
+	internal static unsafe std.shared_ptr_SingleEvent* Forward(std.shared_ptr_SingleEvent* _Val)
 	{
 		return (_Val);
 	}
 
-	internal static unsafe void EmplaceBackMove(std.hr* _Vector, std.cq* _Dest)
+	internal static unsafe void EmplaceBackMove(std._Uninitialized_backout_al_shared_ptr_SingleEvent* _Vector, std.shared_ptr_SingleEvent* _Dest)
 	{
-		std.cq* _Ptr;
-		_Ptr = ((std.cq*)(*(int*)((int)_Vector + 4)));
+		std.shared_ptr_SingleEvent* _Ptr;
+		_Ptr = ((std.shared_ptr_SingleEvent*)(*(int*)((int)_Vector + 4)));
 		*(int*)((int)_Ptr) = 0;
 		*(int*)((int)_Ptr + 4) = 0;
 		*(int*)(_Ptr) = ((int)(*(int*)(_Dest)));
@@ -450,24 +450,24 @@ internal partial class Module1
 		*(int*)((int)_Vector + 4) = ((int)((int)(*(int*)((int)_Vector + 4)) + 8));
 	}
 
-	internal static unsafe std.gg* Forward(std.gg* _Val)
+	internal static unsafe std.allocator_List_node_pair_string_string* Forward(std.allocator_List_node_pair_string_string* _Val)
 	{
 		return (_Val);
 	}
 
-	internal static unsafe std.gw* ClearPair(std.gw* _This, std._One_then_variadic_args_t _, std.gg* _Val1)
+	internal static unsafe std._Compressed_pair_list_pair_string_string* ClearPair(std._Compressed_pair_list_pair_string_string* _This, std._One_then_variadic_args_t _, std.allocator_List_node_pair_string_string* _Val1)
 	{
 		*(int*)(_This) = 0;
 		*(int*)((int)(_This) + 4) = 0;
 		return _This;
 	}
 
-	internal static unsafe std.gd* Forward(std.gd* _Val)
+	internal static unsafe std.allocator_List_unchecked_iterator_pair_string_string* Forward(std.allocator_List_unchecked_iterator_pair_string_string* _Val)
 	{
 		return (_Val);
 	}
 
-	internal static unsafe std.gc* ClearTriple(std.gc* _This, std._One_then_variadic_args_t _, std.gd* _Val1)
+	internal static unsafe std._Compressed_pair_Hash_vec_pair_string_string* ClearTriple(std._Compressed_pair_Hash_vec_pair_string_string* _This, std._One_then_variadic_args_t _, std.allocator_List_unchecked_iterator_pair_string_string* _Val1)
 	{
 		*(int*)(_This) = 0;
 		*(int*)((int)(_This) + 4) = 0;
@@ -475,12 +475,12 @@ internal partial class Module1
 		return _This;
 	}
 
-	internal static unsafe std.gf* Forward(std.gf* _Val)
+	internal static unsafe std.allocator_pair_string_string* Forward(std.allocator_pair_string_string* _Val)
 	{
 		return (_Val);
 	}
 
-	internal static unsafe std.gc* ClearTriple(std.gc* _This, std._One_then_variadic_args_t _, std.gf* _Val1)
+	internal static unsafe std._Compressed_pair_Hash_vec_pair_string_string* ClearTriple(std._Compressed_pair_Hash_vec_pair_string_string* _This, std._One_then_variadic_args_t _, std.allocator_pair_string_string* _Val1)
 	{
 		*(int*)(_This) = 0;
 		*(int*)((int)(_This) + 4) = 0;
@@ -508,7 +508,7 @@ internal partial class Module1
 			
 			if ((_Oversize <= _Bytes))
 			{
-			   bbb();
+			   ThrowBadArrayNewLength();
 			}
 			
 			_Ptr = (uint)@new(_Oversize);
@@ -537,7 +537,7 @@ internal partial class Module1
 		delete(_Ptr, _Bytes);
 	}
 
-	internal static unsafe void DestroyRange(std.df** _First, std.df** _Last)
+	internal static unsafe void DestroyRange(std._List_unchecked_iterator_pair_string_string** _First, std._List_unchecked_iterator_pair_string_string** _Last)
 	{
 	}
 
@@ -546,35 +546,35 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal static unsafe std.gs** Unfancy(std.gs** _Val)
+	internal static unsafe std._List_node_pair_string_string** Unfancy(std._List_node_pair_string_string** _Val)
 	{
 		return (_Val);
 	}
 
-	internal static unsafe void* VoidPointer(std.gs** _It)
+	internal static unsafe void* VoidPointer(std._List_node_pair_string_string** _It)
 	{
 		return ((void*)(_It));
 	}
 
-	internal static unsafe std.gs** Forward(std.gs** _Val)
+	internal static unsafe std._List_node_pair_string_string** Forward(std._List_node_pair_string_string** _Val)
 	{
 		return (_Val);
 	}
 
-	internal static unsafe std.fq* Unfancy(std.fq* _Val)
+	internal static unsafe std.pair_string_string* Unfancy(std.pair_string_string* _Val)
 	{
 		return (_Val);
 	}
 
-	internal static unsafe std.gs* Exchange(std.gs** _Memory, void** _New_loc)
+	internal static unsafe std._List_node_pair_string_string* Exchange(std._List_node_pair_string_string** _Memory, void** _New_loc)
 	{
-		std.gs* _Result;
-		_Result = ((std.gs*)(*(int*)(_Memory)));
+		std._List_node_pair_string_string* _Result;
+		_Result = ((std._List_node_pair_string_string*)(*(int*)(_Memory)));
 		*(int*)(_Memory) = ((int)(*(int*)(_New_loc)));
 		return (_Result);
 	}
 
-	internal static unsafe void MovePair(std.fv* _This, std.fv* _Right)
+	internal static unsafe void MovePair(std._Ptr_base_SingleEvent* _This, std._Ptr_base_SingleEvent* _Right)
 	{
 		*(int*)(_This) = ((int)(*(int*)(_Right)));
 		*(int*)((int)(_This) + 4) = ((int)(*(int*)((int)(_Right) + 4)));
@@ -582,37 +582,37 @@ internal partial class Module1
 		*(int*)((int)(_Right) + 4) = 0;
 	}
 
-	internal static unsafe void ConstructPointer(std.gs** _Obj, std.gs** _Val)
+	internal static unsafe void ConstructPointer(std._List_node_pair_string_string** _Obj, std._List_node_pair_string_string** _Val)
 	{
 		*(int*)(_Obj) = ((int)(*(int*)(_Val)));
 	}
 
-	internal static unsafe std.gt* Unfancy(std.gt* _Val)
+	internal static unsafe std._List_val_pair_string_string* Unfancy(std._List_val_pair_string_string* _Val)
 	{
 		return (_Val);
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static unsafe bool OperatorEquals(std.ea* _Left, std.ea* _Right)
+	internal static unsafe bool OperatorEquals(std.basic_string* _Left, std.basic_string* _Right)
 	{
 		return StringEquals(_Left, _Right);
 	}
 
-	internal static unsafe std.em* ClearPair(std.em* _This)
+	internal static unsafe std.shared_ptr_EventFactoryCsProxy* ClearPair(std.shared_ptr_EventFactoryCsProxy* _This)
 	{
 		*(int*)(_This) = 0;
 		*(int*)((int)(_This) + 4) = 0;
 		return _This;
 	}
 
-	internal static unsafe std.fr* ClearPair(std.fr* _This)
+	internal static unsafe std._Ptr_base_EventFactoryCsProxy* ClearPair(std._Ptr_base_EventFactoryCsProxy* _This)
 	{
 		*(int*)(_This) = 0;
 		*(int*)((int)(_This) + 4) = 0;
 		return _This;
 	}
 
-	internal static unsafe std.ih* ClearPair(std.ih* _This)
+	internal static unsafe std._Ptr_base_void* ClearPair(std._Ptr_base_void* _This)
 	{
 		*(int*)(_This) = 0;
 		*(int*)((int)(_This) + 4) = 0;
@@ -621,14 +621,14 @@ internal partial class Module1
 
 	internal static unsafe void Destroy(std.io* _Arg)
 	{
-		FreeEvHandle((ev*)(_Arg));
+		FreeObjectHandle((ObjectGcRoot*)(_Arg));
 	}
 
-	internal static unsafe void* DeletingDestructor(std.cq* _This, uint _Dtorflags)
+	internal static unsafe void* DeletingDestructor(std.shared_ptr_SingleEvent* _This, uint _Dtorflags)
 	{
 		if (0 != *(uint*)((int)_This + 4))
 		{
-			bby(*(uint*)((int)_This + 4));
+			RefCountDecref(*(uint*)((int)_This + 4));
 		}
 		if (0 != (_Dtorflags & 1))
 		{
@@ -637,25 +637,25 @@ internal partial class Module1
 		return ((void*)(_This));
 	}
 
-	internal static unsafe void AllocateNode(std.hu* _This)
+	internal static unsafe void AllocateNode(std._Alloc_construct_ptr_List_node_pair_string_string* _This)
 	{
 		*(int*)((int)_This + 4) = 0;
-		(*(int*)((int)_This + 4)) = ((int)(AllocateNodes((std.gg*)*(int*)(_This), 1)));
+		(*(int*)((int)_This + 4)) = ((int)(AllocateNodes((std.allocator_List_node_pair_string_string*)*(int*)(_This), 1)));
 	}
 
-	internal static unsafe std.hu* ConstructNodeHolder(std.hu* _This, std.gg* _Al_)
+	internal static unsafe std._Alloc_construct_ptr_List_node_pair_string_string* ConstructNodeHolder(std._Alloc_construct_ptr_List_node_pair_string_string* _This, std.allocator_List_node_pair_string_string* _Al_)
 	{
 		*(int*)(_This) = ((int)(_Al_));
 		*(int*)((int)(_This) + 4) = 0;
 		return _This;
 	}
 
-	internal static unsafe void* GetPointer(std.ih* _This)
+	internal static unsafe void* GetPointer(std._Ptr_base_void* _This)
 	{
 		return (*(void**)(_This));
 	}
 
-	internal static unsafe std.em* MovePair(std.em* _This, std.em* _Right)
+	internal static unsafe std.shared_ptr_EventFactoryCsProxy* MovePair(std.shared_ptr_EventFactoryCsProxy* _This, std.shared_ptr_EventFactoryCsProxy* _Right)
 	{
 		*(int*)(_This) = ((int)(*(int*)(_Right)));
 		*(int*)((int)(_This) + 4) = ((int)(*(int*)((int)(_Right) + 4)));
@@ -664,7 +664,7 @@ internal partial class Module1
 		return _This;
 	}
 
-	internal static unsafe std.gv* ClearTriple(std.gv* _This)
+	internal static unsafe std._Vector_val_List_unchecked_iterator_pair_string_string* ClearTriple(std._Vector_val_List_unchecked_iterator_pair_string_string* _This)
 	{
 		*(int*)(_This) = 0;
 		*(int*)((int)(_This) + 4) = 0;
@@ -673,7 +673,7 @@ internal partial class Module1
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static unsafe bool StringEquals(std.ea* _This, std.ea* _Right)
+	internal static unsafe bool StringEquals(std.basic_string* _This, std.basic_string* _Right)
 	{
 		uint _Size;
 		uint _UFirst1;
@@ -708,22 +708,22 @@ internal partial class Module1
 			return (false);
 	}
 
-	internal static unsafe std.gd* ConvertAllocator(std.gd* _This, std.gf* _U0)
+	internal static unsafe std.allocator_List_unchecked_iterator_pair_string_string* ConvertAllocator(std.allocator_List_unchecked_iterator_pair_string_string* _This, std.allocator_pair_string_string* _U0)
 	{
 		return _This;
 	}
 
-	internal static unsafe std.df** Forward(std.df** _Val)
+	internal static unsafe std._List_unchecked_iterator_pair_string_string** Forward(std._List_unchecked_iterator_pair_string_string** _Val)
 	{
 		return (_Val);
 	}
 
-	internal static unsafe std.gs** Move(std.gs** _Val)
+	internal static unsafe std._List_node_pair_string_string** Move(std._List_node_pair_string_string** _Val)
 	{
 		return (_Val);
 	}
 
-	internal static unsafe djinni.eg* Forward(djinni.eg* _Arg)
+	internal static unsafe djinni.ObjectCsRef* Forward(djinni.ObjectCsRef* _Arg)
 	{
 		return _Arg;
 	}
@@ -733,13 +733,13 @@ internal partial class Module1
 		return _Val;
 	}
 
-	internal static unsafe void SetPointerAndRep(std.em* _This, cppcli_stat.EventFactoryCsProxy* _Px, std._Ref_count_base* _Rx)
+	internal static unsafe void SetPointerAndRep(std.shared_ptr_EventFactoryCsProxy* _This, cppcli_stat.EventFactoryCsProxy* _Px, std._Ref_count_base* _Rx)
 	{
 		*(int*)(_This) = ((int)(_Px));
 		*(int*)((int)(_This) + 4) = ((int)(_Rx));
 	}
 
-	internal static unsafe std.hw* Forward(std.hw* _Val)
+	internal static unsafe std.shared_ptr_void* Forward(std.shared_ptr_void* _Val)
 	{
 		return (_Val);
 	}
@@ -749,7 +749,7 @@ internal partial class Module1
 		return (_Val);
 	}
 
-	internal static unsafe void MovePair(std.ih* _This, std.fr* _Right)
+	internal static unsafe void MovePair(std._Ptr_base_void* _This, std._Ptr_base_EventFactoryCsProxy* _Right)
 	{
 		*(int*)(_This) = ((int)(*(int*)(_Right)));
 		*(int*)((int)(_This) + 4) = ((int)(*(int*)((int)(_Right) + 4)));
@@ -757,12 +757,12 @@ internal partial class Module1
 		*(int*)((int)(_Right) + 4) = 0;
 	}
 
-	internal static unsafe std.hw* Move(std.hw* _Val)
+	internal static unsafe std.shared_ptr_void* Move(std.shared_ptr_void* _Val)
 	{
 		return (_Val);
 	}
 
-	internal static unsafe std.em* MoveAlias(std.em* _This, std.hw* _Right, cppcli_stat.EventFactoryCsProxy* _Px)
+	internal static unsafe std.shared_ptr_EventFactoryCsProxy* MoveAlias(std.shared_ptr_EventFactoryCsProxy* _This, std.shared_ptr_void* _Right, cppcli_stat.EventFactoryCsProxy* _Px)
 	{
 		*(int*)(_This) = ((int)(_Px));
 		*(int*)((int)(_This) + 4) = ((int)(*(int*)((int)(_Right) + 4)));
@@ -771,13 +771,13 @@ internal partial class Module1
 		return _This;
 	}
 
-	internal static unsafe djinni.eg* CopyHandle(djinni.eg* _This, djinni.eg* _Right)
+	internal static unsafe djinni.ObjectCsRef* CopyHandle(djinni.ObjectCsRef* _This, djinni.ObjectCsRef* _Right)
 	{
-		CopyHandle((ev*)(_This), (ev*)(_Right));
+		CopyHandle((ObjectGcRoot*)(_This), (ObjectGcRoot*)(_Right));
 		return _This;
 	}
 
-	internal static unsafe std.hy* Forward(std.hy* _Val)
+	internal static unsafe std._List_iterator_pair_string_string* Forward(std._List_iterator_pair_string_string* _Val)
 	{
 		return (_Val);
 	}
@@ -787,23 +787,23 @@ internal partial class Module1
 	   return (_Val);
 	}
 
-	internal static unsafe void Construct(std.gg* _U0, std.fq* _Ptr, std.ea* _Arg1, std.ea* _Arg2)
+	internal static unsafe void Construct(std.allocator_List_node_pair_string_string* _U0, std.pair_string_string* _Ptr, std.basic_string* _Arg1, std.basic_string* _Arg2)
 	{
-		bre(_Ptr, _Arg1, _Arg2);
+		KeyValuePairConstruct(_Ptr, _Arg1, _Arg2);
 	}
 
-	internal static unsafe std.fq* bre(std.fq* _This, std.ea* _Val1, std.ea* _Val2)
+	internal static unsafe std.pair_string_string* KeyValuePairConstruct(std.pair_string_string* _This, std.basic_string* _Val1, std.basic_string* _Val2)
 	{
-		StringTidyInit((std.ea*)(_This));
-		AssignString((std.ea*)(_This), _Val1);
-		StringTidyInit((std.ea*)((int)(_This) + 24));
-		AssignString((std.ea*)((int)(_This) + 24), _Val2);
+		StringTidyInit((std.basic_string*)(_This));
+		AssignString((std.basic_string*)(_This), _Val1);
+		StringTidyInit((std.basic_string*)((int)(_This) + 24));
+		AssignString((std.basic_string*)((int)(_This) + 24), _Val2);
 		return _This;
 	}
 
-	internal static unsafe std.fq* der(std.fq* _This, std.fq* _Right)
+	internal static unsafe std.pair_string_string* KeyValuePairCopyConstruct(std.pair_string_string* _This, std.pair_string_string* _Right)
 	{
-		return bre(_This, (std.ea*)(_Right), (std.ea*)((int)(_Right) + 24));
+		return KeyValuePairConstruct(_This, (std.basic_string*)(_Right), (std.basic_string*)((int)(_Right) + 24));
 	}
 
 	internal static unsafe sbyte** Move(sbyte** _Val)
@@ -811,22 +811,22 @@ internal partial class Module1
 		return (_Val);
 	}
 
-	internal static unsafe std.gg* Move(std.gg* _Val)
+	internal static unsafe std.allocator_List_node_pair_string_string* Move(std.allocator_List_node_pair_string_string* _Val)
 	{
 		return (_Val);
 	}
 
-	internal static unsafe std.df* Forward(std.df* _Val)
+	internal static unsafe std._List_unchecked_iterator_pair_string_string* Forward(std._List_unchecked_iterator_pair_string_string* _Val)
 	{
 		return (_Val);
 	}
 
-	internal static unsafe std.gs** Identity(std.gs** _Val)
+	internal static unsafe std._List_node_pair_string_string** Identity(std._List_node_pair_string_string** _Val)
 	{
 		return (_Val);
 	}
 
-	internal static unsafe void MovePair(std.fr* _This, std.fr* _Right)
+	internal static unsafe void MovePair(std._Ptr_base_EventFactoryCsProxy* _This, std._Ptr_base_EventFactoryCsProxy* _Right)
 	{
 		*(int*)(_This) = ((int)(*(int*)(_Right)));
 		*(int*)((int)(_This) + 4) = ((int)(*(int*)((int)(_Right) + 4)));
@@ -857,7 +857,7 @@ internal partial class Module1
 			return (false);
 	}
 
-	internal static unsafe std.hw* MovePair(std.hw* _This, std.hw* _Right)
+	internal static unsafe std.shared_ptr_void* MovePair(std.shared_ptr_void* _This, std.shared_ptr_void* _Right)
 	{
 		*(int*)(_This) = ((int)(*(int*)(_Right)));
 		*(int*)((int)(_This) + 4) = ((int)(*(int*)((int)(_Right) + 4)));
@@ -867,7 +867,7 @@ internal partial class Module1
 	}
 
 	[System.Runtime.CompilerServices.SpecialName]
-	internal static unsafe ev* CopyHandle(ev* _This, ev* _Right)
+	internal static unsafe ObjectGcRoot* CopyHandle(ObjectGcRoot* _This, ObjectGcRoot* _Right)
 	{
 		unsafe
 		{
@@ -904,12 +904,12 @@ internal partial class Module1
 		return (_Ans);
 	}
 
-	internal static unsafe void ConstructProxy(cppcli_stat.EventFactoryCsProxy* _Obj, djinni.eg* _Arg)
+	internal static unsafe void ConstructProxy(cppcli_stat.EventFactoryCsProxy* _Obj, djinni.ObjectCsRef* _Arg)
 	{
-		bco(_Obj, _Arg);
+		EventFactoryCsProxyConstruct(_Obj, _Arg);
 	}
 
-	internal static unsafe void MoveAlias(std.fr* _This, std.hw* _Other, cppcli_stat.EventFactoryCsProxy* _Px)
+	internal static unsafe void MoveAlias(std._Ptr_base_EventFactoryCsProxy* _This, std.shared_ptr_void* _Other, cppcli_stat.EventFactoryCsProxy* _Px)
 	{
 		*(int*)(_This) = ((int)(_Px));
 		*(int*)((int)(_This) + 4) = ((int)(*(int*)((int)(_Other) + 4)));
@@ -917,7 +917,7 @@ internal partial class Module1
 		*(int*)((int)(_Other) + 4) = 0;
 	}
 
-	internal static unsafe djinni.eg* Move(djinni.eg* _Arg)
+	internal static unsafe djinni.ObjectCsRef* Move(djinni.ObjectCsRef* _Arg)
 	{
 		return _Arg;
 	}
@@ -927,22 +927,22 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal static unsafe void* VoidPointer(std.fq* _It)
+	internal static unsafe void* VoidPointer(std.pair_string_string* _It)
 	{
 		return ((void*)(_It));
 	}
 
-	internal static unsafe std.df* Unfancy(std.df* _Val)
+	internal static unsafe std._List_unchecked_iterator_pair_string_string* Unfancy(std._List_unchecked_iterator_pair_string_string* _Val)
 	{
 		return (_Val);
 	}
 
-	internal static unsafe void* VoidPointer(std.df* _It)
+	internal static unsafe void* VoidPointer(std._List_unchecked_iterator_pair_string_string* _It)
 	{
 		return ((void*)(_It));
 	}
 
-	internal static unsafe void MovePair(std.ih* _This, std.ih* _Right)
+	internal static unsafe void MovePair(std._Ptr_base_void* _This, std._Ptr_base_void* _Right)
 	{
 		*(int*)(_This) = ((int)(*(int*)(_Right)));
 		*(int*)((int)(_This) + 4) = ((int)(*(int*)((int)(_Right) + 4)));
@@ -966,46 +966,46 @@ internal partial class Module1
 
 	internal static unsafe void Destroy(bp_stat.SendData* _Data)
 	{
-		bst((std.ef*)(_Data));
+		ByteVectorTidy((std.vector_unsigned_char*)(_Data));
 	}
 
-	internal static unsafe void Send(cppcli_stat.HttpSenderDelegateCsProxy* _Proxy, std.ea* url, std.cr* mergedEvent, bp_stat.SendData* data, std.kd* callback)
+	internal static unsafe void Send(cppcli_stat.HttpSenderDelegateCsProxy* _Proxy, std.basic_string* url, std.shared_ptr_MergedEvent* mergedEvent, bp_stat.SendData* data, std.shared_ptr_SenderCallback* callback)
 	{
 		cppcli_stat.MergedEvent mergedEventCs;
 		cppcli_stat.SenderCallback callbackCs;
 		callbackCs = cppcli_stat.SenderCallback.FromCppOpt(callback);
 		mergedEventCs = cppcli_stat.MergedEvent.FromCppOpt(mergedEvent);
 
-		GetTarget((kj*)((int)_Proxy + 12)).Send(ToManagedString(url), mergedEventCs, cppcli_stat.SendData.FromCpp(data), callbackCs);
+		GetTarget((HttpSenderDelegateGcRoot*)((int)_Proxy + 12)).Send(ToManagedString(url), mergedEventCs, cppcli_stat.SendData.FromCpp(data), callbackCs);
 	}
 
 	internal static unsafe cppcli_stat.HttpSenderDelegate GetDelegate(cppcli_stat.HttpSenderDelegateCsProxy* _Proxy)
 	{
-		return GetTarget((kj*)((int)_Proxy + 12));
+		return GetTarget((HttpSenderDelegateGcRoot*)((int)_Proxy + 12));
 	}
 
-	internal static unsafe void FreeHandle(djinni.kh* _Arg)
+	internal static unsafe void FreeHandle(djinni.HttpSenderDelegateCsRef* _Arg)
 	{
-		FreeHandle((kj*)(_Arg));
+		FreeHandle((HttpSenderDelegateGcRoot*)(_Arg));
 	}
 
-	internal static unsafe djinni.kh* CopyHandle(djinni.kh* _This, djinni.kh* _Right)
+	internal static unsafe djinni.HttpSenderDelegateCsRef* CopyHandle(djinni.HttpSenderDelegateCsRef* _This, djinni.HttpSenderDelegateCsRef* _Right)
 	{
-		CopyHandle((kj*)(_This), (kj*)(_Right));
+		CopyHandle((HttpSenderDelegateGcRoot*)(_This), (HttpSenderDelegateGcRoot*)(_Right));
 		return _This;
 	}
 
-	internal static unsafe void ReleaseShared(std.ki* _This)
+	internal static unsafe void ReleaseShared(std.shared_ptr_HttpSenderDelegateCsProxy* _This)
 	{
 		if (0 != *(uint*)((int)_This + 4))
 		{
-			bby(*(uint*)((int)_This + 4));
+			RefCountDecref(*(uint*)((int)_This + 4));
 		}
 	}
 
 	[System.Diagnostics.DebuggerStepThrough]
 	[System.Security.SecurityCritical]
-	internal static unsafe void FreeHandle(kj* _This)
+	internal static unsafe void FreeHandle(HttpSenderDelegateGcRoot* _This)
 	{
 		unsafe
 		{
@@ -1017,7 +1017,7 @@ internal partial class Module1
 	}
 
 	[System.Runtime.CompilerServices.SpecialName]
-	internal static unsafe kj* CopyHandle(kj* _This, kj* _Right)
+	internal static unsafe HttpSenderDelegateGcRoot* CopyHandle(HttpSenderDelegateGcRoot* _This, HttpSenderDelegateGcRoot* _Right)
 	{
 		unsafe
 		{
@@ -1030,12 +1030,12 @@ internal partial class Module1
 		return _This;
 	}
 
-	internal static unsafe cppcli_stat.HttpSenderDelegate GetDelegate(djinni.kh* _Val)
+	internal static unsafe cppcli_stat.HttpSenderDelegate GetDelegate(djinni.HttpSenderDelegateCsRef* _Val)
 	{
-		return GetTarget((kj*)(_Val));
+		return GetTarget((HttpSenderDelegateGcRoot*)(_Val));
 	}
 
-	internal static unsafe djinni.kh* CreateHandle(djinni.kh* _This, cppcli_stat.HttpSenderDelegate _Delegate)
+	internal static unsafe djinni.HttpSenderDelegateCsRef* CreateHandle(djinni.HttpSenderDelegateCsRef* _This, cppcli_stat.HttpSenderDelegate _Delegate)
 	{
 		unsafe
 		{
@@ -1045,70 +1045,70 @@ internal partial class Module1
 		return _This;
 	}
 
-	internal static unsafe djinni.kh* GetHandle(djinni.eo.kk* _This)
+	internal static unsafe djinni.HttpSenderDelegateCsRef* GetHandle(djinni.CsProxyCache.HttpSenderDelegateCsHandle* _This)
 	{
-		return (djinni.kh*)((int)_This + 8);
+		return (djinni.HttpSenderDelegateCsRef*)((int)_This + 8);
 	}
 
-	internal static unsafe void ReleaseShared(std.kd* _This)
+	internal static unsafe void ReleaseShared(std.shared_ptr_SenderCallback* _This)
 	{
 		if (0 != *(uint*)((int)_This + 4))
 		{
-			bby(*(uint*)((int)_This + 4));
+			RefCountDecref(*(uint*)((int)_This + 4));
 		}
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static unsafe bool HasValue(std.ke* _This)
+	internal static unsafe bool HasValue(std.shared_ptr_HttpSenderDelegate* _This)
 	{
 		return (((bool)((*(int*)(_This)) != 0)));
 	}
 
-	internal static unsafe void ReleaseShared(std.ke* _This)
+	internal static unsafe void ReleaseShared(std.shared_ptr_HttpSenderDelegate* _This)
 	{
 		if (0 != *(uint*)((int)_This + 4))
 		{
-			bby(*(uint*)((int)_This + 4));
+			RefCountDecref(*(uint*)((int)_This + 4));
 		}
 	}
 
-	internal static unsafe std.ke* ClearPair(std.ke* _This, void* _Right)
+	internal static unsafe std.shared_ptr_HttpSenderDelegate* ClearPair(std.shared_ptr_HttpSenderDelegate* _This, void* _Right)
 	{
 		*(int*)(_This) = 0;
 		*(int*)((int)(_This) + 4) = 0;
 		return _This;
 	}
 
-	internal static unsafe std.kl* ClearPair(std.kl* _This)
+	internal static unsafe std._Ptr_base_HttpSenderDelegate* ClearPair(std._Ptr_base_HttpSenderDelegate* _This)
 	{
 		*(int*)(_This) = 0;
 		*(int*)((int)(_This) + 4) = 0;
 		return _This;
 	}
 
-	internal static unsafe bp_stat.HttpSenderDelegate* GetPointer(std.kl* _This)
+	internal static unsafe bp_stat.HttpSenderDelegate* GetPointer(std._Ptr_base_HttpSenderDelegate* _This)
 	{
 		return (bp_stat.HttpSenderDelegate*)(*(int*)(_This));
 	}
 
-	internal static unsafe std.ke* GetSharedPointer(djinni.cv.kf* _This)
+	internal static unsafe std.shared_ptr_HttpSenderDelegate* GetSharedPointer(djinni.CppProxyCache.HttpSenderDelegateCppHandle* _This)
 	{
-		return (std.ke*)((int)_This + 8);
+		return (std.shared_ptr_HttpSenderDelegate*)((int)_This + 8);
 	}
 
-	internal static unsafe std.ex* GetAllocator(std.ef* _This)
+	internal static unsafe std.allocator_unsigned_char* GetAllocator(std.vector_unsigned_char* _This)
 	{
-		return (std.ex*)(_This);
+		return (std.allocator_unsigned_char*)(_This);
 	}
 
-	internal static unsafe void Destroy(std.ef* _Arg)
+	internal static unsafe void Destroy(std.vector_unsigned_char* _Arg)
 	{
-		bst(_Arg);
+		ByteVectorTidy(_Arg);
 	}
 
-	internal static unsafe void* DeletingDestructor(djinni.cv.kf* _This, uint _Dtorflags)
+	internal static unsafe void* DeletingDestructor(djinni.CppProxyCache.HttpSenderDelegateCppHandle* _This, uint _Dtorflags)
 	{
-		bsr(_This);
+		HttpSenderDelegateHandleDestroy(_This);
 		
 		if (0 != (_Dtorflags & 1))
 		{
@@ -1118,16 +1118,16 @@ internal partial class Module1
 		return ((void*)(_This));
 	}
 
-	internal static unsafe void ReleaseShared(std.km* _This)
+	internal static unsafe void ReleaseShared(std._Ptr_base_HttpSenderDelegateCsProxy* _This)
 	{
 		if (0 != *(uint*)((int)_This + 4))
 		{
-			bby(*(uint*)((int)_This + 4));
+			RefCountDecref(*(uint*)((int)_This + 4));
 		}
 	}
 
 	[System.Security.SecuritySafeCritical]
-	internal static unsafe cppcli_stat.HttpSenderDelegate GetTarget(kj* _This)
+	internal static unsafe cppcli_stat.HttpSenderDelegate GetTarget(HttpSenderDelegateGcRoot* _This)
 	{
 		unsafe
 		{
@@ -1137,7 +1137,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe kj* CreateHandle(kj* _This, cppcli_stat.HttpSenderDelegate t)
+	internal static unsafe HttpSenderDelegateGcRoot* CreateHandle(HttpSenderDelegateGcRoot* _This, cppcli_stat.HttpSenderDelegate t)
 	{
 		unsafe
 		{
@@ -1148,43 +1148,43 @@ internal partial class Module1
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static unsafe bool HasTarget(djinni.kh* _This)
+	internal static unsafe bool HasTarget(djinni.HttpSenderDelegateCsRef* _This)
 	{
-		return GetTarget((kj*)(_This)) != null;
+		return GetTarget((HttpSenderDelegateGcRoot*)(_This)) != null;
 	}
 
-	internal static unsafe void ReleaseShared(std.kn* _This)
-	{
-		if (0 != *(uint*)((int)_This + 4))
-		{
-			bby(*(uint*)((int)_This + 4));
-		}
-	}
-
-	internal static unsafe void ReleaseShared(std.kl* _This)
+	internal static unsafe void ReleaseShared(std._Ptr_base_SenderCallback* _This)
 	{
 		if (0 != *(uint*)((int)_This + 4))
 		{
-			bby(*(uint*)((int)_This + 4));
+			RefCountDecref(*(uint*)((int)_This + 4));
 		}
 	}
 
-	internal static unsafe std.ex* GetAllocator(std.fx* _This)
+	internal static unsafe void ReleaseShared(std._Ptr_base_HttpSenderDelegate* _This)
 	{
-		return (std.ex*)(_This);
+		if (0 != *(uint*)((int)_This + 4))
+		{
+			RefCountDecref(*(uint*)((int)_This + 4));
+		}
 	}
 
-	internal static unsafe bp_stat.HttpSenderDelegate* GetPointer(std.ke* _This)
+	internal static unsafe std.allocator_unsigned_char* GetAllocator(std._Compressed_pair_vector_unsigned_char* _This)
+	{
+		return (std.allocator_unsigned_char*)(_This);
+	}
+
+	internal static unsafe bp_stat.HttpSenderDelegate* GetPointer(std.shared_ptr_HttpSenderDelegate* _This)
 	{
 		return (bp_stat.HttpSenderDelegate*)(*(int*)(_This));
 	}
 
-	internal static unsafe djinni.kh* Forward(djinni.kh* _Val)
+	internal static unsafe djinni.HttpSenderDelegateCsRef* Forward(djinni.HttpSenderDelegateCsRef* _Val)
 	{
 		return (_Val);
 	}
 
-	internal static unsafe std.ke* MovePair(std.ke* _This, std.ki* _Right)
+	internal static unsafe std.shared_ptr_HttpSenderDelegate* MovePair(std.shared_ptr_HttpSenderDelegate* _This, std.shared_ptr_HttpSenderDelegateCsProxy* _Right)
 	{
 		*(int*)(_This) = ((int)(*(int*)(_Right)));
 		*(int*)((int)(_This) + 4) = ((int)(*(int*)((int)(_Right) + 4)));
@@ -1193,35 +1193,35 @@ internal partial class Module1
 		return _This;
 	}
 
-	internal static unsafe cppcli_stat.HttpSenderDelegateCppProxy WrapCpp(std.ke* cppRef)
+	internal static unsafe cppcli_stat.HttpSenderDelegateCppProxy WrapCpp(std.shared_ptr_HttpSenderDelegate* cppRef)
 	{
-		return btr(cppRef);
+		return NewHttpSenderDelegateCppProxy(cppRef);
 	}
 
-	internal static unsafe cppcli_stat.HttpSenderDelegate FromHandle(djinni.kh* ptr)
+	internal static unsafe cppcli_stat.HttpSenderDelegate FromHandle(djinni.HttpSenderDelegateCsRef* ptr)
 	{
-		return GetTarget((kj*)(ptr));
+		return GetTarget((HttpSenderDelegateGcRoot*)(ptr));
 	}
 
-	internal static unsafe bp_stat.HttpSenderDelegate* Unwrap(std.ke* ptr)
+	internal static unsafe bp_stat.HttpSenderDelegate* Unwrap(std.shared_ptr_HttpSenderDelegate* ptr)
 	{
 		return (bp_stat.HttpSenderDelegate*)(*(int*)(ptr));
 	}
 
-	internal static unsafe void DestroyRange(byte* _First, byte* _Last, std.ex* _Al)
+	internal static unsafe void DestroyRange(byte* _First, byte* _Last, std.allocator_unsigned_char* _Al)
 	{}
 
-	internal static unsafe std.ke* Forward(std.ke* _Val)
+	internal static unsafe std.shared_ptr_HttpSenderDelegate* Forward(std.shared_ptr_HttpSenderDelegate* _Val)
 	{
 		return (_Val);
 	}
 
-	internal static unsafe djinni.kh* Move(djinni.kh* _Val)
+	internal static unsafe djinni.HttpSenderDelegateCsRef* Move(djinni.HttpSenderDelegateCsRef* _Val)
 	{
 		return (_Val);
 	}
 
-	internal static unsafe std.hw* MovePair(std.hw* _This, std.ki* _Right)
+	internal static unsafe std.shared_ptr_void* MovePair(std.shared_ptr_void* _This, std.shared_ptr_HttpSenderDelegateCsProxy* _Right)
 	{
 		*(int*)(_This) = ((int)(*(int*)(_Right)));
 		*(int*)((int)(_This) + 4) = ((int)(*(int*)((int)(_Right) + 4)));
@@ -1230,12 +1230,12 @@ internal partial class Module1
 		return _This;
 	}
 
-	internal static unsafe std.ki* Forward(std.ki* _Val)
+	internal static unsafe std.shared_ptr_HttpSenderDelegateCsProxy* Forward(std.shared_ptr_HttpSenderDelegateCsProxy* _Val)
 	{
 		return (_Val);
 	}
 
-	internal static unsafe void MovePair(std.kl* _This, std.km* _Right)
+	internal static unsafe void MovePair(std._Ptr_base_HttpSenderDelegate* _This, std._Ptr_base_HttpSenderDelegateCsProxy* _Right)
 	{
 		*(int*)(_This) = ((int)(*(int*)(_Right)));
 		*(int*)((int)(_This) + 4) = ((int)(*(int*)((int)(_Right) + 4)));
@@ -1243,21 +1243,21 @@ internal partial class Module1
 		*(int*)((int)(_Right) + 4) = 0;
 	}
 
-	internal static unsafe std.ki* ClearPair(std.ki* _This)
+	internal static unsafe std.shared_ptr_HttpSenderDelegateCsProxy* ClearPair(std.shared_ptr_HttpSenderDelegateCsProxy* _This)
 	{
 		*(int*)(_This) = 0;
 		*(int*)((int)(_This) + 4) = 0;
 		return _This;
 	}
 
-	internal static unsafe std.km* ClearPair(std.km* _This)
+	internal static unsafe std._Ptr_base_HttpSenderDelegateCsProxy* ClearPair(std._Ptr_base_HttpSenderDelegateCsProxy* _This)
 	{
 		*(int*)(_This) = 0;
 		*(int*)((int)(_This) + 4) = 0;
 		return _This;
 	}
 
-	internal static unsafe std.ki* MovePair(std.ki* _This, std.ki* _Right)
+	internal static unsafe std.shared_ptr_HttpSenderDelegateCsProxy* MovePair(std.shared_ptr_HttpSenderDelegateCsProxy* _This, std.shared_ptr_HttpSenderDelegateCsProxy* _Right)
 	{
 		*(int*)(_This) = ((int)(*(int*)(_Right)));
 		*(int*)((int)(_This) + 4) = ((int)(*(int*)((int)(_Right) + 4)));
@@ -1271,13 +1271,13 @@ internal partial class Module1
 		return _Val;
 	}
 
-	internal static unsafe void SetPointerAndRep(std.ki* _This, cppcli_stat.HttpSenderDelegateCsProxy* _Px, std._Ref_count_base* _Rx)
+	internal static unsafe void SetPointerAndRep(std.shared_ptr_HttpSenderDelegateCsProxy* _This, cppcli_stat.HttpSenderDelegateCsProxy* _Px, std._Ref_count_base* _Rx)
 	{
 		*(int*)(_This) = ((int)(_Px));
 		*(int*)((int)(_This) + 4) = ((int)(_Rx));
 	}
 
-	internal static unsafe void MovePair(std.ih* _This, std.km* _Right)
+	internal static unsafe void MovePair(std._Ptr_base_void* _This, std._Ptr_base_HttpSenderDelegateCsProxy* _Right)
 	{
 		*(int*)(_This) = ((int)(*(int*)(_Right)));
 		*(int*)((int)(_This) + 4) = ((int)(*(int*)((int)(_Right) + 4)));
@@ -1285,7 +1285,7 @@ internal partial class Module1
 		*(int*)((int)(_Right) + 4) = 0;
 	}
 
-	internal static unsafe std.ki* MoveAlias(std.ki* _This, std.hw* _Right, cppcli_stat.HttpSenderDelegateCsProxy* _Px)
+	internal static unsafe std.shared_ptr_HttpSenderDelegateCsProxy* MoveAlias(std.shared_ptr_HttpSenderDelegateCsProxy* _This, std.shared_ptr_void* _Right, cppcli_stat.HttpSenderDelegateCsProxy* _Px)
 	{
 		*(int*)(_This) = ((int)(_Px));
 		*(int*)((int)(_This) + 4) = ((int)(*(int*)((int)(_Right) + 4)));
@@ -1294,7 +1294,7 @@ internal partial class Module1
 		return _This;
 	}
 
-	internal static unsafe void MovePair(std.km* _This, std.km* _Right)
+	internal static unsafe void MovePair(std._Ptr_base_HttpSenderDelegateCsProxy* _This, std._Ptr_base_HttpSenderDelegateCsProxy* _Right)
 	{
 		*(int*)(_This) = ((int)(*(int*)(_Right)));
 		*(int*)((int)(_This) + 4) = ((int)(*(int*)((int)(_Right) + 4)));
@@ -1302,12 +1302,12 @@ internal partial class Module1
 		*(int*)((int)(_Right) + 4) = 0;
 	}
 
-	internal static unsafe void ConstructProxy(cppcli_stat.HttpSenderDelegateCsProxy* _Obj, djinni.eg* _Arg)
+	internal static unsafe void ConstructProxy(cppcli_stat.HttpSenderDelegateCsProxy* _Obj, djinni.ObjectCsRef* _Arg)
 	{
-		bro(_Obj, _Arg);
+		HttpSenderDelegateCsProxyConstruct(_Obj, _Arg);
 	}
 
-	internal static unsafe void MoveAlias(std.km* _This, std.hw* _Other, cppcli_stat.HttpSenderDelegateCsProxy* _Px)
+	internal static unsafe void MoveAlias(std._Ptr_base_HttpSenderDelegateCsProxy* _This, std.shared_ptr_void* _Other, cppcli_stat.HttpSenderDelegateCsProxy* _Px)
 	{
 		*(int*)(_This) = ((int)(_Px));
 		*(int*)((int)(_This) + 4) = ((int)(*(int*)((int)(_Other) + 4)));
@@ -1331,6 +1331,6 @@ internal partial class Module1
 
 	internal static unsafe int GetLevel(cppcli_stat.LoggerCsProxy* _Proxy)
 	{
-		return LoggerCsProxyGetThis(((lj*)((int)_Proxy + 12))).Level();
+		return LoggerCsProxyGetThis(((LoggerGcRoot*)((int)_Proxy + 12))).Level();
 	}
 }

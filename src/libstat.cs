@@ -4,7 +4,7 @@ using System.Security;
 
 internal partial class Module1
 {
-internal static unsafe sbyte *CharBufferRelease(msclr.interop.details.fd* self)
+internal static unsafe sbyte *CharBufferRelease(msclr.interop.details.CharBuffer* self)
 {
     int buffer;
     buffer = *(int*)self;
@@ -12,25 +12,25 @@ internal static unsafe sbyte *CharBufferRelease(msclr.interop.details.fd* self)
     return (sbyte*)buffer;
 }
 
-internal static unsafe sbyte *CharBufferGet(msclr.interop.details.fd* self)
+internal static unsafe sbyte *CharBufferGet(msclr.interop.details.CharBuffer* self)
 {
     return (sbyte*)(*(int*)self);
 }
 
-internal static unsafe void CharBufferDestroy(msclr.interop.details.fd* self)
+internal static unsafe void CharBufferDestroy(msclr.interop.details.CharBuffer* self)
 {
     {
-        eew((void*)(*(int*)self));
+        DeleteArray((void*)(*(int*)self));
     }
 }
 
-internal static unsafe msclr.interop.details.fd* CharBufferConstruct(msclr.interop.details.fd* self, uint _size)
+internal static unsafe msclr.interop.details.CharBuffer* CharBufferConstruct(msclr.interop.details.CharBuffer* self, uint _size)
 {
-    *(int*)self = (int)eeu(_size);
+    *(int*)self = (int)NewArray(_size);
     return self;
 }
 
-internal static unsafe void StringResize(std.ea* self, uint _Newsize, sbyte _Ch)
+internal static unsafe void StringResize(std.basic_string* self, uint _Newsize, sbyte _Ch)
 {
     sbyte* data;
     uint size;
@@ -47,11 +47,11 @@ internal static unsafe void StringResize(std.ea* self, uint _Newsize, sbyte _Ch)
     }
     else
     {
-        bfy(self,_Newsize - size,_Ch);
+        StringAppendFill(self,_Newsize - size,_Ch);
     }
 }
 
-internal static unsafe void bfy(std.ea* self, uint _Count, sbyte _Ch)
+internal static unsafe void StringAppendFill(std.basic_string* self, uint _Count, sbyte _Ch)
 {
     uint size;
     sbyte* dest;
@@ -65,15 +65,15 @@ internal static unsafe void bfy(std.ea* self, uint _Count, sbyte _Ch)
     {
         dest = StringGrowBy(self, size, _Count);
     }
-    day(dest, _Count, &_Ch, (std.fz*)self);
+    UninitializedFillChars(dest, _Count, &_Ch, (std.allocator_char*)self);
 }
 
-internal static unsafe uint StringSize(std.ea* self)
+internal static unsafe uint StringSize(std.basic_string* self)
 {
     return (uint)(*(int*)((byte*)self + 16));
 }
 
-internal static unsafe sbyte *StringCStr(std.ea* self)
+internal static unsafe sbyte *StringCStr(std.basic_string* self)
 {
     sbyte* data;
     data = (sbyte*)self;
@@ -84,7 +84,7 @@ internal static unsafe sbyte *StringCStr(std.ea* self)
     return data;
 }
 
-internal static unsafe sbyte *StringData(std.ea* self)
+internal static unsafe sbyte *StringData(std.basic_string* self)
 {
     sbyte* data;
     data = (sbyte*)self;
@@ -95,7 +95,7 @@ internal static unsafe sbyte *StringData(std.ea* self)
     return data;
 }
 
-internal static unsafe sbyte *StringDataAt(std.ea* self, uint _Off)
+internal static unsafe sbyte *StringDataAt(std.basic_string* self, uint _Off)
 {
     sbyte* data;
     data = (sbyte*)self;
@@ -108,12 +108,12 @@ internal static unsafe sbyte *StringDataAt(std.ea* self, uint _Off)
 
 internal static unsafe void WeakCsRefDestroy(djinni.WeakCsRef* self)
 {
-    FreeEwHandle((ew*)self);
+    FreeWeakReferenceHandle((WeakReferenceGcRoot*)self);
 }
 
-internal static unsafe void *DeletingDestructor(djinni.cv.cw* self, uint flags)
+internal static unsafe void *DeletingDestructor(djinni.CppProxyCache.EventFactoryCppHandle* self, uint flags)
 {
-    bfp(self);
+    EventFactoryHandleDestroy(self);
         if ((flags & 1u) != 0u)
         {
             delete((void*)self,16u);
@@ -121,43 +121,43 @@ internal static unsafe void *DeletingDestructor(djinni.cv.cw* self, uint flags)
     return self;
 }
 
-internal static unsafe void StringPairDestroy(std.fk* self)
+internal static unsafe void StringPairDestroy(std._Compressed_pair_basic_string* self)
 {
 }
 
-internal static unsafe djinni.eh *HandleCopyConstruct(djinni.eh *self, djinni.eh *other)
+internal static unsafe djinni.WeakReferenceCsRef *HandleCopyConstruct(djinni.WeakReferenceCsRef *self, djinni.WeakReferenceCsRef *other)
     {
-        WeakHandleCopy((ew*)self,(ew*)other);
+        WeakHandleCopy((WeakReferenceGcRoot*)self,(WeakReferenceGcRoot*)other);
         return self;
     }
 
-internal static unsafe void StringValDestroy(std.fo* self)
+internal static unsafe void StringValDestroy(std._String_val* self)
 {
 }
 
 [return: MarshalAs(UnmanagedType.U1)]
-internal static unsafe bool IteratorNotEqual(std.fp* self, std.fp* _Right)
+internal static unsafe bool IteratorNotEqual(std._List_const_iterator_pair_string_string* self, std._List_const_iterator_pair_string_string* _Right)
 {
     return *(int*)self != *(int*)_Right;
 }
 
-internal static unsafe std.fq *IteratorValue(std.fp* self)
+internal static unsafe std.pair_string_string *IteratorValue(std._List_const_iterator_pair_string_string* self)
 {
-    return (std.fq*)(*(int*)self + 8);
+    return (std.pair_string_string*)(*(int*)self + 8);
 }
 
-internal static unsafe void SharedPtrDestroy(std.fr* self)
+internal static unsafe void SharedPtrDestroy(std._Ptr_base_EventFactoryCsProxy* self)
 {
     uint controlBlock;
     controlBlock = (uint)(*(int*)((byte*)self + 4));
     if (controlBlock != 0u)
     {
-        bby(controlBlock);
+        RefCountDecref(controlBlock);
     }
 }
 
 [SecuritySafeCritical]
-internal static unsafe cppcli_stat.EventFactory GetEventFactory(en* self)
+internal static unsafe cppcli_stat.EventFactory GetEventFactory(EventFactoryGcRoot* self)
         {
         {
             var handle = (System.Runtime.InteropServices.GCHandle)(new IntPtr(*(int*)self));
@@ -165,7 +165,7 @@ internal static unsafe cppcli_stat.EventFactory GetEventFactory(en* self)
         }
     }
 
-internal static unsafe en *CreateEventFactoryHandle(en* self, cppcli_stat.EventFactory factory)
+internal static unsafe EventFactoryGcRoot *CreateEventFactoryHandle(EventFactoryGcRoot* self, cppcli_stat.EventFactory factory)
     {
         {
             IntPtr handle;
@@ -176,9 +176,9 @@ internal static unsafe en *CreateEventFactoryHandle(en* self, cppcli_stat.EventF
     }
 
 [return: MarshalAs(UnmanagedType.U1)]
-internal static unsafe bool HasEventFactory(djinni.ek* self)
+internal static unsafe bool HasEventFactory(djinni.EventFactoryCsRef* self)
 {
-    return GetEventFactory((en*)self) != null;
+    return GetEventFactory((EventFactoryGcRoot*)self) != null;
 }
 
 internal static unsafe void SharedPtrDestroy(std.fs* self)
@@ -187,68 +187,68 @@ internal static unsafe void SharedPtrDestroy(std.fs* self)
     controlBlock = (uint)(*(int*)((byte*)self + 4));
     if (controlBlock != 0u)
     {
-        bby(controlBlock);
+        RefCountDecref(controlBlock);
     }
 }
 
-internal static unsafe void SharedPtrDestroy(std.ft* self)
+internal static unsafe void SharedPtrDestroy(std._Ptr_base_MergedEvent* self)
 {
     uint controlBlock;
     controlBlock = (uint)(*(int*)((byte*)self + 4));
     if (controlBlock != 0u)
     {
-        bby(controlBlock);
+        RefCountDecref(controlBlock);
     }
 }
 
-internal static unsafe std.fu *VectorGetAllocator(std.el* self)
+internal static unsafe std.allocator_shared_ptr_SingleEvent *VectorGetAllocator(std.vector_shared_ptr_SingleEvent* self)
 {
-    return (std.fu*)self;
+    return (std.allocator_shared_ptr_SingleEvent*)self;
 }
 
-internal static unsafe void VectorDestroyRange(std.el* self, std.cq* first, std.cq* last)
+internal static unsafe void VectorDestroyRange(std.vector_shared_ptr_SingleEvent* self, std.shared_ptr_SingleEvent* first, std.shared_ptr_SingleEvent* last)
     {
     }
 
-internal static unsafe std.cq *VectorLast(std.el* self)
+internal static unsafe std.shared_ptr_SingleEvent *VectorLast(std.vector_shared_ptr_SingleEvent* self)
 {
-    return (std.cq*)(*(int*)((byte*)self + 4));
+    return (std.shared_ptr_SingleEvent*)(*(int*)((byte*)self + 4));
 }
 
-internal static unsafe std.cq *VectorFirst(std.el* self)
+internal static unsafe std.shared_ptr_SingleEvent *VectorFirst(std.vector_shared_ptr_SingleEvent* self)
 {
-    return (std.cq*)(*(int*)self);
+    return (std.shared_ptr_SingleEvent*)(*(int*)self);
 }
 
-internal static unsafe void VectorReserve(std.el* self, uint _Newcapacity)
+internal static unsafe void VectorReserve(std.vector_shared_ptr_SingleEvent* self, uint _Newcapacity)
 {
     if (_Newcapacity > (uint)(*(int*)((byte*)self + 8) - *(int*)self >> 3))
     {
         if (_Newcapacity > 536870911u)
         {
-            bgg();
+            VectorThrowTooLong();
         }
         {
-            bgj(self,_Newcapacity);
+            VectorReallocate(self,_Newcapacity);
         }
     }
 }
 
-internal static void bgg()
+internal static void VectorThrowTooLong()
 {
     throw new InvalidOperationException("vector too long");
 }
 
-internal static unsafe std.el *VectorMoveConstruct(std.el* self, std.el* _Right)
+internal static unsafe std.vector_shared_ptr_SingleEvent *VectorMoveConstruct(std.vector_shared_ptr_SingleEvent* self, std.vector_shared_ptr_SingleEvent* _Right)
 {
-    std.cq* first;
-    std.cq* last;
-    std.cq* end;
-    end = (std.cq*)(*(int*)((byte*)_Right + 8));
+    std.shared_ptr_SingleEvent* first;
+    std.shared_ptr_SingleEvent* last;
+    std.shared_ptr_SingleEvent* end;
+    end = (std.shared_ptr_SingleEvent*)(*(int*)((byte*)_Right + 8));
     *(int*)((byte*)_Right + 8) = 0;
-    last = (std.cq*)(*(int*)((byte*)_Right + 4));
+    last = (std.shared_ptr_SingleEvent*)(*(int*)((byte*)_Right + 4));
     *(int*)((byte*)_Right + 4) = 0;
-    first = (std.cq*)(*(int*)_Right);
+    first = (std.shared_ptr_SingleEvent*)(*(int*)_Right);
     *(int*)_Right = 0;
     *(int*)self = (int)(long)first;
     *(int*)((byte*)self + 4) = (int)(long)last;
@@ -256,7 +256,7 @@ internal static unsafe std.el *VectorMoveConstruct(std.el* self, std.el* _Right)
     return self;
 }
 
-internal static unsafe std.el *VectorConstruct(std.el* self)
+internal static unsafe std.vector_shared_ptr_SingleEvent *VectorConstruct(std.vector_shared_ptr_SingleEvent* self)
 {
     *(int*)self = 0;
     *(int*)((byte*)self + 4) = 0;
@@ -264,62 +264,62 @@ internal static unsafe std.el *VectorConstruct(std.el* self)
     return self;
 }
 
-internal static unsafe void SharedPtrDestroy(std.fv* self)
+internal static unsafe void SharedPtrDestroy(std._Ptr_base_SingleEvent* self)
 {
     uint controlBlock;
     controlBlock = (uint)(*(int*)((byte*)self + 4));
     if (controlBlock != 0u)
     {
-        bby(controlBlock);
+        RefCountDecref(controlBlock);
     }
 }
 
-internal static unsafe void SharedPtrDestroy(std.fw* self)
+internal static unsafe void SharedPtrDestroy(std._Ptr_base_StatInfoProvider* self)
 {
     uint controlBlock;
     controlBlock = (uint)(*(int*)((byte*)self + 4));
     if (controlBlock != 0u)
     {
-        bby(controlBlock);
+        RefCountDecref(controlBlock);
     }
 }
 
-internal static unsafe std.ei *MapConstruct(std.ei* self, std.ei* _Right)
+internal static unsafe std.unordered_map_string_string *MapConstruct(std.unordered_map_string_string* self, std.unordered_map_string_string* _Right)
         {
-            bgr((std.ej*)self,(std.ej*)_Right);
+            HashCopyConstruct((std._Hash_string_string*)self,(std._Hash_string_string*)_Right);
             return self;
         }
 
-internal static unsafe void HashReserve(std.ej* self, uint _Maxcount)
+internal static unsafe void HashReserve(std._Hash_string_string* self, uint _Maxcount)
 {
     float loadFactor;
     loadFactor = *(float*)self;
-    bgp((std.ej*)self,(uint)((double)(float)(double)_Maxcount / (double)loadFactor + 0.5));
+    HashRehash((std._Hash_string_string*)self,(uint)((double)(float)(double)_Maxcount / (double)loadFactor + 0.5));
 }
 
-internal static unsafe uint HashSize(std.ej* self)
+internal static unsafe uint HashSize(std._Hash_string_string* self)
 {
     return (uint)(*(int*)((byte*)self + 8));
 }
 
-internal static unsafe std.fp *HashBegin(std.ej* self, std.fp* result)
+internal static unsafe std._List_const_iterator_pair_string_string *HashBegin(std._Hash_string_string* self, std._List_const_iterator_pair_string_string* result)
 {
     *(int*)result = *(int*)(*(int*)((byte*)self + 4));
     return result;
 }
 
-internal static unsafe void SharedPtrDestroy(std.eu* self)
+internal static unsafe void SharedPtrDestroy(std._Ptr_base_EventFactory* self)
 {
     uint controlBlock;
     controlBlock = (uint)(*(int*)((byte*)self + 4));
     if (controlBlock != 0u)
     {
-        bby(controlBlock);
+        RefCountDecref(controlBlock);
     }
 }
 
 [SecuritySafeCritical]
-internal static unsafe object GetHandleTarget(ev* self)
+internal static unsafe object GetHandleTarget(ObjectGcRoot* self)
         {
         {
             var handle = (System.Runtime.InteropServices.GCHandle)(new IntPtr(*(int*)self));
@@ -327,7 +327,7 @@ internal static unsafe object GetHandleTarget(ev* self)
         }
     }
 
-internal static unsafe ev *CreateHandle(ev* self, object value)
+internal static unsafe ObjectGcRoot *CreateHandle(ObjectGcRoot* self, object value)
     {
         {
             IntPtr handle;
@@ -337,7 +337,7 @@ internal static unsafe ev *CreateHandle(ev* self, object value)
         }
     }
 
-internal static unsafe ew *WeakHandleCopy(ew* self, ew* other)
+internal static unsafe WeakReferenceGcRoot *WeakHandleCopy(WeakReferenceGcRoot* self, WeakReferenceGcRoot* other)
     {
         {
             IntPtr handle;
@@ -351,7 +351,7 @@ internal static unsafe ew *WeakHandleCopy(ew* self, ew* other)
         }
     }
 
-internal static unsafe ew *WeakHandleCreate(ew* self, WeakReference reference)
+internal static unsafe WeakReferenceGcRoot *WeakHandleCreate(WeakReferenceGcRoot* self, WeakReference reference)
     {
         {
             IntPtr handle;
@@ -361,19 +361,19 @@ internal static unsafe ew *WeakHandleCreate(ew* self, WeakReference reference)
         }
     }
 
-internal static unsafe std.fz *StringGetData(std.ea* self)
+internal static unsafe std.allocator_char *StringGetAllocator(std.basic_string* self)
 {
-    return (std.fz*)self;
+    return (std.allocator_char*)self;
 }
 
-internal static unsafe void StringTidyInit(std.ea* self)
+internal static unsafe void StringTidyInit(std.basic_string* self)
 {
     *(int*)((byte*)self + 16) = 0;
     *(int*)((byte*)self + 20) = 15;
     *(sbyte*)self = 0;
 }
 
-internal static unsafe void StringTidyDeallocate(std.ea* self)
+internal static unsafe void StringTidyDeallocate(std.basic_string* self)
 {
     uint capacity;
     capacity = (uint)(*(int*)((byte*)self + 20));
@@ -384,7 +384,7 @@ internal static unsafe void StringTidyDeallocate(std.ea* self)
     StringTidyInit(self);
 }
 
-internal static unsafe void StringSetSize(std.ea* self, uint _Newsize)
+internal static unsafe void StringSetSize(std.basic_string* self, uint _Newsize)
 {
     sbyte* data;
     *(int*)((byte*)self + 16) = (int)_Newsize;
@@ -396,7 +396,7 @@ internal static unsafe void StringSetSize(std.ea* self, uint _Newsize)
     data[_Newsize] = 0;
 }
 
-internal static unsafe sbyte *StringGrowBy(std.ea* self, uint _Off, uint _Count)
+internal static unsafe sbyte *StringGrowBy(std.basic_string* self, uint _Off, uint _Count)
 {
     uint size;
     uint oldCapacity;
@@ -414,7 +414,7 @@ internal static unsafe sbyte *StringGrowBy(std.ea* self, uint _Off, uint _Count)
     {
         capacity = oldCapacity + (oldCapacity >> 1);
     }
-    data = AllocateChars((std.fz*)self, capacity + 1u);
+    data = AllocateChars((std.allocator_char*)self, capacity + 1u);
     old = StringData(self);
     memmove(data, old, _Off);
     memmove(data + _Off + _Count, old + _Off, size - _Off);
@@ -428,7 +428,7 @@ internal static unsafe sbyte *StringGrowBy(std.ea* self, uint _Off, uint _Count)
     return data + _Off;
 }
 
-internal static unsafe void cqs(std.ea* self, sbyte* _Ptr, uint _Count)
+internal static unsafe void StringAssignChars(std.basic_string* self, sbyte* _Ptr, uint _Count)
 {
     if (_Count <= (uint)(*(int*)((byte*)self + 20)))
     {
@@ -442,7 +442,7 @@ internal static unsafe void cqs(std.ea* self, sbyte* _Ptr, uint _Count)
     }
 }
 
-internal static unsafe std.ea *czy(std.ea* self, uint _Off, sbyte* _Ptr, uint _Count)
+internal static unsafe std.basic_string *StringInsert(std.basic_string* self, uint _Off, sbyte* _Ptr, uint _Count)
 {
     uint size;
     sbyte* dest;
@@ -461,16 +461,16 @@ internal static unsafe std.ea *czy(std.ea* self, uint _Off, sbyte* _Ptr, uint _C
     return self;
 }
 
-internal static unsafe uint StringLength(std.ea* self)
+internal static unsafe uint StringLength(std.basic_string* self)
 {
     return (uint)(*(int*)((byte*)self + 16));
 }
 
-internal static unsafe void StringBufferDestroy(std.fo._Bxty* self)
+internal static unsafe void StringBufferDestroy(std._String_val._Bxty* self)
 {
 }
 
-internal static unsafe sbyte *StringValPtr(std.fo* self)
+internal static unsafe sbyte *StringValPtr(std._String_val* self)
 {
     sbyte* data;
     data = (sbyte*)self;
@@ -481,7 +481,7 @@ internal static unsafe sbyte *StringValPtr(std.fo* self)
     return data;
 }
 
-internal static unsafe sbyte *StringValConstPtr(std.fo* self)
+internal static unsafe sbyte *StringValConstPtr(std._String_val* self)
 {
     sbyte* data;
     data = (sbyte*)self;
@@ -493,7 +493,7 @@ internal static unsafe sbyte *StringValConstPtr(std.fo* self)
 }
 
 [return: MarshalAs(UnmanagedType.U1)]
-internal static unsafe bool IteratorEqual(std.fp* self, std.fp* _Right)
+internal static unsafe bool IteratorEqual(std._List_const_iterator_pair_string_string* self, std._List_const_iterator_pair_string_string* _Right)
 {
     return *(int*)self == *(int*)_Right;
 }
@@ -504,21 +504,21 @@ internal static unsafe void SharedPtrDestroy(std.ga* self)
     controlBlock = (uint)(*(int*)((byte*)self + 4));
     if (controlBlock != 0u)
     {
-        bby(controlBlock);
+        RefCountDecref(controlBlock);
     }
 }
 
-internal static unsafe std.fu *VectorPairGetAllocator(std.gb* self)
+internal static unsafe std.allocator_shared_ptr_SingleEvent *VectorPairGetAllocator(std._Compressed_pair_vector_shared_ptr_SingleEvent* self)
 {
-    return (std.fu*)self;
+    return (std.allocator_shared_ptr_SingleEvent*)self;
 }
 
-internal static unsafe uint VectorCapacity(std.el* self)
+internal static unsafe uint VectorCapacity(std.vector_shared_ptr_SingleEvent* self)
 {
     return (uint)(*(int*)((byte*)self + 8) - *(int*)self >> 3);
 }
 
-internal static unsafe uint VectorMaxSize(std.el* self)
+internal static unsafe uint VectorMaxSize(std.vector_shared_ptr_SingleEvent* self)
 {
     return 536870911u;
 }
@@ -534,43 +534,43 @@ internal static unsafe uint *MaxOf(uint* _Left, uint* _Right)
     return result;
 }
 
-internal static unsafe std.gd *BucketPairGetAllocator(std.gc* self)
+internal static unsafe std.allocator_List_unchecked_iterator_pair_string_string *BucketPairGetAllocator(std._Compressed_pair_Hash_vec_pair_string_string* self)
 {
-    return (std.gd*)self;
+    return (std.allocator_List_unchecked_iterator_pair_string_string*)self;
 }
 
-internal static unsafe uint BucketVectorSize(std.er* self)
+internal static unsafe uint BucketVectorSize(std._Hash_vec_pair_string_string* self)
 {
     return (uint)(*(int*)((byte*)self + 4) - *(int*)self >> 2);
 }
 
-internal static unsafe float HashMaxLoadFactor(std.ej* self)
+internal static unsafe float HashMaxLoadFactor(std._Hash_string_string* self)
 {
     return *(float*)self;
 }
 
-internal static unsafe std.gg *ListGetAllocator(std.es* self)
+internal static unsafe std.allocator_List_node_pair_string_string *ListGetAllocator(std.list_pair_string_string* self)
 {
-    return (std.gg*)self;
+    return (std.allocator_List_node_pair_string_string*)self;
 }
 
-internal static unsafe uint ListSize(std.es* self)
+internal static unsafe uint ListSize(std.list_pair_string_string* self)
 {
     return (uint)(*(int*)((byte*)self + 4));
 }
 
-internal static unsafe std.fp *ListHead(std.es* self, std.fp* result)
+internal static unsafe std._List_const_iterator_pair_string_string *ListHead(std.list_pair_string_string* self, std._List_const_iterator_pair_string_string* result)
 {
     *(int*)result = *(int*)self;
     return result;
 }
 
-internal static unsafe std.gf *ForwardListAllocator(std.gf* self)
+internal static unsafe std.allocator_pair_string_string *ForwardListAllocator(std.allocator_pair_string_string* self)
 {
     return self;
 }
 
-internal static unsafe std.ge *TraitsConstruct(std.ge* self)
+internal static unsafe std._Uhash_compare_string *TraitsConstruct(std._Uhash_compare_string* self)
 {
     *(float*)self = 0f;
     return self;
@@ -582,21 +582,21 @@ internal static unsafe void SharedPtrDestroy(std.gh* self)
     controlBlock = (uint)(*(int*)((byte*)self + 4));
     if (controlBlock != 0u)
     {
-        bby(controlBlock);
+        RefCountDecref(controlBlock);
     }
 }
 
-internal static unsafe std.fz *StringPairGetData(std.fk* self)
+internal static unsafe std.allocator_char *StringPairGetAllocator(std._Compressed_pair_basic_string* self)
     {
-        return (std.fz*)self;
+        return (std.allocator_char*)self;
     }
 
-internal static unsafe void StringPropagateAllocator(std.ea* self, std.ea* _Right)
+internal static unsafe void StringPropagateAllocator(std.basic_string* self, std.basic_string* _Right)
     {
     }
 
 [return: MarshalAs(UnmanagedType.U1)]
-internal static unsafe bool StringIsLarge(std.fo* self)
+internal static unsafe bool StringIsLarge(std._String_val* self)
 {
     return 16u <= (uint)(*(int*)((byte*)self + 20));
 }
@@ -606,7 +606,7 @@ internal static unsafe void CharAssign(sbyte* _Left, sbyte* _Right)
     *_Left = *_Right;
 }
 
-internal static unsafe sbyte *day(sbyte* _Dest, uint _Count, sbyte* _Val, std.fz* _Al)
+internal static unsafe sbyte *UninitializedFillChars(sbyte* _Dest, uint _Count, sbyte* _Val, std.allocator_char* _Al)
 {
     uint index;
     for (index = 0u; index < _Count; index++)
@@ -616,7 +616,7 @@ internal static unsafe sbyte *day(sbyte* _Dest, uint _Count, sbyte* _Val, std.fz
     return _Dest + _Count;
 }
 
-internal static unsafe void dax(std.wi* self, uint _Newsize, sbyte* _Val)
+internal static unsafe void CharVectorResizeReallocate(std.vector_char* self, uint _Newsize, sbyte* _Val)
 {
     sbyte* first;
     sbyte* data;
@@ -624,10 +624,10 @@ internal static unsafe void dax(std.wi* self, uint _Newsize, sbyte* _Val)
     uint capacity;
     first = (sbyte*)(*(int*)self);
     size = (uint)(*(int*)((byte*)self + 4) - (int)first);
-    capacity = dbw(self, _Newsize);
-    data = AllocateChars((std.fz*)self, capacity);
+    capacity = VectorCalculateGrowth(self, _Newsize);
+    data = AllocateChars((std.allocator_char*)self, capacity);
     memmove(data, first, size);
-    day(data + size, _Newsize - size, _Val, (std.fz*)self);
+    UninitializedFillChars(data + size, _Newsize - size, _Val, (std.allocator_char*)self);
     if (first != null)
     {
         DeallocateBytes(first, (uint)(*(int*)((byte*)self + 8) - (int)first));
@@ -637,30 +637,30 @@ internal static unsafe void dax(std.wi* self, uint _Newsize, sbyte* _Val)
     *(int*)((byte*)self + 8) = (int)(data + capacity);
 }
 
-internal static unsafe std.fp *IteratorConstruct(std.fp* self, std.gs* _Pnode, std.gt* _Plist)
+internal static unsafe std._List_const_iterator_pair_string_string *IteratorConstruct(std._List_const_iterator_pair_string_string* self, std._List_node_pair_string_string* _Pnode, std._List_val_pair_string_string* _Plist)
 {
     *(int*)self = (int)_Pnode;
     return self;
 }
 
-internal static unsafe std.fu *VectorGetAllocatorConst(std.el* self)
+internal static unsafe std.allocator_shared_ptr_SingleEvent *VectorGetAllocatorConst(std.vector_shared_ptr_SingleEvent* self)
 {
-    return (std.fu*)self;
+    return (std.allocator_shared_ptr_SingleEvent*)self;
 }
 
-internal static unsafe uint AllocatorMaxSize(std.fu* allocator)
+internal static unsafe uint AllocatorMaxSize(std.allocator_shared_ptr_SingleEvent* allocator)
 {
     return 536870911u;
 }
 
-internal static unsafe std.cq *AllocatePairs(std.fu* self, uint _Count)
+internal static unsafe std.shared_ptr_SingleEvent *AllocatePairs(std.allocator_shared_ptr_SingleEvent* self, uint _Count)
 {
     uint bytes;
     void* memory;
     {
         if (_Count > 536870911u)
         {
-            bbb();
+            ThrowBadArrayNewLength();
         }
         bytes = _Count * 8u;
         if (bytes >= 4096u)
@@ -680,71 +680,71 @@ internal static unsafe std.cq *AllocatePairs(std.fu* self, uint _Count)
         }
     }
 
-    return (std.cq*)memory;
+    return (std.shared_ptr_SingleEvent*)memory;
 }
 
-internal static void bbb()
+internal static void ThrowBadArrayNewLength()
 {
     throw new OutOfMemoryException("bad array new length");
 }
 
-internal static unsafe void VectorSwap(std.gv* self, std.gv* _Right)
+internal static unsafe void VectorSwap(std._Vector_val_List_unchecked_iterator_pair_string_string* self, std._Vector_val_List_unchecked_iterator_pair_string_string* _Right)
 {
-    std.df* end;
-    std.df* last;
-    std.df* first;
+    std._List_unchecked_iterator_pair_string_string* end;
+    std._List_unchecked_iterator_pair_string_string* last;
+    std._List_unchecked_iterator_pair_string_string* first;
     {
-        first = (std.df*)(*(int*)self);
+        first = (std._List_unchecked_iterator_pair_string_string*)(*(int*)self);
         *(int*)self = *(int*)_Right;
         *(int*)_Right = (int)(long)first;
-        last = (std.df*)(*(int*)((byte*)self + 4));
+        last = (std._List_unchecked_iterator_pair_string_string*)(*(int*)((byte*)self + 4));
         *(int*)((byte*)self + 4) = *(int*)((byte*)_Right + 4);
         *(int*)((byte*)_Right + 4) = (int)(long)last;
-        end = (std.df*)(*(int*)((byte*)self + 8));
+        end = (std._List_unchecked_iterator_pair_string_string*)(*(int*)((byte*)self + 8));
         *(int*)((byte*)self + 8) = *(int*)((byte*)_Right + 8);
         *(int*)((byte*)_Right + 8) = (int)(long)end;
     }
 }
 
-internal static unsafe float *HashMaxLoadFactorRef(std.ej* self)
+internal static unsafe float *HashMaxLoadFactorRef(std._Hash_string_string* self)
 {
     return (float*)self;
 }
 
-internal static unsafe float *HashMaxLoadFactorConstRef(std.ej* self)
+internal static unsafe float *HashMaxLoadFactorConstRef(std._Hash_string_string* self)
 {
     return (float*)self;
 }
 
-internal static unsafe uint HashMinBuckets(std.ej* self, uint _For_size)
+internal static unsafe uint HashMinBuckets(std._Hash_string_string* self, uint _For_size)
 {
     float loadFactor;
     loadFactor = *(float*)self;
     return (uint)(double)(float)System.Math.Ceiling((double)(float)((double)(float)(double)_For_size / (double)loadFactor));
 }
 
-internal static unsafe std.df *HashBegin(std.ej* self, std.df* result)
+internal static unsafe std._List_unchecked_iterator_pair_string_string *HashBegin(std._Hash_string_string* self, std._List_unchecked_iterator_pair_string_string* result)
 {
     *(int*)result = *(int*)(*(int*)((byte*)self + 4));
     return result;
 }
 
-internal static unsafe std.gg *ListPairGetAllocator(std.gw* self)
+internal static unsafe std.allocator_List_node_pair_string_string *ListPairGetAllocator(std._Compressed_pair_list_pair_string_string* self)
 {
-    return (std.gg*)self;
+    return (std.allocator_List_node_pair_string_string*)self;
 }
 
-internal static unsafe std.df *ListHead(std.es* self, std.df* result)
+internal static unsafe std._List_unchecked_iterator_pair_string_string *ListHead(std.list_pair_string_string* self, std._List_unchecked_iterator_pair_string_string* result)
 {
     *(int*)result = *(int*)self;
     return result;
 }
 
-internal static unsafe void ListSwap(std.es* self, std.es* _Right)
+internal static unsafe void ListSwap(std.list_pair_string_string* self, std.list_pair_string_string* _Right)
 {
-    std.gs* head;
+    std._List_node_pair_string_string* head;
     uint size;
-    head = (std.gs*)(*(int*)self);
+    head = (std._List_node_pair_string_string*)(*(int*)self);
     *(int*)self = *(int*)_Right;
     *(int*)_Right = (int)(long)head;
     size = (uint)(*(int*)((byte*)self + 4));
@@ -752,7 +752,7 @@ internal static unsafe void ListSwap(std.es* self, std.es* _Right)
     *(int*)((byte*)_Right + 4) = (int)size;
 }
 
-internal static unsafe std.es *ListConstruct(std.es* self, std.gf* _Al)
+internal static unsafe std.list_pair_string_string *ListConstruct(std.list_pair_string_string* self, std.allocator_pair_string_string* _Al)
 {
     *(int*)self = 0;
     *(int*)((byte*)self + 4) = 0;
@@ -766,57 +766,57 @@ internal static unsafe void SharedPtrDestroy(std.gy* self)
     controlBlock = (uint)(*(int*)((byte*)self + 4));
     if (controlBlock != 0u)
     {
-        bby(controlBlock);
+        RefCountDecref(controlBlock);
     }
 }
 
-internal static unsafe std.df *IteratorConstruct(std.df* self, std.gs* node, std.gt* list)
+internal static unsafe std._List_unchecked_iterator_pair_string_string *IteratorConstruct(std._List_unchecked_iterator_pair_string_string* self, std._List_node_pair_string_string* node, std._List_val_pair_string_string* list)
 {
     *(int*)self = (int)node;
     return self;
 }
 
-internal static unsafe void ClearGuardDestroy(std.ej._Clear_guard* self)
+internal static unsafe void ClearGuardDestroy(std._Hash_string_string._Clear_guard* self)
 {
     uint target;
     target = (uint)(*(int*)self);
     if (target != 0u)
     {
         {
-            bih(target);
+            HashClear(target);
         }
     }
 }
 
-internal static unsafe std.ej._Clear_guard *ClearGuardConstruct(std.ej._Clear_guard* self, std.ej* _Target_)
+internal static unsafe std._Hash_string_string._Clear_guard *ClearGuardConstruct(std._Hash_string_string._Clear_guard* self, std._Hash_string_string* _Target_)
     {
         *(int*)self = (int)_Target_;
         return self;
     }
 
-internal static unsafe std.fq *IteratorValue(std.df* self)
+internal static unsafe std.pair_string_string *IteratorValue(std._List_unchecked_iterator_pair_string_string* self)
 {
-    return (std.fq*)(*(int*)self + 8);
+    return (std.pair_string_string*)(*(int*)self + 8);
 }
 
-internal static unsafe std.fu *VectorPairGetAllocatorConst(std.gb* self)
+internal static unsafe std.allocator_shared_ptr_SingleEvent *VectorPairGetAllocatorConst(std._Compressed_pair_vector_shared_ptr_SingleEvent* self)
 {
-    return (std.fu*)self;
+    return (std.allocator_shared_ptr_SingleEvent*)self;
 }
 
-internal static unsafe uint BucketVectorMaxSize(std.er* self)
+internal static unsafe uint BucketVectorMaxSize(std._Hash_vec_pair_string_string* self)
 {
     return 1073741823u;
 }
 
-internal static unsafe std.df *AllocateBuckets(std.gd* self, uint _Count)
+internal static unsafe std._List_unchecked_iterator_pair_string_string *AllocateBuckets(std.allocator_List_unchecked_iterator_pair_string_string* self, uint _Count)
 {
     uint bytes;
     void* memory;
     {
         if (_Count > 1073741823u)
         {
-            bbb();
+            ThrowBadArrayNewLength();
         }
         bytes = _Count * 4u;
         if (bytes >= 4096u)
@@ -836,26 +836,26 @@ internal static unsafe std.df *AllocateBuckets(std.gd* self, uint _Count)
         }
     }
 
-    return (std.df*)memory;
+    return (std._List_unchecked_iterator_pair_string_string*)memory;
 }
 
-internal static unsafe uint HashBucketIndex(std.ej* self, std.ea* _Keyval)
+internal static unsafe uint HashBucketIndex(std._Hash_string_string* self, std.basic_string* _Keyval)
     {
         uint hash;
-        hash = HashString((std.ia*)self,_Keyval);
+        hash = HashString((std.hash_string*)self,_Keyval);
         return (uint)(*(int*)((byte*)self + 24)) & hash;
     }
 
-internal static unsafe std.gs *ListSplice(std.gs* _Before, std.gs* _First, std.gs* _Last)
+internal static unsafe std._List_node_pair_string_string *ListSplice(std._List_node_pair_string_string* _Before, std._List_node_pair_string_string* _First, std._List_node_pair_string_string* _Last)
 {
-    std.gs* beforePrev;
-    std.gs* lastPrev;
-    std.gs* firstPrev;
-    firstPrev = (std.gs*)(*(int*)((byte*)_First + 4));
+    std._List_node_pair_string_string* beforePrev;
+    std._List_node_pair_string_string* lastPrev;
+    std._List_node_pair_string_string* firstPrev;
+    firstPrev = (std._List_node_pair_string_string*)(*(int*)((byte*)_First + 4));
     *(int*)firstPrev = (int)(long)_Last;
-    lastPrev = (std.gs*)(*(int*)((byte*)_Last + 4));
+    lastPrev = (std._List_node_pair_string_string*)(*(int*)((byte*)_Last + 4));
     *(int*)lastPrev = (int)(long)_Before;
-    beforePrev = (std.gs*)(*(int*)((byte*)_Before + 4));
+    beforePrev = (std._List_node_pair_string_string*)(*(int*)((byte*)_Before + 4));
     *(int*)beforePrev = (int)(long)_First;
     *(int*)((byte*)_Before + 4) = (int)(long)lastPrev;
     *(int*)((byte*)_Last + 4) = (int)(long)firstPrev;
@@ -863,43 +863,43 @@ internal static unsafe std.gs *ListSplice(std.gs* _Before, std.gs* _First, std.g
     return _Last;
 }
 
-internal static unsafe void ListAllocSentinel(std.es* self)
+internal static unsafe void ListAllocSentinel(std.list_pair_string_string* self)
 {
-    std.gs* sentinel;
-    sentinel = AllocateNodes((std.gg*)self,1u);
+    std._List_node_pair_string_string* sentinel;
+    sentinel = AllocateNodes((std.allocator_List_node_pair_string_string*)self,1u);
     *(int*)sentinel = (int)(long)sentinel;
     *(int*)((byte*)sentinel + 4) = (int)(long)sentinel;
     *(int*)self = (int)(long)sentinel;
 }
 
-internal static unsafe float *TraitsMaxLoadFactorRef(std.ge* self)
+internal static unsafe float *TraitsMaxLoadFactorRef(std._Uhash_compare_string* self)
 {
     return (float*)self;
 }
 
-internal static unsafe float *TraitsMaxLoadFactorConstRef(std.ge* self)
+internal static unsafe float *TraitsMaxLoadFactorConstRef(std._Uhash_compare_string* self)
 {
     return (float*)self;
 }
 
-internal static unsafe std.gd *BucketPairGetAllocatorConst(std.gc* self)
+internal static unsafe std.allocator_List_unchecked_iterator_pair_string_string *BucketPairGetAllocatorConst(std._Compressed_pair_Hash_vec_pair_string_string* self)
 {
-    return (std.gd*)self;
+    return (std.allocator_List_unchecked_iterator_pair_string_string*)self;
 }
 
-internal static unsafe uint BucketAllocatorMaxSize(std.gd* allocator)
+internal static unsafe uint BucketAllocatorMaxSize(std.allocator_List_unchecked_iterator_pair_string_string* allocator)
 {
     return 1073741823u;
 }
 
-internal static unsafe std.gs *AllocateNodes(std.gg* self, uint _Count)
+internal static unsafe std._List_node_pair_string_string *AllocateNodes(std.allocator_List_node_pair_string_string* self, uint _Count)
 {
     uint bytes;
     void* memory;
     {
         if (_Count > 76695844u)
         {
-            bbb();
+            ThrowBadArrayNewLength();
         }
         bytes = _Count * 56u;
         if (bytes >= 4096u)
@@ -919,15 +919,15 @@ internal static unsafe std.gs *AllocateNodes(std.gg* self, uint _Count)
         }
     }
 
-    return (std.gs*)memory;
+    return (std._List_node_pair_string_string*)memory;
 }
 
-internal static unsafe uint HashBucketCount(std.ej* self)
+internal static unsafe uint HashBucketCount(std._Hash_string_string* self)
 {
     return (uint)(*(int*)((byte*)self + 28));
 }
 
-internal static unsafe std.ej._Range_eraser *RangeEraserConstruct(std.ej._Range_eraser* self, std.es* _List_, std.gs* _First_)
+internal static unsafe std._Hash_string_string._Range_eraser *RangeEraserConstruct(std._Hash_string_string._Range_eraser* self, std.list_pair_string_string* _List_, std._List_node_pair_string_string* _First_)
 {
     *(int*)self = (int)_List_;
     *(int*)((byte*)self + 4) = *(int*)((byte*)_First_ + 4);
@@ -935,7 +935,7 @@ internal static unsafe std.ej._Range_eraser *RangeEraserConstruct(std.ej._Range_
     return self;
 }
 
-internal static unsafe void ListProxyDestroy(std.gt* self)
+internal static unsafe void ListProxyDestroy(std._List_val_pair_string_string* self)
 {
 }
 
@@ -959,17 +959,17 @@ internal static unsafe uint HashBytes(sbyte* _First, uint _Count)
     return hash;
 }
 
-internal static unsafe bp_stat.EventFactory *SharedPtrGet(std.cu* self)
+internal static unsafe bp_stat.EventFactory *SharedPtrGet(std.shared_ptr_EventFactory* self)
     {
         return (bp_stat.EventFactory*)(*(int*)self);
     }
 
-internal static unsafe djinni.ek *ForwardEventFactoryRef(djinni.ek* _Arg)
+internal static unsafe djinni.EventFactoryCsRef *ForwardEventFactoryRef(djinni.EventFactoryCsRef* _Arg)
 {
     return _Arg;
 }
 
-internal static unsafe std.cu *SharedPtrMoveConstruct(std.cu* self, std.em* _Right)
+internal static unsafe std.shared_ptr_EventFactory *SharedPtrMoveConstruct(std.shared_ptr_EventFactory* self, std.shared_ptr_EventFactoryCsProxy* _Right)
     {
         *(int*)self = *(int*)_Right;
         *(int*)((byte*)self + 4) = *(int*)((byte*)_Right + 4);
@@ -978,27 +978,27 @@ internal static unsafe std.cu *SharedPtrMoveConstruct(std.cu* self, std.em* _Rig
         return self;
     }
 
-internal static unsafe cppcli_stat.EventFactoryCppProxy ToManagedProxy(std.cu* cppRef)
+internal static unsafe cppcli_stat.EventFactoryCppProxy ToManagedProxy(std.shared_ptr_EventFactory* cppRef)
 {
-    return bnk(cppRef);
+    return NewEventFactoryCppProxy(cppRef);
 }
 
-internal static unsafe cppcli_stat.EventFactory ToManagedEventFactory(djinni.ek* ptr)
+internal static unsafe cppcli_stat.EventFactory ToManagedEventFactory(djinni.EventFactoryCsRef* ptr)
 {
-    return GetEventFactory((en*)ptr);
+    return GetEventFactory((EventFactoryGcRoot*)ptr);
 }
 
-internal static unsafe std.cq *ForwardSharedPtr(std.cq* _Arg)
+internal static unsafe std.shared_ptr_SingleEvent *ForwardSharedPtr(std.shared_ptr_SingleEvent* _Arg)
 {
     return _Arg;
 }
 
-internal static unsafe std.cq *SharedPtrAddress(std.cq* _Ptr)
+internal static unsafe std.shared_ptr_SingleEvent *SharedPtrAddress(std.shared_ptr_SingleEvent* _Ptr)
 {
     return _Ptr;
 }
 
-internal static unsafe void ConstructSharedPtr(std.fu* allocator, std.cq* _Ptr, std.cq* source)
+internal static unsafe void ConstructSharedPtr(std.allocator_shared_ptr_SingleEvent* allocator, std.shared_ptr_SingleEvent* _Ptr, std.shared_ptr_SingleEvent* source)
 {
     *(int*)_Ptr = 0;
     *(int*)((byte*)_Ptr + 4) = 0;
@@ -1009,17 +1009,17 @@ internal static unsafe void ConstructSharedPtr(std.fu* allocator, std.cq* _Ptr, 
     *(int*)((byte*)source + 4) = 0;
 }
 
-internal static unsafe std.fz *ForwardStringVal(std.fz* _Arg)
+internal static unsafe std.allocator_char *ForwardCharAllocator(std.allocator_char* _Arg)
 {
     return _Arg;
 }
 
-internal static unsafe void DestroySharedPtrRange(std.cq* _First, std.cq* _Last, std.fu* _Al)
+internal static unsafe void DestroySharedPtrRange(std.shared_ptr_SingleEvent* _First, std.shared_ptr_SingleEvent* _Last, std.allocator_shared_ptr_SingleEvent* _Al)
     {
-        std.cq* counter;
+        std.shared_ptr_SingleEvent* counter;
         if ((int)(long)_First != (int)(long)_Last)
         {
-            counter = (std.cq*)((byte*)_First + 4);
+            counter = (std.shared_ptr_SingleEvent*)((byte*)_First + 4);
 
             do
             {
@@ -1027,30 +1027,30 @@ internal static unsafe void DestroySharedPtrRange(std.cq* _First, std.cq* _Last,
                 controlBlock = (uint)(*(int*)counter);
                 if (controlBlock != 0u)
                 {
-                    bby(controlBlock);
+                    RefCountDecref(controlBlock);
                 }
 
-                counter = (std.cq*)((byte*)counter + 8);
+                counter = (std.shared_ptr_SingleEvent*)((byte*)counter + 8);
             }
             while ((int)(long)((byte*)counter - 4) != (int)(long)_Last);
         }
     }
 
-internal static unsafe std.fu *ForwardAllocator(std.fu* _Arg)
+internal static unsafe std.allocator_shared_ptr_SingleEvent *ForwardAllocator(std.allocator_shared_ptr_SingleEvent* _Arg)
 {
     return _Arg;
 }
 
-internal static unsafe std.cq *ExchangePointer(std.cq** _Val, void** _New_val)
+internal static unsafe std.shared_ptr_SingleEvent *ExchangePointer(std.shared_ptr_SingleEvent** _Val, void** _New_val)
 {
     int old;
     old = *(int*)_Val;
     *(int*)_Val = *(int*)_New_val;
 
-    return (std.cq*)old;
+    return (std.shared_ptr_SingleEvent*)old;
 }
 
-internal static unsafe std.gb *VectorPairConstruct(std.gb* self, std._One_then_variadic_args_t tag, std.fu* _Val1, std.cq** first, std.cq** last, std.cq** end)
+internal static unsafe std._Compressed_pair_vector_shared_ptr_SingleEvent *VectorPairConstruct(std._Compressed_pair_vector_shared_ptr_SingleEvent* self, std._One_then_variadic_args_t tag, std.allocator_shared_ptr_SingleEvent* _Val1, std.shared_ptr_SingleEvent** first, std.shared_ptr_SingleEvent** last, std.shared_ptr_SingleEvent** end)
 {
     *(int*)self = *(int*)((int*)first);
     *(int*)((byte*)self + 4) = *(int*)((int*)last);
@@ -1059,7 +1059,7 @@ internal static unsafe std.gb *VectorPairConstruct(std.gb* self, std._One_then_v
     return self;
 }
 
-internal static unsafe std.gb *VectorPairConstruct(std.gb* self, std._Zero_then_variadic_args_t tag)
+internal static unsafe std._Compressed_pair_vector_shared_ptr_SingleEvent *VectorPairConstruct(std._Compressed_pair_vector_shared_ptr_SingleEvent* self, std._Zero_then_variadic_args_t tag)
     {
         *(int*)self = 0;
         *(int*)((byte*)self + 4) = 0;
@@ -1067,21 +1067,21 @@ internal static unsafe std.gb *VectorPairConstruct(std.gb* self, std._Zero_then_
         return self;
     }
 
-internal static unsafe std.ei *ForwardMap(std.ei* _Arg)
+internal static unsafe std.unordered_map_string_string *ForwardMap(std.unordered_map_string_string* _Arg)
 {
     return _Arg;
 }
 
-internal static unsafe void DestroyBucketRange(std.df* _First, std.df* _Last)
+internal static unsafe void DestroyBucketRange(std._List_unchecked_iterator_pair_string_string* _First, std._List_unchecked_iterator_pair_string_string* _Last)
     {
     }
 
-internal static unsafe void DeallocateNode(std.gg* _Al, std.gs* _Ptr)
+internal static unsafe void DeallocateNode(std.allocator_List_node_pair_string_string* _Al, std._List_node_pair_string_string* _Ptr)
 {
     delete((void*)_Ptr,56u);
 }
 
-internal static unsafe bp_stat.EventFactory *SharedPtrGetRaw(std.cu* ptr)
+internal static unsafe bp_stat.EventFactory *SharedPtrGetRaw(std.shared_ptr_EventFactory* ptr)
     {
         return (bp_stat.EventFactory*)(*(int*)ptr);
     }
@@ -1114,17 +1114,17 @@ internal static unsafe sbyte *ForwardChars(sbyte* _Ptr)
     return _Ptr;
 }
 
-internal static unsafe std.cq *DereferencePointer(std.cq** _It)
+internal static unsafe std.shared_ptr_SingleEvent *DereferencePointer(std.shared_ptr_SingleEvent** _It)
 {
-    return (std.cq*)(*(int*)_It);
+    return (std.shared_ptr_SingleEvent*)(*(int*)_It);
 }
 
-internal static unsafe std.gd *ForwardBucketAllocator(std.gd* _Arg)
+internal static unsafe std.allocator_List_unchecked_iterator_pair_string_string *ForwardBucketAllocator(std.allocator_List_unchecked_iterator_pair_string_string* _Arg)
 {
     return _Arg;
 }
 
-internal static unsafe std.es *ListConstruct(std.es* self, std._Move_allocator_tag tag, std.gg* _Al)
+internal static unsafe std.list_pair_string_string *ListConstruct(std.list_pair_string_string* self, std._Move_allocator_tag tag, std.allocator_List_node_pair_string_string* _Al)
 {
     *(int*)self = 0;
     *(int*)((byte*)self + 4) = 0;
@@ -1133,7 +1133,7 @@ internal static unsafe std.es *ListConstruct(std.es* self, std._Move_allocator_t
     return self;
 }
 
-internal static unsafe std.er *BucketVectorConstruct(std.er* self, std.gd* _Al)
+internal static unsafe std._Hash_vec_pair_string_string *BucketVectorConstruct(std._Hash_vec_pair_string_string* self, std.allocator_List_unchecked_iterator_pair_string_string* _Al)
 {
     *(int*)self = 0;
     *(int*)((byte*)self + 4) = 0;
@@ -1157,7 +1157,7 @@ internal static unsafe uint ExchangeCount(uint* _Val, uint* _New_val)
         return (uint)old;
     }
 
-internal static unsafe std.er *BucketVectorConstruct(std.er* self, std.gf* _Al)
+internal static unsafe std._Hash_vec_pair_string_string *BucketVectorConstruct(std._Hash_vec_pair_string_string* self, std.allocator_pair_string_string* _Al)
 {
     *(int*)self = 0;
     *(int*)((byte*)self + 4) = 0;
@@ -1165,7 +1165,7 @@ internal static unsafe std.er *BucketVectorConstruct(std.er* self, std.gf* _Al)
     return self;
 }
 
-internal static unsafe std.hp *TraitsPairConstruct(std.hp* self, std._Zero_then_variadic_args_t tag, std._Zero_then_variadic_args_t* tagArg, float* maxLoadFactor)
+internal static unsafe std._Compressed_pair_hash_string *TraitsPairConstruct(std._Compressed_pair_hash_string* self, std._Zero_then_variadic_args_t tag, std._Zero_then_variadic_args_t* tagArg, float* maxLoadFactor)
 {
     *(float*)self = *maxLoadFactor;
 
@@ -1196,12 +1196,12 @@ internal static unsafe void *AllocateBytes(uint _Bytes)
     }
 }
 
-internal static unsafe std.fo *ForwardString(std.fo* _Val)
+internal static unsafe std._String_val *ForwardString(std._String_val* _Val)
 {
     return _Val;
 }
 
-internal static unsafe std.fo *MoveString(std.fo* _Val)
+internal static unsafe std._String_val *MoveString(std._String_val* _Val)
 {
     return _Val;
 }
@@ -1210,45 +1210,45 @@ internal static uint PairByteCount(uint _Count)
 {
     if (_Count > 536870911u)
     {
-        bbb();
+        ThrowBadArrayNewLength();
     }
     return _Count << 3;
 }
 
-internal static unsafe void SwapBucketPointers(std.df** _Left, std.df** _Right)
+internal static unsafe void SwapBucketPointers(std._List_unchecked_iterator_pair_string_string** _Left, std._List_unchecked_iterator_pair_string_string** _Right)
 {
-    std.df* temp;
-    temp = (std.df*)(*(int*)_Left);
+    std._List_unchecked_iterator_pair_string_string* temp;
+    temp = (std._List_unchecked_iterator_pair_string_string*)(*(int*)_Left);
     *(int*)_Left = *(int*)_Right;
     *(int*)_Right = (int)(long)temp;
 }
 
-internal static unsafe std.df *DereferenceBucket(std.df** _It)
+internal static unsafe std._List_unchecked_iterator_pair_string_string *DereferenceBucket(std._List_unchecked_iterator_pair_string_string** _It)
 {
-    return (std.df*)(*(int*)_It);
+    return (std._List_unchecked_iterator_pair_string_string*)(*(int*)_It);
 }
 
-internal static unsafe std.ea *GetKey(std.fq* _Val)
+internal static unsafe std.basic_string *GetKey(std.pair_string_string* _Val)
 {
-    return (std.ea*)_Val;
+    return (std.basic_string*)_Val;
 }
 
-internal static unsafe uint HashKey(std.ge* self, std.ea* _Keyval)
+internal static unsafe uint HashKey(std._Uhash_compare_string* self, std.basic_string* _Keyval)
     {
-        return HashString((std.ia*)self,_Keyval);
+        return HashString((std.hash_string*)self,_Keyval);
     }
 
 [return: MarshalAs(UnmanagedType.U1)]
-internal static unsafe bool CompareKeys(std.ge* self, std.ea* _Keyval1, std.ea* _Keyval2)
+internal static unsafe bool KeysDiffer(std._Uhash_compare_string* self, std.basic_string* _Keyval1, std.basic_string* _Keyval2)
     {
-        return !StringEquals((std.ea*)_Keyval1,(std.ea*)_Keyval2) ? 1 == 1 : 0 == 1;
+        return !StringEquals((std.basic_string*)_Keyval1,(std.basic_string*)_Keyval2) ? 1 == 1 : 0 == 1;
     }
 
-internal static unsafe void SwapNodePointers(std.gs** _Left, std.gs** _Right)
+internal static unsafe void SwapNodePointers(std._List_node_pair_string_string** _Left, std._List_node_pair_string_string** _Right)
     {
-        std.gs* temp;
+        std._List_node_pair_string_string* temp;
 
-        temp = (std.gs*)(*(int*)_Left);
+        temp = (std._List_node_pair_string_string*)(*(int*)_Left);
 
         *(int*)_Left = *(int*)_Right;
         *(int*)_Right = (int)(long)temp;
@@ -1262,7 +1262,7 @@ internal static unsafe void SwapUInt(uint* _Left, uint* _Right)
     *(int*)_Right = (int)temp;
 }
 
-internal static unsafe std.gw *ListPairConstruct(std.gw* self, std._One_then_variadic_args_t tag, std.gf* _Val1)
+internal static unsafe std._Compressed_pair_list_pair_string_string *ListPairConstruct(std._Compressed_pair_list_pair_string_string* self, std._One_then_variadic_args_t tag, std.allocator_pair_string_string* _Val1)
     {
         *(int*)self = 0;
         *(int*)((byte*)self + 4) = 0;
@@ -1273,12 +1273,12 @@ internal static uint BucketByteCount(uint _Count)
 {
     if (_Count > 1073741823u)
     {
-        bbb();
+        ThrowBadArrayNewLength();
     }
     return _Count << 2;
 }
 
-internal static unsafe void ConstructNodePointer(std.gs** _Obj, std.gs** source)
+internal static unsafe void ConstructNodePointer(std._List_node_pair_string_string** _Obj, std._List_node_pair_string_string** source)
 {
     *(int*)_Obj = *(int*)source;
 }
@@ -1287,45 +1287,45 @@ internal static uint NodeByteCount(uint _Count)
     {
         if (_Count > 76695844u)
         {
-            bbb();
+            ThrowBadArrayNewLength();
         }
         return _Count * 56u;
     }
 
-internal static unsafe std.df *UninitializedBackoutRelease(std.hq* self)
+internal static unsafe std._List_unchecked_iterator_pair_string_string *UninitializedBackoutRelease(std._Uninitialized_backout_List_unchecked_iterator_pair_string_string* self)
 {
     int last;
     last = *(int*)((byte*)self + 4);
     *(int*)self = last;
-    return (std.df*)last;
+    return (std._List_unchecked_iterator_pair_string_string*)last;
 }
 
-internal static unsafe void UninitializedBackoutDestroy(std.hq* self)
+internal static unsafe void UninitializedBackoutDestroy(std._Uninitialized_backout_List_unchecked_iterator_pair_string_string* self)
 {
 }
 
-internal static unsafe std.hq *UninitializedBackoutConstruct(std.hq* self, std.df* _Dest)
+internal static unsafe std._Uninitialized_backout_List_unchecked_iterator_pair_string_string *UninitializedBackoutConstruct(std._Uninitialized_backout_List_unchecked_iterator_pair_string_string* self, std._List_unchecked_iterator_pair_string_string* _Dest)
 {
     *(int*)self = (int)_Dest;
     *(int*)((byte*)self + 4) = (int)_Dest;
     return self;
 }
 
-internal static unsafe std.cq *UninitializedBackoutRelease(std.hr* self)
+internal static unsafe std.shared_ptr_SingleEvent *UninitializedBackoutRelease(std._Uninitialized_backout_al_shared_ptr_SingleEvent* self)
 {
     int last;
     last = *(int*)((byte*)self + 4);
     *(int*)self = last;
-    return (std.cq*)last;
+    return (std.shared_ptr_SingleEvent*)last;
 }
 
-internal static unsafe void UninitializedBackoutDestroy(std.hr* self)
+internal static unsafe void UninitializedBackoutDestroy(std._Uninitialized_backout_al_shared_ptr_SingleEvent* self)
 {
-    std.cq* current;
+    std.shared_ptr_SingleEvent* current;
     uint controlBlock;
-    std.cq* last;
-    last = (std.cq*)(*(int*)((byte*)self + 4));
-    current = (std.cq*)(*(int*)self);
+    std.shared_ptr_SingleEvent* last;
+    last = (std.shared_ptr_SingleEvent*)(*(int*)((byte*)self + 4));
+    current = (std.shared_ptr_SingleEvent*)(*(int*)self);
     if ((int)(long)current != (int)last)
     {
         do
@@ -1333,15 +1333,15 @@ internal static unsafe void UninitializedBackoutDestroy(std.hr* self)
             controlBlock = (uint)(*(int*)((byte*)current + 4));
             if (controlBlock != 0u)
             {
-                bby(controlBlock);
+                RefCountDecref(controlBlock);
             }
 
-            current = (std.cq*)((byte*)current + 8);
+            current = (std.shared_ptr_SingleEvent*)((byte*)current + 8);
         } while ((int)(long)current != (int)last);
     }
 }
 
-internal static unsafe std.hr *UninitializedBackoutConstruct(std.hr* self, std.cq* _Dest, std.fu* _Al_)
+internal static unsafe std._Uninitialized_backout_al_shared_ptr_SingleEvent *UninitializedBackoutConstruct(std._Uninitialized_backout_al_shared_ptr_SingleEvent* self, std.shared_ptr_SingleEvent* _Dest, std.allocator_shared_ptr_SingleEvent* _Al_)
 {
     *(int*)self = (int)_Dest;
     *(int*)((byte*)self + 4) = (int)_Dest;
@@ -1349,33 +1349,33 @@ internal static unsafe std.hr *UninitializedBackoutConstruct(std.hr* self, std.c
     return self;
 }
 
-internal static unsafe std.gs *NodeHolderRelease(std.hu* self)
+internal static unsafe std._List_node_pair_string_string *NodeHolderRelease(std._Alloc_construct_ptr_List_node_pair_string_string* self)
     {
         int node;
 
         node = *(int*)((byte*)self + 4);
         *(int*)((byte*)self + 4) = 0;
 
-        return (std.gs*)node;
+        return (std._List_node_pair_string_string*)node;
     }
 
-internal static unsafe std.ea *SelectKey(std.ea* _Val, std.ea* unusedValue)
+internal static unsafe std.basic_string *SelectKey(std.basic_string* _Val, std.basic_string* unusedValue)
     {
         return _Val;
     }
 
-internal static unsafe void SharedPtrDestroy(std.hw* self)
+internal static unsafe void SharedPtrDestroy(std.shared_ptr_void* self)
     {
         uint controlBlock;
 
         controlBlock = (uint)(*(int*)((byte*)self + 4));
         if (controlBlock != 0u)
         {
-            bby(controlBlock);
+            RefCountDecref(controlBlock);
         }
     }
 
-internal static unsafe std.hx *VectorValConstruct(std.hx* self, std.cq* _First, std.cq* _Last, std.cq* _End)
+internal static unsafe std._Vector_val_shared_ptr_SingleEvent *VectorValConstruct(std._Vector_val_shared_ptr_SingleEvent* self, std.shared_ptr_SingleEvent* _First, std.shared_ptr_SingleEvent* _Last, std.shared_ptr_SingleEvent* _End)
 {
     *(int*)self = (int)_First;
     *(int*)((byte*)self + 4) = (int)_Last;
@@ -1383,7 +1383,7 @@ internal static unsafe std.hx *VectorValConstruct(std.hx* self, std.cq* _First, 
     return self;
 }
 
-internal static unsafe std.hx *VectorValConstruct(std.hx* self)
+internal static unsafe std._Vector_val_shared_ptr_SingleEvent *VectorValConstruct(std._Vector_val_shared_ptr_SingleEvent* self)
     {
         *(int*)self = 0;
         *(int*)((byte*)self + 4) = 0;
@@ -1391,7 +1391,7 @@ internal static unsafe std.hx *VectorValConstruct(std.hx* self)
         return self;
     }
 
-internal static unsafe uint VectorCalculateGrowth(std.el* self, uint _Newsize)
+internal static unsafe uint VectorCalculateGrowth(std.vector_shared_ptr_SingleEvent* self, uint _Newsize)
 {
     uint oldCapacity;
     uint geometric;
@@ -1417,12 +1417,12 @@ internal static unsafe uint VectorCalculateGrowth(std.el* self, uint _Newsize)
     }
 }
 
-internal static unsafe std.fu *ForwardPairAllocator(std.fu* self)
+internal static unsafe std.allocator_shared_ptr_SingleEvent *ForwardPairAllocator(std.allocator_shared_ptr_SingleEvent* self)
 {
     return self;
 }
 
-internal static unsafe std.cq *SharedPtrMoveConstruct(std.cq* self, std.cq* _Right)
+internal static unsafe std.shared_ptr_SingleEvent *SharedPtrMoveConstruct(std.shared_ptr_SingleEvent* self, std.shared_ptr_SingleEvent* _Right)
     {
         *(int*)self = *(int*)_Right;
         *(int*)((byte*)self + 4) = *(int*)((byte*)_Right + 4);
@@ -1431,20 +1431,20 @@ internal static unsafe std.cq *SharedPtrMoveConstruct(std.cq* self, std.cq* _Rig
         return self;
     }
 
-internal static unsafe void HashGrow(std.ej* self)
+internal static unsafe void HashGrow(std._Hash_string_string* self)
 {
     uint newSize;
     uint bucketCount;
 
     newSize = (uint)(*(int*)((byte*)self + 8) + 1);
 
-    bucketCount = bms((std.ej*)self,newSize);
+    bucketCount = HashDesiredBucketCount((std._Hash_string_string*)self,newSize);
 
-    bhn((std.ej*)self,bucketCount);
+    HashForcedRehash((std._Hash_string_string*)self,bucketCount);
 }
 
 [return: MarshalAs(UnmanagedType.U1)]
-internal static unsafe bool HashNeedsGrowth(std.ej* self)
+internal static unsafe bool HashNeedsGrowth(std._Hash_string_string* self)
 {
     float maxLoadFactor;
 
@@ -1453,21 +1453,21 @@ internal static unsafe bool HashNeedsGrowth(std.ej* self)
     return maxLoadFactor < (double)(float)(double)(uint)(*(int*)((byte*)self + 8) + 1) / (double)(float)(double)(uint)(*(int*)((byte*)self + 28));
 }
 
-internal static unsafe std.gs *HashInsertNode(std.ej* self, uint _Hashval, std.gs* _Insert_before, std.gs* _Newnode)
+internal static unsafe std._List_node_pair_string_string *HashInsertNode(std._Hash_string_string* self, uint _Hashval, std._List_node_pair_string_string* _Insert_before, std._List_node_pair_string_string* _Newnode)
 {
-    std.df* bucket;
-    std.df* slot;
-    std.gs* prev;
-    prev = (std.gs*)(*(int*)((byte*)_Insert_before + 4));
+    std._List_unchecked_iterator_pair_string_string* bucket;
+    std._List_unchecked_iterator_pair_string_string* slot;
+    std._List_node_pair_string_string* prev;
+    prev = (std._List_node_pair_string_string*)(*(int*)((byte*)_Insert_before + 4));
     *(int*)((byte*)self + 8) = (int)((byte*)(*(int*)((byte*)self + 8) + 1));
     *(int*)_Newnode = (int)_Insert_before;
     *(int*)((byte*)_Newnode + 4) = (int)prev;
     *(int*)prev = (int)_Newnode;
     *(int*)((byte*)_Insert_before + 4) = (int)_Newnode;
     uint first;
-    std.df* buckets;
-    buckets = (std.df*)(*(int*)((byte*)self + 12));
-    bucket = (std.df*)((byte*)buckets + (*(int*)((byte*)self + 24) & (int)_Hashval) * 8);
+    std._List_unchecked_iterator_pair_string_string* buckets;
+    buckets = (std._List_unchecked_iterator_pair_string_string*)(*(int*)((byte*)self + 12));
+    bucket = (std._List_unchecked_iterator_pair_string_string*)((byte*)buckets + (*(int*)((byte*)self + 24) & (int)_Hashval) * 8);
     slot = bucket;
     first = (uint)(*(int*)slot);
     if ((int)first == *(int*)((byte*)self + 4))

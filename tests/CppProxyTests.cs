@@ -66,9 +66,9 @@ public unsafe class CppProxyTests
     public void CppProxyCallsNativeObject()
     {
         var cb = new Cb();
-        var r = (std.kd*)Module1.@new(8u);
+        var r = (std.shared_ptr_SenderCallback*)Module1.@new(8u);
         SenderCallback.ToCpp(r, cb);
-        Module1.ccx(r).OnSendFail(404, 2, "not found");
+        Module1.SenderCallbackCreateCppProxy(r).OnSendFail(404, 2, "not found");
         Assert.Equal("404 2 not found", cb.Got);
     }
 
@@ -76,17 +76,17 @@ public unsafe class CppProxyTests
     public void FromCppOptUnwrapsCsProxiesAndNullsEmpty()
     {
         var z = Native.Zeroed(8u);
-        Assert.Null(SenderCallback.FromCppOpt((std.kd*)z));
-        Assert.Null(MergedEvent.FromCppOpt((std.cr*)z));
-        Assert.Null(SingleEvent.FromCppOpt((std.cq*)z));
+        Assert.Null(SenderCallback.FromCppOpt((std.shared_ptr_SenderCallback*)z));
+        Assert.Null(MergedEvent.FromCppOpt((std.shared_ptr_MergedEvent*)z));
+        Assert.Null(SingleEvent.FromCppOpt((std.shared_ptr_SingleEvent*)z));
         SenderCallback cb = new Cb(); MergedEvent me = new Me(); SingleEvent se = new Se(); EventFactory ef = new Ef();
-        var a = (std.kd*)Module1.@new(8u); var b = (std.cr*)Module1.@new(8u);
-        var c = (std.cq*)Module1.@new(8u); var d = (std.cu*)Module1.@new(8u);
+        var a = (std.shared_ptr_SenderCallback*)Module1.@new(8u); var b = (std.shared_ptr_MergedEvent*)Module1.@new(8u);
+        var c = (std.shared_ptr_SingleEvent*)Module1.@new(8u); var d = (std.shared_ptr_EventFactory*)Module1.@new(8u);
         SenderCallback.ToCpp(a, cb); MergedEvent.ToCpp(b, me); SingleEvent.ToCpp(c, se); EventFactory.ToCpp(d, ef);
         Assert.Same(cb, SenderCallback.FromCppOpt(a));
         Assert.Same(me, MergedEvent.FromCppOpt(b));
         Assert.Same(se, SingleEvent.FromCppOpt(c));
-        Assert.Same(ef, Module1.ToManagedEventFactory((djinni.ek*)(*(int*)d + 12)));
+        Assert.Same(ef, Module1.ToManagedEventFactory((djinni.EventFactoryCsRef*)(*(int*)d + 12)));
         Assert.Equal(1, Native.Uses(a));
     }
 
@@ -95,30 +95,30 @@ public unsafe class CppProxyTests
     {
         var cb = new Cb();
         var a = (int*)Module1.@new(8u); var b = (int*)Module1.@new(8u); var c = (int*)Module1.@new(8u);
-        SenderCallback.ToCpp((std.kd*)a, cb); MergedEvent.ToCpp((std.cr*)b, new Me()); SingleEvent.ToCpp((std.cq*)c, new Se());
-        var p = SenderCallback.FromCppOpt((std.kd*)Other(a, 3));
+        SenderCallback.ToCpp((std.shared_ptr_SenderCallback*)a, cb); MergedEvent.ToCpp((std.shared_ptr_MergedEvent*)b, new Me()); SingleEvent.ToCpp((std.shared_ptr_SingleEvent*)c, new Se());
+        var p = SenderCallback.FromCppOpt((std.shared_ptr_SenderCallback*)Other(a, 3));
         Assert.IsType<SenderCallbackCppProxy>(p);
         Assert.Equal(2, Native.Uses(a));
         p.OnSendSuccess(3);
         Assert.Equal("ok 3", cb.Got);
-        var m = MergedEvent.FromCppOpt((std.cr*)Other(b, 2));
+        var m = MergedEvent.FromCppOpt((std.shared_ptr_MergedEvent*)Other(b, 2));
         Assert.IsType<MergedEventCppProxy>(m);
         Assert.Equal(77, m.Uri());
-        Assert.IsType<SingleEventCppProxy>(SingleEvent.FromCppOpt((std.cq*)Other(c, 1)));
+        Assert.IsType<SingleEventCppProxy>(SingleEvent.FromCppOpt((std.shared_ptr_SingleEvent*)Other(c, 1)));
     }
 
     [Fact]
     public void CppProxyMethodsReachTheirSlots()
     {
         var cb = new Cb();
-        var a = (std.kd*)Module1.@new(8u); var b = (std.cr*)Module1.@new(8u); var c = (std.ct*)Module1.@new(8u);
+        var a = (std.shared_ptr_SenderCallback*)Module1.@new(8u); var b = (std.shared_ptr_MergedEvent*)Module1.@new(8u); var c = (std.shared_ptr_StatInfoProvider*)Module1.@new(8u);
         SenderCallback.ToCpp(a, cb); MergedEvent.ToCpp(b, new Me()); StatInfoProvider.ToCpp(c, new Info());
-        var p = Module1.ccx(a);
+        var p = Module1.SenderCallbackCreateCppProxy(a);
         p.OnSendSuccess(201);
         Assert.Equal("ok 201", cb.Got);
         p.OnSendFail(500, 7, "délai dépassé pour l'envoi des événements");
         Assert.Equal("500 7 délai dépassé pour l'envoi des événements", cb.Got);
-        Assert.Equal(77, Module1.bzf(b).Uri());
+        Assert.Equal(77, Module1.MergedEventCreateCppProxy(b).Uri());
         var i = Module1.StatInfoProviderCreateCppProxy(c);
         Assert.Equal(new[] { 1, 2, 3, 4, 5L << 40 | 5, 6, 7, 8L << 40 | 8, 9 },
             new[] { i.GetUid(), i.GetLatitude(), i.GetLongitude(), i.GetClientIP(), i.GetAdjustedTs(), i.GetLinkdState(), i.GetLoginState(), i.GetUid64(), i.GetVersionCode() });
@@ -128,7 +128,7 @@ public unsafe class CppProxyTests
     public void HttpSendCrossesToNativeAndBack()
     {
         var http = new Http(); var me = new Me(); var cb = new Cb();
-        var h = (std.ke*)Module1.@new(8u);
+        var h = (std.shared_ptr_HttpSenderDelegate*)Module1.@new(8u);
         HttpSenderDelegate.ToCpp(h, http);
         Module1.WrapCpp(h).Send("https://stat.example/ü", me, new SendData(new byte[] { 1, 2, 3 }), cb);
         Assert.Equal(new object[] { "https://stat.example/ü", me, new byte[] { 1, 2, 3 }, cb }, http.Got);
@@ -139,16 +139,16 @@ public unsafe class CppProxyTests
     public void HandleHoldsOneUseUntilDeleted(int creator)
     {
         var sp = (int*)Module1.@new(8u);
-        SenderCallback.ToCpp((std.kd*)sp, new Cb());
+        SenderCallback.ToCpp((std.shared_ptr_SenderCallback*)sp, new Cb());
         object p = creator switch
         {
-            0 => Module1.ccx((std.kd*)sp),
-            1 => Module1.bzf((std.cr*)sp),
-            2 => Module1.SingleEventCreateCppProxy((std.cq*)sp),
-            3 => Module1.StatCreateCppProxy((std.oz*)sp),
-            4 => Module1.StatInfoProviderCreateCppProxy((std.ct*)sp),
-            5 => Module1.WrapCpp((std.ke*)sp),
-            _ => Module1.ToManagedProxy((std.cu*)sp),
+            0 => Module1.SenderCallbackCreateCppProxy((std.shared_ptr_SenderCallback*)sp),
+            1 => Module1.MergedEventCreateCppProxy((std.shared_ptr_MergedEvent*)sp),
+            2 => Module1.SingleEventCreateCppProxy((std.shared_ptr_SingleEvent*)sp),
+            3 => Module1.StatCreateCppProxy((std.shared_ptr_Stat*)sp),
+            4 => Module1.StatInfoProviderCreateCppProxy((std.shared_ptr_StatInfoProvider*)sp),
+            5 => Module1.WrapCpp((std.shared_ptr_HttpSenderDelegate*)sp),
+            _ => Module1.ToManagedProxy((std.shared_ptr_EventFactory*)sp),
         };
         Assert.Equal(2, Native.Uses(sp));
         int h = (int)p.GetType().GetField("handle", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(p);
@@ -162,9 +162,9 @@ public unsafe class CppProxyTests
     public void LastUseDestroysThenDeletes()
     {
         var a = Sp(1, Block(1));
-        var p = Module1.cgc((std.cq*)a);
+        var p = Module1.NewSingleEventCppProxy((std.shared_ptr_SingleEvent*)a);
         Assert.Equal(2, Native.Uses(a));
-        Module1.ReleaseCqPointer((std.cq*)a);
+        Module1.SingleEventPtrRelease((std.shared_ptr_SingleEvent*)a);
         Assert.Empty(Log);
         Module1.DeleteCppHandle(p.handle);
         GC.SuppressFinalize(p);
@@ -176,7 +176,7 @@ public unsafe class CppProxyTests
     [InlineData(2, "D02")]
     public void WeakKeepsTheBlock(int weaks, string log)
     {
-        Module1.bby((uint)Block(weaks));
+        Module1.RefCountDecref((uint)Block(weaks));
         Assert.Equal(log, Logged);
     }
 
@@ -185,15 +185,15 @@ public unsafe class CppProxyTests
     {
         int rep = Block(1);
         var a = Sp(5, rep); var b = (int*)Native.Zeroed(8u); var c = (int*)Native.Zeroed(8u);
-        Module1.SharedPtrMoveConstruct((std.cu*)b, (std.em*)a);
-        Module1.ConstructSharedPtr(null, (std.cq*)c, (std.cq*)b);
+        Module1.SharedPtrMoveConstruct((std.shared_ptr_EventFactory*)b, (std.shared_ptr_EventFactoryCsProxy*)a);
+        Module1.ConstructSharedPtr(null, (std.shared_ptr_SingleEvent*)c, (std.shared_ptr_SingleEvent*)b);
         Assert.Equal(new[] { 0, 0, 0, 0, 5, rep }, new[] { a[0], a[1], b[0], b[1], c[0], c[1] });
         Assert.Equal(1, Native.Uses(c));
-        Module1.SharedPtrDestroy((std.fv*)a);
-        Module1.ReleaseShared((std.kd*)b);
+        Module1.SharedPtrDestroy((std._Ptr_base_SingleEvent*)a);
+        Module1.ReleaseShared((std.shared_ptr_SenderCallback*)b);
         Assert.Empty(Log);
-        Module1.dmw((std.um*)c);
-        Module1.dmw((std.um*)c);
+        Module1.ResetMsgHandlerPtrBase((std._Ptr_base_MsgHandler*)c);
+        Module1.ResetMsgHandlerPtrBase((std._Ptr_base_MsgHandler*)c);
         Assert.Equal(new[] { 0, 0 }, new[] { c[0], c[1] });
         Assert.Equal("D01 X0", Logged);
     }

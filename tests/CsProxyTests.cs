@@ -62,12 +62,12 @@ public unsafe class CsProxyTests
     {
         object o = new object();
         int h, c;
-        Module1.InitObjectHandle((djinni.eg*)&h, o);
-        Assert.Same(o, Module1.GetTarget((djinni.eg*)&h));
-        Module1.CopyHandle((djinni.eg*)&c, (djinni.eg*)&h);
-        Module1.ReleaseObjectHandle((djinni.eg*)&h);
+        Module1.InitObjectHandle((djinni.ObjectCsRef*)&h, o);
+        Assert.Same(o, Module1.GetTarget((djinni.ObjectCsRef*)&h));
+        Module1.CopyHandle((djinni.ObjectCsRef*)&c, (djinni.ObjectCsRef*)&h);
+        Module1.ReleaseObjectHandle((djinni.ObjectCsRef*)&h);
         Assert.Equal(0, h);
-        Assert.Same(o, Module1.GetTarget((djinni.eg*)&c));
+        Assert.Same(o, Module1.GetTarget((djinni.ObjectCsRef*)&c));
     }
 
     static WeakReference Fresh(int* h, bool weak)
@@ -75,11 +75,11 @@ public unsafe class CsProxyTests
         object o = new object();
         if (!weak)
         {
-            Module1.InitObjectHandle((djinni.eg*)h, o);
+            Module1.InitObjectHandle((djinni.ObjectCsRef*)h, o);
             return new WeakReference(o);
         }
         var r = new WeakReference(o);
-        Module1.InitWeakHandle((djinni.eh*)h, r);
+        Module1.InitWeakHandle((djinni.WeakReferenceCsRef*)h, r);
         return new WeakReference(r);
     }
 
@@ -89,19 +89,19 @@ public unsafe class CsProxyTests
         int a, b;
         int* pa = &a;
         WeakReference old = Apart(() => Fresh(pa, weak)), kept = Fresh(&b, weak);
-        if (weak) Module1.AssignWeakRef((djinni.eh*)&a, (djinni.eh*)&b);
-        else Module1.AssignGlobalRef((djinni.eg*)&a, (djinni.eg*)&b);
+        if (weak) Module1.AssignWeakRef((djinni.WeakReferenceCsRef*)&a, (djinni.WeakReferenceCsRef*)&b);
+        else Module1.AssignGlobalRef((djinni.ObjectCsRef*)&a, (djinni.ObjectCsRef*)&b);
         Assert.NotEqual(b, a);
         Collect();
         Assert.False(old.IsAlive);
-        Assert.Same(kept.Target, weak ? Module1.GetWeakReference((djinni.eh*)&a) : Module1.GetTarget((djinni.eg*)&a));
+        Assert.Same(kept.Target, weak ? Module1.GetWeakReference((djinni.WeakReferenceCsRef*)&a) : Module1.GetTarget((djinni.ObjectCsRef*)&a));
     }
 
     static int Watch(int* s, int* w)
     {
         object o = new object();
-        Module1.InitObjectHandle((djinni.eg*)s, o);
-        Module1.InitWeakHandle((djinni.eh*)w, new WeakReference(o));
+        Module1.InitObjectHandle((djinni.ObjectCsRef*)s, o);
+        Module1.InitWeakHandle((djinni.WeakReferenceCsRef*)w, new WeakReference(o));
         return 0;
     }
 
@@ -111,12 +111,12 @@ public unsafe class CsProxyTests
         int s, w, c;
         int* ps = &s, pw = &w;
         Apart(() => Watch(ps, pw));
-        Module1.WeakHandleCopy((ew*)&c, (ew*)&w);
-        Assert.Same(Module1.GetWeakReference((djinni.eh*)&w), Module1.GetWeakReference((djinni.eh*)&c));
+        Module1.WeakHandleCopy((WeakReferenceGcRoot*)&c, (WeakReferenceGcRoot*)&w);
+        Assert.Same(Module1.GetWeakReference((djinni.WeakReferenceCsRef*)&w), Module1.GetWeakReference((djinni.WeakReferenceCsRef*)&c));
         Collect();
         Assert.False(Module1.IsExpired((djinni.WeakCsRef*)&w));
         Assert.False(Module1.IsExpired((djinni.WeakCsRef*)&c));
-        Module1.ReleaseObjectHandle((djinni.eg*)&s);
+        Module1.ReleaseObjectHandle((djinni.ObjectCsRef*)&s);
         Collect();
         Assert.True(Module1.IsExpired((djinni.WeakCsRef*)&w));
         Assert.True(Module1.IsExpired((djinni.WeakCsRef*)&c));
@@ -127,10 +127,10 @@ public unsafe class CsProxyTests
     {
         var log = new Log();
         byte* r = (byte*)Module1.@new(8);
-        Logger.ToCpp((std.le*)r, log);
+        Logger.ToCpp((std.shared_ptr_Logger*)r, log);
         int p = *(int*)r;
         for (int k = 1; k <= 5; k++)
-            ((delegate*<int, std.ea*, std.ea*, void>)Slot(p, k))(p, Native.String("stat"), Native.String("sent 3 events"));
+            ((delegate*<int, std.basic_string*, std.basic_string*, void>)Slot(p, k))(p, Native.String("stat"), Native.String("sent 3 events"));
         Assert.Equal(string.Concat("VDIWE".Select(l => l + "stat/sent 3 events;")), log.Seen);
         Assert.Equal(4, ((delegate*<int, int>)Slot(p, 6))(p));
     }
@@ -140,10 +140,10 @@ public unsafe class CsProxyTests
     {
         var cb = new Cb();
         byte* r = (byte*)Module1.@new(8);
-        SenderCallback.ToCpp((std.kd*)r, cb);
+        SenderCallback.ToCpp((std.shared_ptr_SenderCallback*)r, cb);
         int p = *(int*)r;
         ((delegate*<int, int, void>)Slot(p, 1))(p, 200);
-        ((delegate*<int, int, int, std.ea*, void>)Slot(p, 2))(p, 500, 7, Native.String("timeout"));
+        ((delegate*<int, int, int, std.basic_string*, void>)Slot(p, 2))(p, 500, 7, Native.String("timeout"));
         Assert.Equal("ok 200;fail 500 7 timeout;", cb.Seen);
     }
 
@@ -152,15 +152,15 @@ public unsafe class CsProxyTests
     {
         Http http = new Http(); Me me = new Me(); Cb cb = new Cb();
         byte* r = (byte*)Module1.@new(24);
-        HttpSenderDelegate.ToCpp((std.ke*)r, http);
-        MergedEvent.ToCpp((std.cr*)(r + 8), me);
-        SenderCallback.ToCpp((std.kd*)(r + 16), cb);
-        std.ef* data = Module1.byf((std.ef*)Module1.@new(12));
-        Module1.bye(data, 5);
+        HttpSenderDelegate.ToCpp((std.shared_ptr_HttpSenderDelegate*)r, http);
+        MergedEvent.ToCpp((std.shared_ptr_MergedEvent*)(r + 8), me);
+        SenderCallback.ToCpp((std.shared_ptr_SenderCallback*)(r + 16), cb);
+        std.vector_unsigned_char* data = Module1.ByteVectorConstruct((std.vector_unsigned_char*)Module1.@new(12));
+        Module1.ByteVectorReserve(data, 5);
         for (int i = 0; i < 5; i++) (*(byte**)data)[i] = (byte)(i + 1);
         *(byte**)((byte*)data + 4) = *(byte**)data + 5;
         int p = *(int*)r, m = *(int*)(r + 8);
-        ((delegate*<int, std.ea*, std.cr*, bp_stat.SendData*, std.kd*, void>)Slot(p, 1))(p, Native.String("https://stat.example/report"), (std.cr*)(r + 8), (bp_stat.SendData*)data, (std.kd*)(r + 16));
+        ((delegate*<int, std.basic_string*, std.shared_ptr_MergedEvent*, bp_stat.SendData*, std.shared_ptr_SenderCallback*, void>)Slot(p, 1))(p, Native.String("https://stat.example/report"), (std.shared_ptr_MergedEvent*)(r + 8), (bp_stat.SendData*)data, (std.shared_ptr_SenderCallback*)(r + 16));
         Assert.Equal("https://stat.example/report", http.Url);
         Assert.Same(me, http.Event);
         Assert.Equal(new byte[] { 1, 2, 3, 4, 5 }, http.Data);
@@ -172,7 +172,7 @@ public unsafe class CsProxyTests
     public void StatInfoProviderCsProxyReturnsEachGetter()
     {
         byte* r = (byte*)Module1.@new(8);
-        StatInfoProvider.ToCpp((std.ct*)r, new Info());
+        StatInfoProvider.ToCpp((std.shared_ptr_StatInfoProvider*)r, new Info());
         int p = *(int*)r;
         long[] want = { 42, -33, 151, 0x0A000001, 1765000000000, 2, 1, 1L << 40, 306 };
         for (int k = 1; k <= 9; k++)
@@ -184,13 +184,13 @@ public unsafe class CsProxyTests
         object o;
         switch (kind)
         {
-            case 0: Logger.ToCpp((std.le*)r, (Logger)(o = new Log())); break;
-            case 1: SenderCallback.ToCpp((std.kd*)r, (SenderCallback)(o = new Cb())); break;
-            case 2: HttpSenderDelegate.ToCpp((std.ke*)r, (HttpSenderDelegate)(o = new Http())); break;
-            case 3: MergedEvent.ToCpp((std.cr*)r, (MergedEvent)(o = new Me())); break;
-            case 4: StatInfoProvider.ToCpp((std.ct*)r, (StatInfoProvider)(o = new Info())); break;
-            case 5: SingleEvent.ToCpp((std.cq*)r, (SingleEvent)(o = new Ev())); break;
-            default: EventFactory.ToCpp((std.cu*)r, (EventFactory)(o = new Fac())); break;
+            case 0: Logger.ToCpp((std.shared_ptr_Logger*)r, (Logger)(o = new Log())); break;
+            case 1: SenderCallback.ToCpp((std.shared_ptr_SenderCallback*)r, (SenderCallback)(o = new Cb())); break;
+            case 2: HttpSenderDelegate.ToCpp((std.shared_ptr_HttpSenderDelegate*)r, (HttpSenderDelegate)(o = new Http())); break;
+            case 3: MergedEvent.ToCpp((std.shared_ptr_MergedEvent*)r, (MergedEvent)(o = new Me())); break;
+            case 4: StatInfoProvider.ToCpp((std.shared_ptr_StatInfoProvider*)r, (StatInfoProvider)(o = new Info())); break;
+            case 5: SingleEvent.ToCpp((std.shared_ptr_SingleEvent*)r, (SingleEvent)(o = new Ev())); break;
+            default: EventFactory.ToCpp((std.shared_ptr_EventFactory*)r, (EventFactory)(o = new Fac())); break;
         }
         return new WeakReference(o);
     }
@@ -205,7 +205,7 @@ public unsafe class CsProxyTests
         Assert.Equal(1, Native.Uses(r));
         Collect();
         Assert.True(cs.IsAlive);
-        Module1.bby((uint)*(int*)(r + 4));
+        Module1.RefCountDecref((uint)*(int*)(r + 4));
         Collect();
         Assert.False(cs.IsAlive);
     }

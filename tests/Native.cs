@@ -11,9 +11,9 @@ internal static unsafe class Native
         return memory;
     }
 
-    internal static std.ea* String(string value)
+    internal static std.basic_string* String(string value)
     {
-        std.ea* native = (std.ea*)Module1.@new(24u);
+        std.basic_string* native = (std.basic_string*)Module1.@new(24u);
         Module1.ToNativeString(native, value);
         return native;
     }

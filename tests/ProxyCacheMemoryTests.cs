@@ -14,12 +14,12 @@ public unsafe class ProxyCacheMemoryTests
     static type_info* Logger() => Type(".?AVLogger@bp_stat@@");
     static type_info* Callback() => Type(".?AVSenderCallback@bp_stat@@");
 
-    static std.ack* Key(type_info* type, int p)
+    static std.pair_type_index_void_ptr* Key(type_info* type, int p)
     {
         var k = (int*)Native.Zeroed(8);
         k[0] = (int)type;
         k[1] = p;
-        return (std.ack*)k;
+        return (std.pair_type_index_void_ptr*)k;
     }
 
     static uint Fnv(int p)
@@ -124,7 +124,7 @@ public unsafe class ProxyCacheMemoryTests
         var start = new Barrier(2);
         Action<bool> work = guard =>
         {
-            var l = (acq*)Native.Zeroed(4);
+            var l = (MutexLockGuard*)Native.Zeroed(4);
             start.SignalAndWait();
             for (int i = 0; i < 10000; i++)
             {

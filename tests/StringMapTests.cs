@@ -5,44 +5,44 @@ public unsafe class StringMapTests
     static byte* NewMap(float lf)
     {
         var m = (byte*)Native.Zeroed(32);
-        Module1.TraitsConstruct((std.ge*)m);
+        Module1.TraitsConstruct((std._Uhash_compare_string*)m);
         *(float*)m = lf;
-        Module1.ListConstruct((std.es*)(m + 4), (std.gf*)m);
-        Module1.BucketVectorConstruct((std.er*)(m + 12), (std.gf*)m);
-        Module1.bhn((std.ej*)m, 8); // MSVC's first 8 buckets
+        Module1.ListConstruct((std.list_pair_string_string*)(m + 4), (std.allocator_pair_string_string*)m);
+        Module1.BucketVectorConstruct((std._Hash_vec_pair_string_string*)(m + 12), (std.allocator_pair_string_string*)m);
+        Module1.HashForcedRehash((std._Hash_string_string*)m, 8); // MSVC's first 8 buckets
         return m;
     }
 
     static void Put(byte* m, string k, string v)
     {
-        var n = Module1.AllocateNodes((std.gg*)(m + 4), 1);
-        Module1.Construct((std.gg*)(m + 4), (std.fq*)((byte*)n + 8), Native.String(k), Native.String(v));
-        if (Module1.HashNeedsGrowth((std.ej*)m)) Module1.HashGrow((std.ej*)m);
-        int b = (int)Module1.HashBucketIndex((std.ej*)m, (std.ea*)((byte*)n + 8));
-        Module1.HashInsertNode((std.ej*)m, (uint)b, *(std.gs**)(*(int*)(m + 12) + 8 * b), n);
+        var n = Module1.AllocateNodes((std.allocator_List_node_pair_string_string*)(m + 4), 1);
+        Module1.Construct((std.allocator_List_node_pair_string_string*)(m + 4), (std.pair_string_string*)((byte*)n + 8), Native.String(k), Native.String(v));
+        if (Module1.HashNeedsGrowth((std._Hash_string_string*)m)) Module1.HashGrow((std._Hash_string_string*)m);
+        int b = (int)Module1.HashBucketIndex((std._Hash_string_string*)m, (std.basic_string*)((byte*)n + 8));
+        Module1.HashInsertNode((std._Hash_string_string*)m, (uint)b, *(std._List_node_pair_string_string**)(*(int*)(m + 12) + 8 * b), n);
     }
 
     static int Node(byte* m, string k)
     {
         var key = Native.String(k);
-        uint b = Module1.HashBucketIndex((std.ej*)m, key);
+        uint b = Module1.HashBucketIndex((std._Hash_string_string*)m, key);
         int* bk = (int*)(*(int*)(m + 12) + 8 * (int)b);
         if (bk[0] != *(int*)(m + 4))
             for (int n = bk[0]; ; n = *(int*)n)
             {
-                Assert.Equal(b, Module1.HashBucketIndex((std.ej*)m, (std.ea*)(n + 8)));
-                if (!Module1.CompareKeys((std.ge*)m, key, (std.ea*)(n + 8))) return n;
+                Assert.Equal(b, Module1.HashBucketIndex((std._Hash_string_string*)m, (std.basic_string*)(n + 8)));
+                if (!Module1.KeysDiffer((std._Uhash_compare_string*)m, key, (std.basic_string*)(n + 8))) return n;
                 if (n == bk[1]) break;
             }
         return 0;
     }
 
-    static string Val(int n) => n == 0 ? null : Module1.ToManagedString((std.ea*)(n + 32));
+    static string Val(int n) => n == 0 ? null : Module1.ToManagedString((std.basic_string*)(n + 32));
 
     static byte* Map20(float lf = 1f)
     {
         var m = NewMap(lf);
-        Module1.HashReserve((std.ej*)m, 4);
+        Module1.HashReserve((std._Hash_string_string*)m, 4);
         for (int i = 0; i < 20; i++) Put(m, "k" + i, "v" + i);
         return m;
     }
@@ -56,12 +56,12 @@ public unsafe class StringMapTests
     public void StoresGrowsAndFinds()
     {
         var m = Map20();
-        Assert.Equal(20u, Module1.HashSize((std.ej*)m));
+        Assert.Equal(20u, Module1.HashSize((std._Hash_string_string*)m));
         Assert.Equal(64, *(int*)(m + 28));
         Assert.Equal(63, *(int*)(m + 24));
         AllFound(m);
         Assert.Equal(0, Node(m, "k20"));
-        Assert.True(Module1.CompareKeys((std.ge*)m, Native.String("k1"), Native.String("k10")));
+        Assert.True(Module1.KeysDiffer((std._Uhash_compare_string*)m, Native.String("k1"), Native.String("k10")));
     }
 
     [Theory]
@@ -72,11 +72,11 @@ public unsafe class StringMapTests
     public void GrowPicksBucketCount(uint start, float lf, uint expect)
     {
         var m = NewMap(lf);
-        Module1.bhn((std.ej*)m, start);
-        Assert.Equal(expect != start, Module1.HashNeedsGrowth((std.ej*)m));
-        Module1.HashGrow((std.ej*)m);
+        Module1.HashForcedRehash((std._Hash_string_string*)m, start);
+        Assert.Equal(expect != start, Module1.HashNeedsGrowth((std._Hash_string_string*)m));
+        Module1.HashGrow((std._Hash_string_string*)m);
         Assert.Equal(expect, *(uint*)(m + 28));
-        Assert.Equal(2 * expect, Module1.BucketVectorSize((std.er*)(m + 12)));
+        Assert.Equal(2 * expect, Module1.BucketVectorSize((std._Hash_vec_pair_string_string*)(m + 12)));
     }
 
     [Theory]
@@ -87,7 +87,7 @@ public unsafe class StringMapTests
     {
         var m = Map20(built);
         *(float*)m = lf;
-        Module1.HashReserve((std.ej*)m, count);
+        Module1.HashReserve((std._Hash_string_string*)m, count);
         Assert.Equal(expect, *(int*)(m + 28));
         AllFound(m);
     }
@@ -98,23 +98,23 @@ public unsafe class StringMapTests
         var m = Map20();
         Put(m, "key longer than sixteen", "value longer than sixteen");
         var c = (byte*)Native.Zeroed(32);
-        Module1.MapConstruct((std.ei*)c, (std.ei*)m);
-        Assert.Equal(21u, Module1.HashSize((std.ej*)c));
+        Module1.MapConstruct((std.unordered_map_string_string*)c, (std.unordered_map_string_string*)m);
+        Assert.Equal(21u, Module1.HashSize((std._Hash_string_string*)c));
         Assert.Equal(*(long*)(m + 24), *(long*)(c + 24));
         int count = 0, it;
-        for (Module1.HashBegin((std.ej*)c, (std.fp*)&it); it != *(int*)(c + 4); it = *(int*)it, count++)
+        for (Module1.HashBegin((std._Hash_string_string*)c, (std._List_const_iterator_pair_string_string*)&it); it != *(int*)(c + 4); it = *(int*)it, count++)
         {
-            var pair = (byte*)Module1.IteratorValue((std.fp*)&it);
-            int o = Node(m, Module1.ToManagedString((std.ea*)pair));
+            var pair = (byte*)Module1.IteratorValue((std._List_const_iterator_pair_string_string*)&it);
+            int o = Node(m, Module1.ToManagedString((std.basic_string*)pair));
             Assert.NotEqual(o, it);
-            Assert.Equal(Val(o), Module1.ToManagedString((std.ea*)(pair + 24)));
+            Assert.Equal(Val(o), Module1.ToManagedString((std.basic_string*)(pair + 24)));
         }
         Assert.Equal(21, count);
         int g = (int)m;
-        Module1.ClearGuardDestroy((std.ej._Clear_guard*)&g);
-        Assert.Equal(0u, Module1.HashSize((std.ej*)m));
+        Module1.ClearGuardDestroy((std._Hash_string_string._Clear_guard*)&g);
+        Assert.Equal(0u, Module1.HashSize((std._Hash_string_string*)m));
         g = 0;
-        Module1.ClearGuardDestroy((std.ej._Clear_guard*)&g);
+        Module1.ClearGuardDestroy((std._Hash_string_string._Clear_guard*)&g);
         Assert.Equal(0, Node(m, "k0"));
         Put(m, "k0", "x");
         Assert.Equal("x", Val(Node(m, "k0")));
@@ -122,8 +122,8 @@ public unsafe class StringMapTests
         Assert.Equal("value longer than sixteen", Val(Node(c, "key longer than sixteen")));
         foreach (var p in new[] { m, c })
         {
-            Module1.DestroyEs((std.es*)(p + 4));
-            Module1.DestroyEr((std.er*)(p + 12));
+            Module1.DestroyStringPairList((std.list_pair_string_string*)(p + 4));
+            Module1.DestroyBucketVector((std._Hash_vec_pair_string_string*)(p + 12));
             Assert.Equal(0, *(int*)(p + 12));
         }
     }

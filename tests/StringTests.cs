@@ -4,13 +4,13 @@ using Xunit;
 public unsafe class StringTests
 {
     const string Url = "https://stat.example.com/v1/report?id=42";
-    static string M(std.ea* s) => Module1.ToManagedString(s);
-    static int Cap(std.ea* s) => *(int*)((byte*)s + 20);
+    static string M(std.basic_string* s) => Module1.ToManagedString(s);
+    static int Cap(std.basic_string* s) => *(int*)((byte*)s + 20);
 
     [Fact]
     public void AssignedStringsReadBackUnchanged()
     {
-        var s = (std.ea*)Native.Zeroed(24);
+        var s = (std.basic_string*)Native.Zeroed(24);
         Module1.StringTidyInit(s);
         foreach (var v in new[] { "uid", Url, "héllo wörld" })
         {
@@ -48,7 +48,7 @@ public unsafe class StringTests
     {
         var s = Native.String(start);
         fixed (byte* p = Encoding.ASCII.GetBytes("XY\0"))
-            Module1.czy(s, 1u, (sbyte*)p);
+            Module1.StringInsert(s, 1u, (sbyte*)p);
         Assert.Equal(start.Insert(1, "XY"), M(s));
         Assert.Equal(0, Module1.StringCStr(s)[start.Length + 2]);
     }
@@ -85,7 +85,7 @@ public unsafe class StringTests
     public void CharBufferReleaseHandsOverTheMemory()
     {
         int slot;
-        var fd = (msclr.interop.details.fd*)&slot;
+        var fd = (msclr.interop.details.CharBuffer*)&slot;
         Module1.CharBufferConstruct(fd, 4u);
         sbyte* b = Module1.CharBufferGet(fd);
         b[3] = 65;
@@ -93,6 +93,6 @@ public unsafe class StringTests
         Assert.Equal(0, slot);
         Module1.CharBufferDestroy(fd);
         Assert.Equal(65, b[3]);
-        Module1.eew(b);
+        Module1.DeleteArray(b);
     }
 }

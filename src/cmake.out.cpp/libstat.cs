@@ -7,7 +7,7 @@ using System.Security;
 
 internal partial class Module1
 {
-	internal static unsafe std.nk* SenderCallbackPtrMove(std.nk* self, std.nk* _Right)
+	internal static unsafe std.shared_ptr_SenderCallbackCsProxy* SenderCallbackPtrMove(std.shared_ptr_SenderCallbackCsProxy* self, std.shared_ptr_SenderCallbackCsProxy* _Right)
 	{
 		*(int*)self = *(int*)_Right;
 		*(int*)((byte*)self + 4) = *(int*)((byte*)_Right + 4);
@@ -21,13 +21,13 @@ internal partial class Module1
 		return _Val;
 	}
 
-	internal static unsafe void SenderCallbackPtrSet(std.nk* self, cppcli_stat.SenderCallbackCsProxy* _Px, std._Ref_count_base* _Rx)
+	internal static unsafe void SenderCallbackPtrSet(std.shared_ptr_SenderCallbackCsProxy* self, cppcli_stat.SenderCallbackCsProxy* _Px, std._Ref_count_base* _Rx)
 	{
 		*(int*)self = (int)_Px;
 		*(int*)((byte*)self + 4) = (int)_Rx;
 	}
 
-	internal static unsafe void SharedPtrBaseMoveFromSenderCallback(std.ih* self, std.nn* _Right)
+	internal static unsafe void SharedPtrBaseMoveFromSenderCallback(std._Ptr_base_void* self, std._Ptr_base_SenderCallbackCsProxy* _Right)
 	{
 		*(int*)self = *(int*)_Right;
 		*(int*)((byte*)self + 4) = *(int*)((byte*)_Right + 4);
@@ -35,7 +35,7 @@ internal partial class Module1
 		*(int*)((byte*)_Right + 4) = 0;
 	}
 
-	internal static unsafe std.nk* SenderCallbackPtrAlias(std.nk* self, std.hw* _Right, cppcli_stat.SenderCallbackCsProxy* _Px)
+	internal static unsafe std.shared_ptr_SenderCallbackCsProxy* SenderCallbackPtrAlias(std.shared_ptr_SenderCallbackCsProxy* self, std.shared_ptr_void* _Right, cppcli_stat.SenderCallbackCsProxy* _Px)
 	{
 		*(int*)self = (int)_Px;
 		*(int*)((byte*)self + 4) = *(int*)((byte*)_Right + 4);
@@ -44,7 +44,7 @@ internal partial class Module1
 		return self;
 	}
 
-	internal static unsafe void SenderCallbackPtrBaseMove(std.nn* self, std.nn* _Right)
+	internal static unsafe void SenderCallbackPtrBaseMove(std._Ptr_base_SenderCallbackCsProxy* self, std._Ptr_base_SenderCallbackCsProxy* _Right)
 	{
 		*(int*)self = *(int*)_Right;
 		*(int*)((byte*)self + 4) = *(int*)((byte*)_Right + 4);
@@ -52,12 +52,12 @@ internal partial class Module1
 		*(int*)((byte*)_Right + 4) = 0;
 	}
 
-	internal static unsafe void SenderCallbackProxyConstruct(cppcli_stat.SenderCallbackCsProxy* _Obj, djinni.eg* self)
+	internal static unsafe void SenderCallbackProxyConstruct(cppcli_stat.SenderCallbackCsProxy* _Obj, djinni.ObjectCsRef* self)
 	{
-		Module1.cbp(_Obj, self);
+		Module1.SenderCallbackCsProxyConstruct(_Obj, self);
 	}
 
-	internal static unsafe void SenderCallbackPtrBaseAlias(std.nn* self, std.hw* _Other, cppcli_stat.SenderCallbackCsProxy* _Px)
+	internal static unsafe void SenderCallbackPtrBaseAlias(std._Ptr_base_SenderCallbackCsProxy* self, std.shared_ptr_void* _Other, cppcli_stat.SenderCallbackCsProxy* _Px)
 	{
 		*(int*)self = (int)_Px;
 		*(int*)((byte*)self + 4) = *(int*)((byte*)_Other + 4);
@@ -81,32 +81,32 @@ internal partial class Module1
 
 	internal static unsafe cppcli_stat.SingleEvent SingleEventProxyGetTarget(cppcli_stat.SingleEventCsProxy* self)
 	{
-		return Module1.SingleEventRootTarget((oi*)((byte*)self + 12));
+		return Module1.SingleEventRootTarget((SingleEventGcRoot*)((byte*)self + 12));
 	}
 
-	internal static unsafe void SingleEventRefDestroy(djinni.og* self)
+	internal static unsafe void SingleEventRefDestroy(djinni.SingleEventCsRef* self)
 	{
-		Module1.SingleEventRootFree((oi*)self);
+		Module1.SingleEventRootFree((SingleEventGcRoot*)self);
 	}
 
-	internal static unsafe djinni.og* SingleEventRefInit(djinni.og* self, djinni.og* source)
+	internal static unsafe djinni.SingleEventCsRef* SingleEventRefInit(djinni.SingleEventCsRef* self, djinni.SingleEventCsRef* source)
 	{
-		Module1.SingleEventRootInit((oi*)self, (oi*)source);
+		Module1.SingleEventRootInit((SingleEventGcRoot*)self, (SingleEventGcRoot*)source);
 		return self;
 	}
 
-	internal static unsafe void SingleEventProxyPtrRelease(std.oh* self)
+	internal static unsafe void SingleEventProxyPtrRelease(std.shared_ptr_SingleEventCsProxy* self)
 	{
 		uint controlBlock = (uint)(*(int*)((byte*)self + 4));
 		if (controlBlock != 0U)
 		{
-			Module1.bby(controlBlock);
+			Module1.RefCountDecref(controlBlock);
 		}
 	}
 
 	[DebuggerStepThrough]
 	[SecurityCritical]
-	internal static unsafe void SingleEventRootFree(oi* self)
+	internal static unsafe void SingleEventRootFree(SingleEventGcRoot* self)
 	{
 		IntPtr handle = new IntPtr(*(int*)self);
 		((GCHandle)handle).Free();
@@ -114,32 +114,32 @@ internal partial class Module1
 	}
 
 	[SpecialName]
-	internal static unsafe oi* SingleEventRootInit(oi* self, oi* other)
+	internal static unsafe SingleEventGcRoot* SingleEventRootInit(SingleEventGcRoot* self, SingleEventGcRoot* other)
 	{
 		IntPtr handle = new IntPtr(*(int*)other);
 		*(int*)self = (int)((IntPtr)GCHandle.Alloc(((GCHandle)handle).Target)).ToPointer();
 		return self;
 	}
 
-	internal static unsafe cppcli_stat.SingleEvent SingleEventRefGet(djinni.og* self)
+	internal static unsafe cppcli_stat.SingleEvent SingleEventRefGet(djinni.SingleEventCsRef* self)
 	{
-		return Module1.SingleEventRootTarget((oi*)self);
+		return Module1.SingleEventRootTarget((SingleEventGcRoot*)self);
 	}
 
-	internal static unsafe djinni.og* SingleEventRefInit(djinni.og* self, cppcli_stat.SingleEvent @ref)
+	internal static unsafe djinni.SingleEventCsRef* SingleEventRefInit(djinni.SingleEventCsRef* self, cppcli_stat.SingleEvent @ref)
 	{
 		IntPtr handle = (IntPtr)GCHandle.Alloc(@ref);
 		*(int*)self = (int)handle.ToPointer();
 		return self;
 	}
 
-	internal static unsafe djinni.og* SingleEventRefOf(djinni.eo.oj* self)
+	internal static unsafe djinni.SingleEventCsRef* SingleEventRefOf(djinni.CsProxyCache.SingleEventCsHandle* self)
 	{
-		return (djinni.og*)((byte*)self + 8);
+		return (djinni.SingleEventCsRef*)((byte*)self + 8);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool SingleEventPtrHasValue(std.cq* self)
+	internal static unsafe bool SingleEventPtrHasValue(std.shared_ptr_SingleEvent* self)
 	{
 		byte result;
 		if (*(int*)self == 0)
@@ -153,26 +153,26 @@ internal partial class Module1
 		return result != 0;
 	}
 
-	internal static unsafe std.cq* SingleEventPtrInitNull(std.cq* self, void* nullValue)
+	internal static unsafe std.shared_ptr_SingleEvent* SingleEventPtrInitNull(std.shared_ptr_SingleEvent* self, void* nullValue)
 	{
 		*(int*)self = 0;
 		*(int*)((byte*)self + 4) = 0;
 		return self;
 	}
 
-	internal static unsafe bp_stat.SingleEvent* SingleEventHolderGet(std.fv* self)
+	internal static unsafe bp_stat.SingleEvent* SingleEventHolderGet(std._Ptr_base_SingleEvent* self)
 	{
 		return (bp_stat.SingleEvent*)(*(int*)self);
 	}
 
-	internal static unsafe std.cq* SingleEventHandlePtr(djinni.cv.oe* self)
+	internal static unsafe std.shared_ptr_SingleEvent* SingleEventHandlePtr(djinni.CppProxyCache.SingleEventCppHandle* self)
 	{
-		return (std.cq*)((byte*)self + 8);
+		return (std.shared_ptr_SingleEvent*)((byte*)self + 8);
 	}
 
-	internal static unsafe void* SingleEventHandleDelete(djinni.cv.oe* self, uint flags)
+	internal static unsafe void* SingleEventHandleDelete(djinni.CppProxyCache.SingleEventCppHandle* self, uint flags)
 	{
-		Module1.cfg(self);
+		Module1.SingleEventHandleDestroy(self);
 		if ((flags & 1U) != 0U)
 		{
 			Module1.delete(self, 16U);
@@ -180,33 +180,33 @@ internal partial class Module1
 		return self;
 	}
 
-	internal static unsafe void SingleEventBasePtrRelease(std.ok* self)
+	internal static unsafe void SingleEventBasePtrRelease(std._Ptr_base_SingleEventCsProxy* self)
 	{
 		uint controlBlock = (uint)(*(int*)((byte*)self + 4));
 		if (controlBlock != 0U)
 		{
-			Module1.bby(controlBlock);
+			Module1.RefCountDecref(controlBlock);
 		}
 	}
 
 	[SecuritySafeCritical]
-	internal static unsafe cppcli_stat.SingleEvent SingleEventRootTarget(oi* self)
+	internal static unsafe cppcli_stat.SingleEvent SingleEventRootTarget(SingleEventGcRoot* self)
 	{
 		IntPtr handle = new IntPtr(*(int*)self);
 		return (cppcli_stat.SingleEvent)((GCHandle)handle).Target;
 	}
 
-	internal static unsafe oi* SingleEventRootInit(oi* self, cppcli_stat.SingleEvent target)
+	internal static unsafe SingleEventGcRoot* SingleEventRootInit(SingleEventGcRoot* self, cppcli_stat.SingleEvent target)
 	{
 		*(int*)self = (int)((IntPtr)GCHandle.Alloc(target)).ToPointer();
 		return self;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool SingleEventRefHasValue(djinni.og* self)
+	internal static unsafe bool SingleEventRefHasValue(djinni.SingleEventCsRef* self)
 	{
 		byte result;
-		if (Module1.SingleEventRootTarget((oi*)self) == null)
+		if (Module1.SingleEventRootTarget((SingleEventGcRoot*)self) == null)
 		{
 			result = 0;
 		}
@@ -217,17 +217,17 @@ internal partial class Module1
 		return result != 0;
 	}
 
-	internal static unsafe bp_stat.SingleEvent* SingleEventPtrGet(std.cq* self)
+	internal static unsafe bp_stat.SingleEvent* SingleEventPtrGet(std.shared_ptr_SingleEvent* self)
 	{
 		return (bp_stat.SingleEvent*)(*(int*)self);
 	}
 
-	internal static unsafe djinni.og* SingleEventRefForward(djinni.og* _Arg)
+	internal static unsafe djinni.SingleEventCsRef* SingleEventRefForward(djinni.SingleEventCsRef* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe std.cq* SingleEventPtrMoveFromProxy(std.cq* self, std.oh* _Right)
+	internal static unsafe std.shared_ptr_SingleEvent* SingleEventPtrMoveFromProxy(std.shared_ptr_SingleEvent* self, std.shared_ptr_SingleEventCsProxy* _Right)
 	{
 		*(int*)self = *(int*)_Right;
 		*(int*)((byte*)self + 4) = *(int*)((byte*)_Right + 4);
@@ -236,32 +236,32 @@ internal partial class Module1
 		return self;
 	}
 
-	internal static unsafe cppcli_stat.SingleEventCppProxy SingleEventCreateCppProxy(std.cq* cppRef)
+	internal static unsafe cppcli_stat.SingleEventCppProxy SingleEventCreateCppProxy(std.shared_ptr_SingleEvent* cppRef)
 	{
-		return Module1.cgc(cppRef);
+		return Module1.NewSingleEventCppProxy(cppRef);
 	}
 
-	internal static unsafe cppcli_stat.SingleEvent SingleEventFromRef(djinni.og* ptr)
+	internal static unsafe cppcli_stat.SingleEvent SingleEventFromRef(djinni.SingleEventCsRef* ptr)
 	{
-		return Module1.SingleEventRootTarget((oi*)ptr);
+		return Module1.SingleEventRootTarget((SingleEventGcRoot*)ptr);
 	}
 
-	internal static unsafe bp_stat.SingleEvent* SingleEventPtrRaw(std.cq* ptr)
+	internal static unsafe bp_stat.SingleEvent* SingleEventPtrRaw(std.shared_ptr_SingleEvent* ptr)
 	{
 		return (bp_stat.SingleEvent*)(*(int*)ptr);
 	}
 
-	internal static unsafe std.cq* SingleEventPtrForward(std.cq* _Arg)
+	internal static unsafe std.shared_ptr_SingleEvent* SingleEventPtrForward(std.shared_ptr_SingleEvent* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe djinni.og* SingleEventRefPass(djinni.og* _Arg)
+	internal static unsafe djinni.SingleEventCsRef* SingleEventRefPass(djinni.SingleEventCsRef* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe std.hw* SharedHandleMoveFromSingleEventProxy(std.hw* self, std.oh* _Right)
+	internal static unsafe std.shared_ptr_void* SharedHandleMoveFromSingleEventProxy(std.shared_ptr_void* self, std.shared_ptr_SingleEventCsProxy* _Right)
 	{
 		*(int*)self = *(int*)_Right;
 		*(int*)((byte*)self + 4) = *(int*)((byte*)_Right + 4);
@@ -270,12 +270,12 @@ internal partial class Module1
 		return self;
 	}
 
-	internal static unsafe std.oh* SingleEventProxyPtrForward(std.oh* _Arg)
+	internal static unsafe std.shared_ptr_SingleEventCsProxy* SingleEventProxyPtrForward(std.shared_ptr_SingleEventCsProxy* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe void SingleEventHolderMove(std.fv* self, std.ok* _Right)
+	internal static unsafe void SingleEventHolderMove(std._Ptr_base_SingleEvent* self, std._Ptr_base_SingleEventCsProxy* _Right)
 	{
 		*(int*)self = *(int*)_Right;
 		*(int*)((byte*)self + 4) = *(int*)((byte*)_Right + 4);
@@ -283,21 +283,21 @@ internal partial class Module1
 		*(int*)((byte*)_Right + 4) = 0;
 	}
 
-	internal static unsafe std.oh* SingleEventProxyPtrInit(std.oh* self)
+	internal static unsafe std.shared_ptr_SingleEventCsProxy* SingleEventProxyPtrInit(std.shared_ptr_SingleEventCsProxy* self)
 	{
 		*(int*)self = 0;
 		*(int*)((byte*)self + 4) = 0;
 		return self;
 	}
 
-	internal static unsafe std.ok* SingleEventBasePtrInit(std.ok* self)
+	internal static unsafe std._Ptr_base_SingleEventCsProxy* SingleEventBasePtrInit(std._Ptr_base_SingleEventCsProxy* self)
 	{
 		*(int*)self = 0;
 		*(int*)((byte*)self + 4) = 0;
 		return self;
 	}
 
-	internal static unsafe std.oh* SingleEventProxyPtrInit(std.oh* self, std.oh* _Right)
+	internal static unsafe std.shared_ptr_SingleEventCsProxy* SingleEventProxyPtrInit(std.shared_ptr_SingleEventCsProxy* self, std.shared_ptr_SingleEventCsProxy* _Right)
 	{
 		*(int*)self = *(int*)_Right;
 		*(int*)((byte*)self + 4) = *(int*)((byte*)_Right + 4);
@@ -311,13 +311,13 @@ internal partial class Module1
 		return _Val;
 	}
 
-	internal static unsafe void SingleEventProxyPtrSet(std.oh* self, cppcli_stat.SingleEventCsProxy* _Px, std._Ref_count_base* _Rx)
+	internal static unsafe void SingleEventProxyPtrSet(std.shared_ptr_SingleEventCsProxy* self, cppcli_stat.SingleEventCsProxy* _Px, std._Ref_count_base* _Rx)
 	{
 		*(int*)self = (int)_Px;
 		*(int*)((byte*)self + 4) = (int)_Rx;
 	}
 
-	internal static unsafe void SharedPtrBaseMoveFromSingleEvent(std.ih* self, std.ok* _Right)
+	internal static unsafe void SharedPtrBaseMoveFromSingleEvent(std._Ptr_base_void* self, std._Ptr_base_SingleEventCsProxy* _Right)
 	{
 		*(int*)self = *(int*)_Right;
 		*(int*)((byte*)self + 4) = *(int*)((byte*)_Right + 4);
@@ -325,7 +325,7 @@ internal partial class Module1
 		*(int*)((byte*)_Right + 4) = 0;
 	}
 
-	internal static unsafe std.oh* SingleEventProxyPtrAlias(std.oh* self, std.hw* _Right, cppcli_stat.SingleEventCsProxy* _Px)
+	internal static unsafe std.shared_ptr_SingleEventCsProxy* SingleEventProxyPtrAlias(std.shared_ptr_SingleEventCsProxy* self, std.shared_ptr_void* _Right, cppcli_stat.SingleEventCsProxy* _Px)
 	{
 		*(int*)self = (int)_Px;
 		*(int*)((byte*)self + 4) = *(int*)((byte*)_Right + 4);
@@ -334,7 +334,7 @@ internal partial class Module1
 		return self;
 	}
 
-	internal static unsafe void SingleEventBasePtrMove(std.ok* self, std.ok* _Right)
+	internal static unsafe void SingleEventBasePtrMove(std._Ptr_base_SingleEventCsProxy* self, std._Ptr_base_SingleEventCsProxy* _Right)
 	{
 		*(int*)self = *(int*)_Right;
 		*(int*)((byte*)self + 4) = *(int*)((byte*)_Right + 4);
@@ -342,12 +342,12 @@ internal partial class Module1
 		*(int*)((byte*)_Right + 4) = 0;
 	}
 
-	internal static unsafe void SingleEventProxyConstruct(cppcli_stat.SingleEventCsProxy* _Obj, djinni.eg* self)
+	internal static unsafe void SingleEventProxyConstruct(cppcli_stat.SingleEventCsProxy* _Obj, djinni.ObjectCsRef* self)
 	{
-		Module1.cek(_Obj, self);
+		Module1.SingleEventCsProxyConstruct(_Obj, self);
 	}
 
-	internal static unsafe void SingleEventBasePtrAlias(std.ok* self, std.hw* _Other, cppcli_stat.SingleEventCsProxy* _Px)
+	internal static unsafe void SingleEventBasePtrAlias(std._Ptr_base_SingleEventCsProxy* self, std.shared_ptr_void* _Other, cppcli_stat.SingleEventCsProxy* _Px)
 	{
 		*(int*)self = (int)_Px;
 		*(int*)((byte*)self + 4) = *(int*)((byte*)_Other + 4);
@@ -371,13 +371,13 @@ internal partial class Module1
 		return x;
 	}
 
-	internal static unsafe std.oz* StatHandlePtr(djinni.cv.pb* self)
+	internal static unsafe std.shared_ptr_Stat* StatHandlePtr(djinni.CppProxyCache.StatCppHandle* self)
 	{
-		return (std.oz*)((byte*)self + 8);
+		return (std.shared_ptr_Stat*)((byte*)self + 8);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool StatPtrHasValue(std.oz* self)
+	internal static unsafe bool StatPtrHasValue(std.shared_ptr_Stat* self)
 	{
 		byte result;
 		if (*(int*)self == 0)
@@ -391,32 +391,32 @@ internal partial class Module1
 		return result != 0;
 	}
 
-	internal static unsafe void StatPtrRelease(std.oz* self)
+	internal static unsafe void StatPtrRelease(std.shared_ptr_Stat* self)
 	{
 		uint controlBlock = (uint)(*(int*)((byte*)self + 4));
 		if (controlBlock != 0U)
 		{
-			Module1.bby(controlBlock);
+			Module1.RefCountDecref(controlBlock);
 		}
 	}
 
-	internal static unsafe std.oz* StatPtrInitNull(std.oz* self, void* nullValue)
+	internal static unsafe std.shared_ptr_Stat* StatPtrInitNull(std.shared_ptr_Stat* self, void* nullValue)
 	{
 		*(int*)self = 0;
 		*(int*)((byte*)self + 4) = 0;
 		return self;
 	}
 
-	internal static unsafe std.pg* StatBasePtrInit(std.pg* self)
+	internal static unsafe std._Ptr_base_Stat* StatBasePtrInit(std._Ptr_base_Stat* self)
 	{
 		*(int*)self = 0;
 		*(int*)((byte*)self + 4) = 0;
 		return self;
 	}
 
-	internal static unsafe void* StatHandleDelete(djinni.cv.pb* self, uint flags)
+	internal static unsafe void* StatHandleDelete(djinni.CppProxyCache.StatCppHandle* self, uint flags)
 	{
-		Module1.chi(self);
+		Module1.StatHandleDestroy(self);
 		if ((flags & 1U) != 0U)
 		{
 			Module1.delete(self, 16U);
@@ -424,36 +424,36 @@ internal partial class Module1
 		return self;
 	}
 
-	internal static unsafe void StatBasePtrRelease(std.pg* self)
+	internal static unsafe void StatBasePtrRelease(std._Ptr_base_Stat* self)
 	{
 		uint controlBlock = (uint)(*(int*)((byte*)self + 4));
 		if (controlBlock != 0U)
 		{
-			Module1.bby(controlBlock);
+			Module1.RefCountDecref(controlBlock);
 		}
 	}
 
-	internal static unsafe bp_stat.Stat* StatBasePtrGet(std.pg* self)
+	internal static unsafe bp_stat.Stat* StatBasePtrGet(std._Ptr_base_Stat* self)
 	{
 		return (bp_stat.Stat*)(*(int*)self);
 	}
 
-	internal static unsafe bp_stat.Stat* StatPtrGet(std.oz* self)
+	internal static unsafe bp_stat.Stat* StatPtrGet(std.shared_ptr_Stat* self)
 	{
 		return (bp_stat.Stat*)(*(int*)self);
 	}
 
-	internal static unsafe cppcli_stat.StatCppProxy StatCreateCppProxy(std.oz* cppRef)
+	internal static unsafe cppcli_stat.StatCppProxy StatCreateCppProxy(std.shared_ptr_Stat* cppRef)
 	{
-		return Module1.chs(cppRef);
+		return Module1.NewStatCppProxy(cppRef);
 	}
 
-	internal static unsafe bp_stat.Stat* StatPtrRaw(std.oz* ptr)
+	internal static unsafe bp_stat.Stat* StatPtrRaw(std.shared_ptr_Stat* ptr)
 	{
 		return (bp_stat.Stat*)(*(int*)ptr);
 	}
 
-	internal static unsafe std.oz* StatPtrForward(std.oz* _Arg)
+	internal static unsafe std.shared_ptr_Stat* StatPtrForward(std.shared_ptr_Stat* _Arg)
 	{
 		return _Arg;
 	}
@@ -469,77 +469,77 @@ internal partial class Module1
 
 	internal static unsafe int StatInfoProviderGetUid(cppcli_stat.StatInfoProviderCsProxy* self)
 	{
-		return Module1.StatInfoProviderRootTarget((qc*)((byte*)self + 12)).GetUid();
+		return Module1.StatInfoProviderRootTarget((StatInfoProviderGcRoot*)((byte*)self + 12)).GetUid();
 	}
 
 	internal static unsafe int StatInfoProviderGetLatitude(cppcli_stat.StatInfoProviderCsProxy* self)
 	{
-		return Module1.StatInfoProviderRootTarget((qc*)((byte*)self + 12)).GetLatitude();
+		return Module1.StatInfoProviderRootTarget((StatInfoProviderGcRoot*)((byte*)self + 12)).GetLatitude();
 	}
 
 	internal static unsafe int StatInfoProviderGetLongitude(cppcli_stat.StatInfoProviderCsProxy* self)
 	{
-		return Module1.StatInfoProviderRootTarget((qc*)((byte*)self + 12)).GetLongitude();
+		return Module1.StatInfoProviderRootTarget((StatInfoProviderGcRoot*)((byte*)self + 12)).GetLongitude();
 	}
 
 	internal static unsafe int StatInfoProviderGetClientIP(cppcli_stat.StatInfoProviderCsProxy* self)
 	{
-		return Module1.StatInfoProviderRootTarget((qc*)((byte*)self + 12)).GetClientIP();
+		return Module1.StatInfoProviderRootTarget((StatInfoProviderGcRoot*)((byte*)self + 12)).GetClientIP();
 	}
 
 	internal static unsafe long StatInfoProviderGetAdjustedTs(cppcli_stat.StatInfoProviderCsProxy* self)
 	{
-		return Module1.StatInfoProviderRootTarget((qc*)((byte*)self + 12)).GetAdjustedTs();
+		return Module1.StatInfoProviderRootTarget((StatInfoProviderGcRoot*)((byte*)self + 12)).GetAdjustedTs();
 	}
 
 	internal static unsafe int StatInfoProviderGetLinkdState(cppcli_stat.StatInfoProviderCsProxy* self)
 	{
-		return Module1.StatInfoProviderRootTarget((qc*)((byte*)self + 12)).GetLinkdState();
+		return Module1.StatInfoProviderRootTarget((StatInfoProviderGcRoot*)((byte*)self + 12)).GetLinkdState();
 	}
 
 	internal static unsafe int StatInfoProviderGetLoginState(cppcli_stat.StatInfoProviderCsProxy* self)
 	{
-		return Module1.StatInfoProviderRootTarget((qc*)((byte*)self + 12)).GetLoginState();
+		return Module1.StatInfoProviderRootTarget((StatInfoProviderGcRoot*)((byte*)self + 12)).GetLoginState();
 	}
 
 	internal static unsafe long StatInfoProviderGetUid64(cppcli_stat.StatInfoProviderCsProxy* self)
 	{
-		return Module1.StatInfoProviderRootTarget((qc*)((byte*)self + 12)).GetUid64();
+		return Module1.StatInfoProviderRootTarget((StatInfoProviderGcRoot*)((byte*)self + 12)).GetUid64();
 	}
 
 	internal static unsafe int StatInfoProviderGetVersionCode(cppcli_stat.StatInfoProviderCsProxy* self)
 	{
-		return Module1.StatInfoProviderRootTarget((qc*)((byte*)self + 12)).GetVersionCode();
+		return Module1.StatInfoProviderRootTarget((StatInfoProviderGcRoot*)((byte*)self + 12)).GetVersionCode();
 	}
 
 	internal static unsafe cppcli_stat.StatInfoProvider StatInfoProviderProxyGetTarget(cppcli_stat.StatInfoProviderCsProxy* self)
 	{
-		return Module1.StatInfoProviderRootTarget((qc*)((byte*)self + 12));
+		return Module1.StatInfoProviderRootTarget((StatInfoProviderGcRoot*)((byte*)self + 12));
 	}
 
-	internal static unsafe void StatInfoProviderRefDestroy(djinni.qa* self)
+	internal static unsafe void StatInfoProviderRefDestroy(djinni.StatInfoProviderCsRef* self)
 	{
-		Module1.StatInfoProviderRootFree((qc*)self);
+		Module1.StatInfoProviderRootFree((StatInfoProviderGcRoot*)self);
 	}
 
-	internal static unsafe djinni.qa* StatInfoProviderRefInit(djinni.qa* self, djinni.qa* source)
+	internal static unsafe djinni.StatInfoProviderCsRef* StatInfoProviderRefInit(djinni.StatInfoProviderCsRef* self, djinni.StatInfoProviderCsRef* source)
 	{
-		Module1.StatInfoProviderRootInit((qc*)self, (qc*)source);
+		Module1.StatInfoProviderRootInit((StatInfoProviderGcRoot*)self, (StatInfoProviderGcRoot*)source);
 		return self;
 	}
 
-	internal static unsafe void StatInfoProviderProxyPtrRelease(std.qb* self)
+	internal static unsafe void StatInfoProviderProxyPtrRelease(std.shared_ptr_StatInfoProviderCsProxy* self)
 	{
 		uint controlBlock = (uint)(*(int*)((byte*)self + 4));
 		if (controlBlock != 0U)
 		{
-			Module1.bby(controlBlock);
+			Module1.RefCountDecref(controlBlock);
 		}
 	}
 
 	[SecurityCritical]
 	[DebuggerStepThrough]
-	internal static unsafe void StatInfoProviderRootFree(qc* self)
+	internal static unsafe void StatInfoProviderRootFree(StatInfoProviderGcRoot* self)
 	{
 		IntPtr handle = new IntPtr(*(int*)self);
 		((GCHandle)handle).Free();
@@ -547,28 +547,28 @@ internal partial class Module1
 	}
 
 	[SpecialName]
-	internal static unsafe qc* StatInfoProviderRootInit(qc* self, qc* other)
+	internal static unsafe StatInfoProviderGcRoot* StatInfoProviderRootInit(StatInfoProviderGcRoot* self, StatInfoProviderGcRoot* other)
 	{
 		IntPtr handle = new IntPtr(*(int*)other);
 		*(int*)self = (int)((IntPtr)GCHandle.Alloc(((GCHandle)handle).Target)).ToPointer();
 		return self;
 	}
 
-	internal static unsafe cppcli_stat.StatInfoProvider StatInfoProviderRefGet(djinni.qa* self)
+	internal static unsafe cppcli_stat.StatInfoProvider StatInfoProviderRefGet(djinni.StatInfoProviderCsRef* self)
 	{
-		return Module1.StatInfoProviderRootTarget((qc*)self);
+		return Module1.StatInfoProviderRootTarget((StatInfoProviderGcRoot*)self);
 	}
 
-	internal static unsafe djinni.qa* StatInfoProviderRefInit(djinni.qa* self, cppcli_stat.StatInfoProvider @ref)
+	internal static unsafe djinni.StatInfoProviderCsRef* StatInfoProviderRefInit(djinni.StatInfoProviderCsRef* self, cppcli_stat.StatInfoProvider @ref)
 	{
 		IntPtr handle = (IntPtr)GCHandle.Alloc(@ref);
 		*(int*)self = (int)handle.ToPointer();
 		return self;
 	}
 
-	internal static unsafe djinni.qa* StatInfoProviderRefOf(djinni.eo.qd* self)
+	internal static unsafe djinni.StatInfoProviderCsRef* StatInfoProviderRefOf(djinni.CsProxyCache.StatInfoProviderCsHandle* self)
 	{
-		return (djinni.qa*)((byte*)self + 8);
+		return (djinni.StatInfoProviderCsRef*)((byte*)self + 8);
 	}
 
 	internal static long PassInt64(long x)
@@ -582,7 +582,7 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool StatInfoProviderPtrHasValue(std.ct* self)
+	internal static unsafe bool StatInfoProviderPtrHasValue(std.shared_ptr_StatInfoProvider* self)
 	{
 		byte result;
 		if (*(int*)self == 0)
@@ -596,33 +596,33 @@ internal partial class Module1
 		return result != 0;
 	}
 
-	internal static unsafe std.ct* StatInfoProviderPtrInitNull(std.ct* self, void* nullValue)
+	internal static unsafe std.shared_ptr_StatInfoProvider* StatInfoProviderPtrInitNull(std.shared_ptr_StatInfoProvider* self, void* nullValue)
 	{
 		*(int*)self = 0;
 		*(int*)((byte*)self + 4) = 0;
 		return self;
 	}
 
-	internal static unsafe std.fw* StatInfoProviderHolderInit(std.fw* self)
+	internal static unsafe std._Ptr_base_StatInfoProvider* StatInfoProviderHolderInit(std._Ptr_base_StatInfoProvider* self)
 	{
 		*(int*)self = 0;
 		*(int*)((byte*)self + 4) = 0;
 		return self;
 	}
 
-	internal static unsafe bp_stat.StatInfoProvider* StatInfoProviderHolderGet(std.fw* self)
+	internal static unsafe bp_stat.StatInfoProvider* StatInfoProviderHolderGet(std._Ptr_base_StatInfoProvider* self)
 	{
 		return (bp_stat.StatInfoProvider*)(*(int*)self);
 	}
 
-	internal static unsafe std.ct* StatInfoProviderHandlePtr(djinni.cv.pr* self)
+	internal static unsafe std.shared_ptr_StatInfoProvider* StatInfoProviderHandlePtr(djinni.CppProxyCache.StatInfoProviderCppHandle* self)
 	{
-		return (std.ct*)((byte*)self + 8);
+		return (std.shared_ptr_StatInfoProvider*)((byte*)self + 8);
 	}
 
-	internal static unsafe void* StatInfoProviderHandleDelete(djinni.cv.pr* self, uint flags)
+	internal static unsafe void* StatInfoProviderHandleDelete(djinni.CppProxyCache.StatInfoProviderCppHandle* self, uint flags)
 	{
-		Module1.ckh(self);
+		Module1.StatInfoProviderHandleDestroy(self);
 		if ((flags & 1U) != 0U)
 		{
 			Module1.delete(self, 16U);
@@ -630,33 +630,33 @@ internal partial class Module1
 		return self;
 	}
 
-	internal static unsafe void StatInfoProviderBasePtrRelease(std.qf* self)
+	internal static unsafe void StatInfoProviderBasePtrRelease(std._Ptr_base_StatInfoProviderCsProxy* self)
 	{
 		uint controlBlock = (uint)(*(int*)((byte*)self + 4));
 		if (controlBlock != 0U)
 		{
-			Module1.bby(controlBlock);
+			Module1.RefCountDecref(controlBlock);
 		}
 	}
 
 	[SecuritySafeCritical]
-	internal static unsafe cppcli_stat.StatInfoProvider StatInfoProviderRootTarget(qc* self)
+	internal static unsafe cppcli_stat.StatInfoProvider StatInfoProviderRootTarget(StatInfoProviderGcRoot* self)
 	{
 		IntPtr handle = new IntPtr(*(int*)self);
 		return (cppcli_stat.StatInfoProvider)((GCHandle)handle).Target;
 	}
 
-	internal static unsafe qc* StatInfoProviderRootInit(qc* self, cppcli_stat.StatInfoProvider target)
+	internal static unsafe StatInfoProviderGcRoot* StatInfoProviderRootInit(StatInfoProviderGcRoot* self, cppcli_stat.StatInfoProvider target)
 	{
 		*(int*)self = (int)((IntPtr)GCHandle.Alloc(target)).ToPointer();
 		return self;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool StatInfoProviderRefHasValue(djinni.qa* self)
+	internal static unsafe bool StatInfoProviderRefHasValue(djinni.StatInfoProviderCsRef* self)
 	{
 		byte result;
-		if (Module1.StatInfoProviderRootTarget((qc*)self) == null)
+		if (Module1.StatInfoProviderRootTarget((StatInfoProviderGcRoot*)self) == null)
 		{
 			result = 0;
 		}
@@ -667,17 +667,17 @@ internal partial class Module1
 		return result != 0;
 	}
 
-	internal static unsafe bp_stat.StatInfoProvider* StatInfoProviderPtrGet(std.ct* self)
+	internal static unsafe bp_stat.StatInfoProvider* StatInfoProviderPtrGet(std.shared_ptr_StatInfoProvider* self)
 	{
 		return (bp_stat.StatInfoProvider*)(*(int*)self);
 	}
 
-	internal static unsafe djinni.qa* StatInfoProviderRefForward(djinni.qa* _Arg)
+	internal static unsafe djinni.StatInfoProviderCsRef* StatInfoProviderRefForward(djinni.StatInfoProviderCsRef* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe std.ct* StatInfoProviderPtrMoveFromProxy(std.ct* self, std.qb* _Right)
+	internal static unsafe std.shared_ptr_StatInfoProvider* StatInfoProviderPtrMoveFromProxy(std.shared_ptr_StatInfoProvider* self, std.shared_ptr_StatInfoProviderCsProxy* _Right)
 	{
 		*(int*)self = *(int*)_Right;
 		*(int*)((byte*)self + 4) = *(int*)((byte*)_Right + 4);
@@ -686,32 +686,32 @@ internal partial class Module1
 		return self;
 	}
 
-	internal static unsafe cppcli_stat.StatInfoProviderCppProxy StatInfoProviderCreateCppProxy(std.ct* cppRef)
+	internal static unsafe cppcli_stat.StatInfoProviderCppProxy StatInfoProviderCreateCppProxy(std.shared_ptr_StatInfoProvider* cppRef)
 	{
-		return Module1.cld(cppRef);
+		return Module1.NewStatInfoProviderCppProxy(cppRef);
 	}
 
-	internal static unsafe cppcli_stat.StatInfoProvider StatInfoProviderFromRef(djinni.qa* ptr)
+	internal static unsafe cppcli_stat.StatInfoProvider StatInfoProviderFromRef(djinni.StatInfoProviderCsRef* ptr)
 	{
-		return Module1.StatInfoProviderRootTarget((qc*)ptr);
+		return Module1.StatInfoProviderRootTarget((StatInfoProviderGcRoot*)ptr);
 	}
 
-	internal static unsafe bp_stat.StatInfoProvider* StatInfoProviderPtrRaw(std.ct* ptr)
+	internal static unsafe bp_stat.StatInfoProvider* StatInfoProviderPtrRaw(std.shared_ptr_StatInfoProvider* ptr)
 	{
 		return (bp_stat.StatInfoProvider*)(*(int*)ptr);
 	}
 
-	internal static unsafe std.ct* StatInfoProviderPtrForward(std.ct* _Arg)
+	internal static unsafe std.shared_ptr_StatInfoProvider* StatInfoProviderPtrForward(std.shared_ptr_StatInfoProvider* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe djinni.qa* StatInfoProviderRefPass(djinni.qa* _Arg)
+	internal static unsafe djinni.StatInfoProviderCsRef* StatInfoProviderRefPass(djinni.StatInfoProviderCsRef* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe std.hw* SharedHandleMoveFromStatInfoProviderProxy(std.hw* self, std.qb* _Right)
+	internal static unsafe std.shared_ptr_void* SharedHandleMoveFromStatInfoProviderProxy(std.shared_ptr_void* self, std.shared_ptr_StatInfoProviderCsProxy* _Right)
 	{
 		*(int*)self = *(int*)_Right;
 		*(int*)((byte*)self + 4) = *(int*)((byte*)_Right + 4);
@@ -720,12 +720,12 @@ internal partial class Module1
 		return self;
 	}
 
-	internal static unsafe std.qb* StatInfoProviderProxyPtrForward(std.qb* _Arg)
+	internal static unsafe std.shared_ptr_StatInfoProviderCsProxy* StatInfoProviderProxyPtrForward(std.shared_ptr_StatInfoProviderCsProxy* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe void StatInfoProviderHolderMove(std.fw* self, std.qf* _Right)
+	internal static unsafe void StatInfoProviderHolderMove(std._Ptr_base_StatInfoProvider* self, std._Ptr_base_StatInfoProviderCsProxy* _Right)
 	{
 		*(int*)self = *(int*)_Right;
 		*(int*)((byte*)self + 4) = *(int*)((byte*)_Right + 4);
@@ -733,21 +733,21 @@ internal partial class Module1
 		*(int*)((byte*)_Right + 4) = 0;
 	}
 
-	internal static unsafe std.qb* StatInfoProviderProxyPtrInit(std.qb* self)
+	internal static unsafe std.shared_ptr_StatInfoProviderCsProxy* StatInfoProviderProxyPtrInit(std.shared_ptr_StatInfoProviderCsProxy* self)
 	{
 		*(int*)self = 0;
 		*(int*)((byte*)self + 4) = 0;
 		return self;
 	}
 
-	internal static unsafe std.qf* StatInfoProviderBasePtrInit(std.qf* self)
+	internal static unsafe std._Ptr_base_StatInfoProviderCsProxy* StatInfoProviderBasePtrInit(std._Ptr_base_StatInfoProviderCsProxy* self)
 	{
 		*(int*)self = 0;
 		*(int*)((byte*)self + 4) = 0;
 		return self;
 	}
 
-	internal static unsafe std.qb* StatInfoProviderProxyPtrInit(std.qb* self, std.qb* _Right)
+	internal static unsafe std.shared_ptr_StatInfoProviderCsProxy* StatInfoProviderProxyPtrInit(std.shared_ptr_StatInfoProviderCsProxy* self, std.shared_ptr_StatInfoProviderCsProxy* _Right)
 	{
 		*(int*)self = *(int*)_Right;
 		*(int*)((byte*)self + 4) = *(int*)((byte*)_Right + 4);
@@ -761,13 +761,13 @@ internal partial class Module1
 		return _Val;
 	}
 
-	internal static unsafe void StatInfoProviderProxyPtrSet(std.qb* self, cppcli_stat.StatInfoProviderCsProxy* _Px, std._Ref_count_base* _Rx)
+	internal static unsafe void StatInfoProviderProxyPtrSet(std.shared_ptr_StatInfoProviderCsProxy* self, cppcli_stat.StatInfoProviderCsProxy* _Px, std._Ref_count_base* _Rx)
 	{
 		*(int*)self = (int)_Px;
 		*(int*)((byte*)self + 4) = (int)_Rx;
 	}
 
-	internal static unsafe void SharedPtrBaseMoveFromStatInfoProvider(std.ih* self, std.qf* _Right)
+	internal static unsafe void SharedPtrBaseMoveFromStatInfoProvider(std._Ptr_base_void* self, std._Ptr_base_StatInfoProviderCsProxy* _Right)
 	{
 		*(int*)self = *(int*)_Right;
 		*(int*)((byte*)self + 4) = *(int*)((byte*)_Right + 4);
@@ -775,7 +775,7 @@ internal partial class Module1
 		*(int*)((byte*)_Right + 4) = 0;
 	}
 
-	internal static unsafe std.qb* StatInfoProviderProxyPtrAlias(std.qb* self, std.hw* _Right, cppcli_stat.StatInfoProviderCsProxy* _Px)
+	internal static unsafe std.shared_ptr_StatInfoProviderCsProxy* StatInfoProviderProxyPtrAlias(std.shared_ptr_StatInfoProviderCsProxy* self, std.shared_ptr_void* _Right, cppcli_stat.StatInfoProviderCsProxy* _Px)
 	{
 		*(int*)self = (int)_Px;
 		*(int*)((byte*)self + 4) = *(int*)((byte*)_Right + 4);
@@ -784,7 +784,7 @@ internal partial class Module1
 		return self;
 	}
 
-	internal static unsafe void StatInfoProviderBasePtrMove(std.qf* self, std.qf* _Right)
+	internal static unsafe void StatInfoProviderBasePtrMove(std._Ptr_base_StatInfoProviderCsProxy* self, std._Ptr_base_StatInfoProviderCsProxy* _Right)
 	{
 		*(int*)self = *(int*)_Right;
 		*(int*)((byte*)self + 4) = *(int*)((byte*)_Right + 4);
@@ -792,12 +792,12 @@ internal partial class Module1
 		*(int*)((byte*)_Right + 4) = 0;
 	}
 
-	internal static unsafe void StatInfoProviderProxyConstruct(cppcli_stat.StatInfoProviderCsProxy* _Obj, djinni.eg* self)
+	internal static unsafe void StatInfoProviderProxyConstruct(cppcli_stat.StatInfoProviderCsProxy* _Obj, djinni.ObjectCsRef* self)
 	{
-		Module1.cid(_Obj, self);
+		Module1.StatInfoProviderCsProxyConstruct(_Obj, self);
 	}
 
-	internal static unsafe void StatInfoProviderBasePtrAlias(std.qf* self, std.hw* _Other, cppcli_stat.StatInfoProviderCsProxy* _Px)
+	internal static unsafe void StatInfoProviderBasePtrAlias(std._Ptr_base_StatInfoProviderCsProxy* self, std.shared_ptr_void* _Other, cppcli_stat.StatInfoProviderCsProxy* _Px)
 	{
 		*(int*)self = (int)_Px;
 		*(int*)((byte*)self + 4) = *(int*)((byte*)_Other + 4);
@@ -824,16 +824,16 @@ internal partial class Module1
 		return _Len;
 	}
 
-	internal static unsafe std.so* InitSoPtr(std.so* self)
+	internal static unsafe std.so* ClearPair(std.so* self)
 	{
 		*(int*)self = 0;
 		*(int*)((byte*)self + 4) = 0;
 		return self;
 	}
 
-	internal static unsafe void DestroySsList(std.ss* self)
+	internal static unsafe void FunctionDestroy(std.function_void* self)
 	{
-		Module1.cqo((std.tk*)self);
+		Module1.FunctionTidy((std._Func_class_void*)self);
 	}
 
 	internal static unsafe int GetSendRetryBeanValue(bp_stat.SendRetryBean* self)
@@ -841,45 +841,45 @@ internal partial class Module1
 		return *(int*)((byte*)self + 8);
 	}
 
-	internal static unsafe std.sx* InitSxPtr(std.sx* self)
+	internal static unsafe std.sx* ClearPair(std.sx* self)
 	{
 		*(int*)self = 0;
 		*(int*)((byte*)self + 4) = 0;
 		return self;
 	}
 
-	internal static unsafe std.sy* InitSyPtr(std.sy* self)
+	internal static unsafe std.sy* ClearPair(std.sy* self)
 	{
 		*(int*)self = 0;
 		*(int*)((byte*)self + 4) = 0;
 		return self;
 	}
 
-	internal static unsafe std.sz* InitSzPtr(std.sz* self)
+	internal static unsafe std.sz* ClearPair(std.sz* self)
 	{
 		*(int*)self = 0;
 		*(int*)((byte*)self + 4) = 0;
 		return self;
 	}
 
-	internal static unsafe std.ta* InitTaPtr(std.ta* self)
+	internal static unsafe std.ta* ClearPair(std.ta* self)
 	{
 		*(int*)self = 0;
 		*(int*)((byte*)self + 4) = 0;
 		return self;
 	}
 
-	internal static unsafe void SendManagerSetReportUrl(bp_stat.SendManager* self, std.ea* newReportUrl)
+	internal static unsafe void SendManagerSetReportUrl(bp_stat.SendManager* self, std.basic_string* newReportUrl)
 	{
-		Module1.AssignString((std.ea*)((byte*)self + 24), newReportUrl);
+		Module1.AssignString((std.basic_string*)((byte*)self + 24), newReportUrl);
 	}
 
-	internal static unsafe void SendManagerEnableTask(bp_stat.an.__l12.rk* self)
+	internal static unsafe void SendManagerEnableTask(bp_stat.an.__l12.EnableTaskLambda* self)
 	{
-		Module1.cnk((bp_stat.SendManager*)(*(int*)self), true);
+		Module1.SendManagerSetEnabled((bp_stat.SendManager*)(*(int*)self), true);
 	}
 
-	internal static unsafe bp_stat.an.__l12.rk* SendManagerEnableTaskInit(bp_stat.an.__l12.rk* self, bp_stat.SendManager* _This)
+	internal static unsafe bp_stat.an.__l12.EnableTaskLambda* SendManagerEnableTaskInit(bp_stat.an.__l12.EnableTaskLambda* self, bp_stat.SendManager* _This)
 	{
 		*(int*)self = (int)_This;
 		return self;
@@ -888,24 +888,24 @@ internal partial class Module1
 	internal static unsafe void SendManagerSetState(bp_stat.SendManager* self, int state)
 	{
 		*(int*)((byte*)self + 120) = state;
-		Module1.cnq(self, state);
+		Module1.SendManagerApplyState(self, state);
 	}
 
-	internal static unsafe void cnk(bp_stat.SendManager* self, [MarshalAs(UnmanagedType.U1)] bool enabled)
+	internal static unsafe void SendManagerSetEnabled(bp_stat.SendManager* self, [MarshalAs(UnmanagedType.U1)] bool enabled)
 	{
 		*(int*)((byte*)self + 116) = enabled ? 1 : 0;
 	}
 
-	internal static unsafe void cnq(bp_stat.SendManager* self, int state)
+	internal static unsafe void SendManagerApplyState(bp_stat.SendManager* self, int state)
 	{
 		int task;
 		if (Module1.SendManagerIsActiveState(self, state))
 		{
-			Module1.dbg(Module1.SendManagerEnableTaskInit((bp_stat.an.__l12.rk*)&task, self));
+			Module1.CallSendManagerEnableTask(Module1.SendManagerEnableTaskInit((bp_stat.an.__l12.EnableTaskLambda*)&task, self));
 		}
 		else
 		{
-			Module1.dbd(Module1.SendManagerDisableTaskInit((bp_stat.ai.__l5.rl*)&task, self));
+			Module1.CallSendManagerDisableTask(Module1.SendManagerDisableTaskInit((bp_stat.ai.__l5.DisableTaskLambda*)&task, self));
 		}
 	}
 
@@ -915,158 +915,158 @@ internal partial class Module1
 		return ((state == 1) ? 1 : 0) != 0;
 	}
 
-	internal static unsafe void SendManagerDisableTask(bp_stat.ai.__l5.rl* self)
+	internal static unsafe void SendManagerDisableTask(bp_stat.ai.__l5.DisableTaskLambda* self)
 	{
-		Module1.cnk((bp_stat.SendManager*)(*(int*)self), false);
+		Module1.SendManagerSetEnabled((bp_stat.SendManager*)(*(int*)self), false);
 	}
 
-	internal static unsafe bp_stat.ai.__l5.rl* SendManagerDisableTaskInit(bp_stat.ai.__l5.rl* self, bp_stat.SendManager* _This)
+	internal static unsafe bp_stat.ai.__l5.DisableTaskLambda* SendManagerDisableTaskInit(bp_stat.ai.__l5.DisableTaskLambda* self, bp_stat.SendManager* _This)
 	{
 		*(int*)self = (int)_This;
 		return self;
 	}
 
-	internal static unsafe bp_stat.am.__l2.se* SendManagerCallbackInit(bp_stat.am.__l2.se* self, bp_stat.SendManager* _This)
+	internal static unsafe bp_stat.am.__l2.SendSuccessLambda* SendManagerCallbackInit(bp_stat.am.__l2.SendSuccessLambda* self, bp_stat.SendManager* _This)
 	{
 		*(int*)self = (int)_This;
 		return self;
 	}
 
-	internal static unsafe void SendManagerCallbackPtrRelease(bp_stat.am.__l2.tc* self)
+	internal static unsafe void SendManagerCallbackPtrRelease(bp_stat.am.__l2.SendFailLambda* self)
 	{
 		uint controlBlock = (uint)(*(int*)((byte*)self + 4));
 		if (controlBlock != 0U)
 		{
-			Module1.bby(controlBlock);
+			Module1.RefCountDecref(controlBlock);
 		}
 	}
 
-	internal static unsafe void ReleaseTdPtr(std.td* self)
+	internal static unsafe void ReleaseShared(std.td* self)
 	{
 		uint controlBlock = (uint)(*(int*)((byte*)self + 4));
 		if (controlBlock != 0U)
 		{
-			Module1.bby(controlBlock);
+			Module1.RefCountDecref(controlBlock);
 		}
 	}
 
-	internal static unsafe void ReleaseTePtr(std.te* self)
+	internal static unsafe void ReleaseShared(std.te* self)
 	{
 		uint controlBlock = (uint)(*(int*)((byte*)self + 4));
 		if (controlBlock != 0U)
 		{
-			Module1.bby(controlBlock);
+			Module1.RefCountDecref(controlBlock);
 		}
 	}
 
-	internal static unsafe void ReleaseTfPtr(std.tf* self)
+	internal static unsafe void ReleaseShared(std.tf* self)
 	{
 		uint controlBlock = (uint)(*(int*)((byte*)self + 4));
 		if (controlBlock != 0U)
 		{
-			Module1.bby(controlBlock);
+			Module1.RefCountDecref(controlBlock);
 		}
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool IsTgEmpty(std.tg* self)
+	internal static unsafe bool IsVectorEmpty(std.tg* self)
 	{
 		return ((*(int*)self == *(int*)((byte*)self + 4)) ? 1 : 0) != 0;
 	}
 
-	internal static unsafe std.tf* GetTgEnd(std.tg* self)
+	internal static unsafe std.tf* VectorLast(std.tg* self)
 	{
 		return (std.tf*)(*(int*)((byte*)self + 4));
 	}
 
-	internal static unsafe std.tf* GetTgBegin(std.tg* self)
+	internal static unsafe std.tf* VectorFirst(std.tg* self)
 	{
 		return (std.tf*)(*(int*)self);
 	}
 
-	internal static unsafe void DestroyTg(std.tg* self)
+	internal static unsafe void DestroyVector(std.tg* self)
 	{
-		Module1.cpm(self);
+		Module1.VectorTidy(self);
 	}
 
-	internal static unsafe uint GetThCount(bp_stat.th* self)
+	internal static unsafe uint GetEventCacheCount(bp_stat.EventCache* self)
 	{
 		return (uint)(*(int*)((IntPtr)self + 4 + 4) - *(int*)((byte*)self + 4) >> 3);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool IsSingleEventVectorEmpty(std.el* self)
+	internal static unsafe bool IsSingleEventVectorEmpty(std.vector_shared_ptr_SingleEvent* self)
 	{
 		return ((*(int*)self == *(int*)((byte*)self + 4)) ? 1 : 0) != 0;
 	}
 
 	[SpecialName]
-	internal static unsafe std.el* SingleEventVectorCopy(std.el* self, std.el* _Right)
+	internal static unsafe std.vector_shared_ptr_SingleEvent* SingleEventVectorCopy(std.vector_shared_ptr_SingleEvent* self, std.vector_shared_ptr_SingleEvent* _Right)
 	{
 		*(int*)self = 0;
 		*(int*)((byte*)self + 4) = 0;
 		*(int*)((byte*)self + 8) = 0;
-		std.el* rightEnd = (std.el*)((byte*)_Right + 4);
-		Module1.csq(self, (uint)(*(int*)rightEnd - *(int*)_Right >> 3), (std.cq**)_Right, (std.cq**)rightEnd);
+		std.vector_shared_ptr_SingleEvent* rightEnd = (std.vector_shared_ptr_SingleEvent*)((byte*)_Right + 4);
+		Module1.VectorConstructRange(self, (uint)(*(int*)rightEnd - *(int*)_Right >> 3), (std.shared_ptr_SingleEvent**)_Right, (std.shared_ptr_SingleEvent**)rightEnd);
 		return self;
 	}
 
-	internal static unsafe uint GetTiCount(bp_stat.ti* self)
+	internal static unsafe uint GetSingleEventCacheCount(bp_stat.SingleEventCache* self)
 	{
 		return (uint)(*(int*)((IntPtr)self + 4 + 4) - *(int*)((byte*)self + 4) >> 3);
 	}
 
-	internal static unsafe void ReleaseSzPtr(std.sz* self)
+	internal static unsafe void ReleaseShared(std.sz* self)
 	{
 		uint controlBlock = (uint)(*(int*)((byte*)self + 4));
 		if (controlBlock != 0U)
 		{
-			Module1.bby(controlBlock);
+			Module1.RefCountDecref(controlBlock);
 		}
 	}
 
-	internal static unsafe void ReleaseSxPtr(std.sx* self)
+	internal static unsafe void ReleaseShared(std.sx* self)
 	{
 		uint controlBlock = (uint)(*(int*)((byte*)self + 4));
 		if (controlBlock != 0U)
 		{
-			Module1.bby(controlBlock);
+			Module1.RefCountDecref(controlBlock);
 		}
 	}
 
-	internal static unsafe void ReleaseSwPtr(std.sw* self)
+	internal static unsafe void ReleaseMsgHandlerPtr(std.shared_ptr_MsgHandler* self)
 	{
 		uint controlBlock = (uint)(*(int*)((byte*)self + 4));
 		if (controlBlock != 0U)
 		{
-			Module1.bby(controlBlock);
+			Module1.RefCountDecref(controlBlock);
 		}
 	}
 
-	internal static unsafe void ReleaseSvPtr(std.sv* self)
+	internal static unsafe void ReleaseStatLoggerPtr(std.shared_ptr_StatLogger* self)
 	{
 		uint controlBlock = (uint)(*(int*)((byte*)self + 4));
 		if (controlBlock != 0U)
 		{
-			Module1.bby(controlBlock);
+			Module1.RefCountDecref(controlBlock);
 		}
 	}
 
-	internal static unsafe void ReleaseSuPtr(std.su* self)
+	internal static unsafe void ReleaseDataPackerPtr(std.shared_ptr_DataPacker* self)
 	{
 		uint controlBlock = (uint)(*(int*)((byte*)self + 4));
 		if (controlBlock != 0U)
 		{
-			Module1.bby(controlBlock);
+			Module1.RefCountDecref(controlBlock);
 		}
 	}
 
-	internal static unsafe void DestroyTk(std.tk* self)
+	internal static unsafe void FuncClassDestroy(std._Func_class_void* self)
 	{
-		Module1.cqo(self);
+		Module1.FunctionTidy(self);
 	}
 
-	internal static unsafe void cqo(std.tk* self)
+	internal static unsafe void FunctionTidy(std._Func_class_void* self)
 	{
 		int impl = *(int*)((byte*)self + 36);
 		if (impl != 0)
@@ -1076,12 +1076,12 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe long GetDurationCount(std.chrono.fa* self)
+	internal static unsafe long GetDurationCount(std.chrono.duration* self)
 	{
 		return *(long*)self;
 	}
 
-	internal static unsafe std.ea* AssignString(std.ea* self, std.ea* _Right)
+	internal static unsafe std.basic_string* AssignString(std.basic_string* self, std.basic_string* _Right)
 	{
 		if (self != _Right)
 		{
@@ -1099,62 +1099,62 @@ internal partial class Module1
 			{
 				text = (sbyte*)(*(int*)_Right);
 			}
-			Module1.cqs(self, text, (uint)(*(int*)((byte*)_Right + 16)));
+			Module1.StringAssignChars(self, text, (uint)(*(int*)((byte*)_Right + 16)));
 		}
 		return self;
 	}
 
-	internal static unsafe std.um* InitUmPtr(std.um* self)
+	internal static unsafe std._Ptr_base_MsgHandler* InitMsgHandlerPtrBase(std._Ptr_base_MsgHandler* self)
 	{
 		*(int*)self = 0;
 		*(int*)((byte*)self + 4) = 0;
 		return self;
 	}
 
-	internal static unsafe std.un* InitUnPtr(std.un* self)
+	internal static unsafe std._Ptr_base_StatLogger* InitStatLoggerPtrBase(std._Ptr_base_StatLogger* self)
 	{
 		*(int*)self = 0;
 		*(int*)((byte*)self + 4) = 0;
 		return self;
 	}
 
-	internal static unsafe std.uo* InitUoPtr(std.uo* self)
+	internal static unsafe std._Ptr_base_DataPacker* InitDataPackerPtrBase(std._Ptr_base_DataPacker* self)
 	{
 		*(int*)self = 0;
 		*(int*)((byte*)self + 4) = 0;
 		return self;
 	}
 
-	internal static unsafe std.us* AdvanceUsIterator(std.us* self)
+	internal static unsafe std._Vector_iterator_shared_ptr_SingleEvent* IteratorIncrement(std._Vector_iterator_shared_ptr_SingleEvent* self)
 	{
 		*(int*)self += 8;
 		return self;
 	}
 
-	internal static unsafe std.cq* GetUsIteratorValue(std.us* self)
+	internal static unsafe std.shared_ptr_SingleEvent* IteratorValue(std._Vector_iterator_shared_ptr_SingleEvent* self)
 	{
-		return (std.cq*)(*(int*)self);
+		return (std.shared_ptr_SingleEvent*)(*(int*)self);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool RpIteratorNotEqual(std.rp* self, std.rp* _Right)
+	internal static unsafe bool IteratorNotEqual(std.rp* self, std.rp* _Right)
 	{
 		return (byte)((((*(int*)self == *(int*)_Right) ? 1 : 0) == 0) ? 1 : 0) != 0;
 	}
 
-	internal static unsafe std.ut* AdvanceUtIterator(std.ut* self)
+	internal static unsafe std.ut* IteratorIncrement(std.ut* self)
 	{
 		*(int*)self += 8;
 		return self;
 	}
 
-	internal static unsafe std.tf* GetUtIteratorValue(std.ut* self)
+	internal static unsafe std.tf* IteratorValue(std.ut* self)
 	{
 		return (std.tf*)(*(int*)self);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool RoIteratorNotEqual(std.ro* self, std.ro* _Right)
+	internal static unsafe bool IteratorNotEqual(std.ro* self, std.ro* _Right)
 	{
 		return (byte)((((*(int*)self == *(int*)_Right) ? 1 : 0) == 0) ? 1 : 0) != 0;
 	}

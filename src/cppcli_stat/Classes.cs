@@ -61,7 +61,7 @@ namespace cppcli_stat
 
         internal static unsafe SendData FromCpp(bp_stat.SendData* data)
         {
-            return new SendData(Module1.bxe((std.ef*)data));
+            return new SendData(Module1.ToManagedBytes((std.vector_unsigned_char*)data));
         }
     }
 }

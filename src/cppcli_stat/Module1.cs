@@ -146,12 +146,12 @@ internal partial class Module1
     [DllImportAttribute("ucrtbased.dll", EntryPoint = "??_U@YAPAXI@Z", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = false, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity()]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    internal static extern unsafe void* eeu(uint p0);
+    internal static extern unsafe void* NewArray(uint p0);
 
     [DllImportAttribute("ucrtbased.dll", EntryPoint = "??_V@YAXPAX@Z", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = false, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity()]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    internal static extern unsafe void eew(void* p0);
+    internal static extern unsafe void DeleteArray(void* p0);
 
     [DllImportAttribute("ucrtbased.dll", EntryPoint = "__CxxRegisterExceptionObject", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = false, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity()]
@@ -183,11 +183,11 @@ internal partial class Module1
 
     [SuppressUnmanagedCodeSecurity()]
     [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
-    internal static extern unsafe void ConstructMsgHandler(basex.MsgHandler* p0, std.ss* p1, std.chrono.ez* p2);
+    internal static extern unsafe void ConstructMsgHandler(basex.MsgHandler* p0, std.function_void* p1, std.chrono.ez* p2);
 
     [SuppressUnmanagedCodeSecurity()]
     [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
-    internal static extern unsafe void ConstructMsgHandler(basex.MsgHandler* p0, std.ss* p1);
+    internal static extern unsafe void ConstructMsgHandler(basex.MsgHandler* p0, std.function_void* p1);
 
     [DllImportAttribute("ucrtbased.dll", EntryPoint = "?_Xout_of_range@std@@YAXPBD@Z", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = false, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity()]
@@ -196,7 +196,7 @@ internal partial class Module1
 
     [SuppressUnmanagedCodeSecurity()]
     [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
-    internal static extern unsafe basex.MsgHandler* ConstructMsgHandlerFromString(basex.MsgHandler* p0, std.ea* p1);
+    internal static extern unsafe basex.MsgHandler* ConstructMsgHandlerFromString(basex.MsgHandler* p0, std.basic_string* p1);
 
     /// Return Type: void
     ///p0: basex::MsgHandler*
@@ -478,7 +478,7 @@ internal partial class Module1
         return _Ref_count_base;
     }
 
-    internal static unsafe string ToManagedString(std.ea* @string)
+    internal static unsafe string ToManagedString(std.basic_string* @string)
     {
         uint i;
         sbyte* sbytePtr;
@@ -490,7 +490,7 @@ internal partial class Module1
         i = 0u;
         if (0u < num)
         {
-            std.ea* capacity = (std.ea*)((int)@string + 20);
+            std.basic_string* capacity = (std.basic_string*)((int)@string + 20);
             do
             {
                 sbytePtr = (sbyte*)@string;
@@ -520,52 +520,52 @@ internal partial class Module1
         return type_index;
     }
 
-    internal static unsafe void ReleaseWeakHandle(djinni.eh* @this)
+    internal static unsafe void ReleaseWeakHandle(djinni.WeakReferenceCsRef* @this)
     {
-        FreeEwHandle((ew*)@this);
+        FreeWeakReferenceHandle((WeakReferenceGcRoot*)@this);
     }
 
-    internal static unsafe void ReleaseObjectHandle(djinni.eg* @this)
+    internal static unsafe void ReleaseObjectHandle(djinni.ObjectCsRef* @this)
     {
-        FreeEvHandle((ev*)@this);
+        FreeObjectHandle((ObjectGcRoot*)@this);
     }
 
     internal static unsafe cppcli_stat.EventFactory GetProxyFactory(cppcli_stat.EventFactoryCsProxy* @this)
     {
-        return GetEventFactory((en*)((int)@this + 12));
+        return GetEventFactory((EventFactoryGcRoot*)((int)@this + 12));
     }
 
-    internal static unsafe void ReleaseFactoryHandle(djinni.ek* @this)
+    internal static unsafe void ReleaseFactoryHandle(djinni.EventFactoryCsRef* @this)
     {
-        FreeEnHandle((en*)@this);
+        FreeEventFactoryHandle((EventFactoryGcRoot*)@this);
     }
 
-    internal static unsafe djinni.ek* InitFactoryHandle(djinni.ek* @this, djinni.ek* other)
+    internal static unsafe djinni.EventFactoryCsRef* InitFactoryHandle(djinni.EventFactoryCsRef* @this, djinni.EventFactoryCsRef* other)
     {
-        djinni.ek* _ek;
+        djinni.EventFactoryCsRef* _ek;
 
         {
-            CopyEnHandle((en*)@this, (en*)other);
+            CopyEventFactoryHandle((EventFactoryGcRoot*)@this, (EventFactoryGcRoot*)other);
         }
 
         _ek = @this;
         return _ek;
     }
 
-    internal static unsafe void ReleaseEmPointer(std.em* @this)
+    internal static unsafe void EventFactoryProxyPtrRelease(std.shared_ptr_EventFactoryCsProxy* @this)
     {
         uint num;
 
         num = (uint)((int)*(int*)((int)@this + 4));
         if ((int)num != 0)
         {
-            bby(num);
+            RefCountDecref(num);
         }
     }
 
     [DebuggerStepThrough]
     [SecurityCritical]
-    internal static unsafe void FreeEnHandle(en* @this)
+    internal static unsafe void FreeEventFactoryHandle(EventFactoryGcRoot* @this)
     {
         System.Runtime.InteropServices.GCHandle gCHandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(new IntPtr(*(int*)@this));
         gCHandle.Free();
@@ -574,9 +574,9 @@ internal partial class Module1
     }
 
     [SpecialName]
-    internal static unsafe en* CopyEnHandle(en* @this, en* other)
+    internal static unsafe EventFactoryGcRoot* CopyEventFactoryHandle(EventFactoryGcRoot* @this, EventFactoryGcRoot* other)
     {
-        en* _en;
+        EventFactoryGcRoot* _en;
 
         {
             object target = System.Runtime.InteropServices.GCHandle.FromIntPtr(new IntPtr(*(int*)other)).Target;
@@ -587,14 +587,14 @@ internal partial class Module1
         return _en;
     }
 
-    internal static unsafe cppcli_stat.EventFactory GetFactory(djinni.ek* @this)
+    internal static unsafe cppcli_stat.EventFactory GetFactory(djinni.EventFactoryCsRef* @this)
     {
-        return GetEventFactory((en*)@this);
+        return GetEventFactory((EventFactoryGcRoot*)@this);
     }
 
-    internal static unsafe djinni.ek* InitFactoryHandle(djinni.ek* @this, cppcli_stat.EventFactory factory)
+    internal static unsafe djinni.EventFactoryCsRef* InitFactoryHandle(djinni.EventFactoryCsRef* @this, cppcli_stat.EventFactory factory)
     {
-        djinni.ek* _ek;
+        djinni.EventFactoryCsRef* _ek;
 
         {
             *(int*)@this = System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc((object)factory)).ToInt32();
@@ -604,34 +604,34 @@ internal partial class Module1
         return _ek;
     }
 
-    internal static unsafe djinni.ek* GetFactoryHandle(djinni.eo.ep* @this)
+    internal static unsafe djinni.EventFactoryCsRef* GetFactoryHandle(djinni.CsProxyCache.EventFactoryCsHandle* @this)
     {
-        return (djinni.ek*)((int)@this + 8);
+        return (djinni.EventFactoryCsRef*)((int)@this + 8);
     }
 
-    internal static unsafe void ReleaseCrPointer(std.cr* @this)
+    internal static unsafe void MergedEventPtrRelease(std.shared_ptr_MergedEvent* @this)
     {
         uint num;
 
         num = (uint)((int)*(int*)((int)@this + 4));
         if ((int)num != 0)
         {
-            bby(num);
+            RefCountDecref(num);
         }
     }
 
-    internal static unsafe void DestroyEventVector(std.el* @this)
+    internal static unsafe void DestroyEventVector(std.vector_shared_ptr_SingleEvent* @this)
     {
-        bfa(@this);
+        VectorTidy(@this);
     }
 
-    internal static unsafe void bfa(std.el* @this)
+    internal static unsafe void VectorTidy(std.vector_shared_ptr_SingleEvent* @this)
     {
         int first;
         first = *(int*)@this;
         if (first != 0)
         {
-            DestroySharedPtrRange((std.cq*)first, (std.cq*)(*(int*)((int)@this + 4)), (std.fu*)@this);
+            DestroySharedPtrRange((std.shared_ptr_SingleEvent*)first, (std.shared_ptr_SingleEvent*)(*(int*)((int)@this + 4)), (std.allocator_shared_ptr_SingleEvent*)@this);
             DeallocateBytes((void*)first, (uint)(*(int*)((int)@this + 8) - first));
             *(int*)@this = 0;
             *(int*)((int)@this + 4) = 0;
@@ -639,27 +639,27 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void cpm(std.tg* @this)
+    internal static unsafe void VectorTidy(std.tg* @this)
     {
-        bfa((std.el*)@this);
+        VectorTidy((std.vector_shared_ptr_SingleEvent*)@this);
     }
 
-    internal static unsafe List<cppcli_stat.SingleEvent> ToManagedList(std.el* vector)
+    internal static unsafe List<cppcli_stat.SingleEvent> ToManagedList(std.vector_shared_ptr_SingleEvent* vector)
     {
-        std.cq* current;
-        std.cq* end;
+        std.shared_ptr_SingleEvent* current;
+        std.shared_ptr_SingleEvent* end;
         List<cppcli_stat.SingleEvent> singleEvents;
 
         singleEvents = new List<cppcli_stat.SingleEvent>();
-        current = (std.cq*)(*(int*)vector);
-        end = (std.cq*)(*(int*)((int)vector + 4));
+        current = (std.shared_ptr_SingleEvent*)(*(int*)vector);
+        end = (std.shared_ptr_SingleEvent*)(*(int*)((int)vector + 4));
         if (current != end)
         {
             do
             {
                 cppcli_stat.SingleEvent _SingleEvent = cppcli_stat.SingleEvent.FromCppOpt(current);
                 singleEvents.Add(_SingleEvent);
-                current = (std.cq*)((int)current + 8);
+                current = (std.shared_ptr_SingleEvent*)((int)current + 8);
             }
             while (current != end);
         }
@@ -667,7 +667,7 @@ internal partial class Module1
         return singleEvents;
     }
 
-    internal static unsafe void PushBackEvent(std.el* @this, std.cq* value)
+    internal static unsafe void PushBackEvent(std.vector_shared_ptr_SingleEvent* @this, std.shared_ptr_SingleEvent* value)
     {
         uint num;
 
@@ -678,15 +678,15 @@ internal partial class Module1
         }
         else
         {
-            bjf(@this, num, value);
+            VectorEmplaceReallocate(@this, num, value);
         }
     }
 
-    internal static unsafe void EmplaceBackEvent(std.el* @this, std.cq* value)
+    internal static unsafe void EmplaceBackEvent(std.vector_shared_ptr_SingleEvent* @this, std.shared_ptr_SingleEvent* value)
     {
-        std.cq* num;
+        std.shared_ptr_SingleEvent* num;
 
-        num = (std.cq*)(*(int*)((int)@this + 4));
+        num = (std.shared_ptr_SingleEvent*)(*(int*)((int)@this + 4));
         *(int*)num = 0;
         *(int*)((int)num + 4) = 0;
         *(int*)num = *(int*)value;
@@ -696,14 +696,14 @@ internal partial class Module1
         *(int*)((int)@this + 4) = *(int*)((int)@this + 4) + 8;
     }
 
-    internal static unsafe void bgj(std.el* @this, uint newCapacity)
+    internal static unsafe void VectorReallocate(std.vector_shared_ptr_SingleEvent* @this, uint newCapacity)
     {
         int first;
         int size;
         int newFirst;
         first = *(int*)@this;
         size = *(int*)((int)@this + 4) - first;
-        newFirst = (int)AllocatePairs((std.fu*)@this, newCapacity);
+        newFirst = (int)AllocatePairs((std.allocator_shared_ptr_SingleEvent*)@this, newCapacity);
         memmove((void*)newFirst, (void*)first, (uint)size);
         if (first != 0)
         {
@@ -714,7 +714,7 @@ internal partial class Module1
         *(int*)((int)@this + 8) = newFirst + (int)(newCapacity * 8u);
     }
 
-    internal static unsafe void bjf(std.el* @this, uint where, std.cq* value)
+    internal static unsafe void VectorEmplaceReallocate(std.vector_shared_ptr_SingleEvent* @this, uint where, std.shared_ptr_SingleEvent* value)
     {
         int first;
         int last;
@@ -727,12 +727,12 @@ internal partial class Module1
         size = (uint)(last - first >> 3);
         if (size == 536870911u)
         {
-            bgg();
+            VectorThrowTooLong();
         }
         newCapacity = VectorCalculateGrowth(@this, size + 1u);
-        newFirst = (int)AllocatePairs((std.fu*)@this, newCapacity);
+        newFirst = (int)AllocatePairs((std.allocator_shared_ptr_SingleEvent*)@this, newCapacity);
         before = (int)where - first;
-        SharedPtrMoveConstruct((std.cq*)(newFirst + before), value);
+        SharedPtrMoveConstruct((std.shared_ptr_SingleEvent*)(newFirst + before), value);
         memmove((void*)newFirst, (void*)first, (uint)before);
         memmove((void*)(newFirst + before + 8), (void*)where, (uint)(last - (int)where));
         if (first != 0)
@@ -744,14 +744,14 @@ internal partial class Module1
         *(int*)((int)@this + 8) = newFirst + (int)(newCapacity * 8u);
     }
 
-    internal static unsafe void csq(std.el* @this, uint count, std.cq** first, std.cq** last)
+    internal static unsafe void VectorConstructRange(std.vector_shared_ptr_SingleEvent* @this, uint count, std.shared_ptr_SingleEvent** first, std.shared_ptr_SingleEvent** last)
     {
         int dest;
         int src;
         int rep;
         if (count != 0u)
         {
-            dest = (int)AllocatePairs((std.fu*)@this, count);
+            dest = (int)AllocatePairs((std.allocator_shared_ptr_SingleEvent*)@this, count);
             *(int*)@this = dest;
             *(int*)((int)@this + 8) = dest + (int)(count * 8u);
             for (src = (int)*first; src != (int)*last; src += 8)
@@ -769,67 +769,67 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void ReleaseCqPointer(std.cq* @this)
+    internal static unsafe void SingleEventPtrRelease(std.shared_ptr_SingleEvent* @this)
     {
         uint num;
 
         num = (uint)((int)*(int*)((int)@this + 4));
         if ((int)num != 0)
         {
-            bby(num);
+            RefCountDecref(num);
         }
     }
 
-    internal static unsafe void ReleaseCtPointer(std.ct* @this)
+    internal static unsafe void StatInfoProviderPtrRelease(std.shared_ptr_StatInfoProvider* @this)
     {
         uint num;
 
         num = (uint)((int)*(int*)((int)@this + 4));
         if (num != 0)
         {
-            bby(num);
+            RefCountDecref(num);
         }
     }
 
-    internal static unsafe void DestroyEr(std.er* @this)
+    internal static unsafe void DestroyBucketVector(std._Hash_vec_pair_string_string* @this)
     {
-        bfi(@this);
+        BucketVectorTidy(@this);
     }
 
-    internal static unsafe void DestroyEs(std.es* @this)
+    internal static unsafe void DestroyStringPairList(std.list_pair_string_string* @this)
     {
-        bfn(@this);
+        ListDestroy(@this);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool HasValue(std.cu* pString)
+    internal static unsafe bool HasValue(std.shared_ptr_EventFactory* pString)
     {
         return *(int*)pString != 0;
     }
 
-    internal static unsafe void ReleaseCuPointer(std.cu* @this)
+    internal static unsafe void EventFactoryPtrRelease(std.shared_ptr_EventFactory* @this)
     {
         uint num;
 
         num = (uint)((int)*(int*)((int)@this + 4));
         if (num != 0)
         {
-            bby(num);
+            RefCountDecref(num);
         }
     }
 
-    internal static unsafe std.cu* InitCuEmpty(std.cu* @this, void* pointer)
+    internal static unsafe std.shared_ptr_EventFactory* EventFactoryPtrInitNull(std.shared_ptr_EventFactory* @this, void* pointer)
     {
-        std.cu* cu;
+        std.shared_ptr_EventFactory* cu;
         *(int*)@this = 0;
         *(int*)((int)@this + 4) = 0;
         cu = @this;
         return cu;
     }
 
-    internal static unsafe std.eu* InitEu(std.eu* @this)
+    internal static unsafe std._Ptr_base_EventFactory* EventFactoryHolderInit(std._Ptr_base_EventFactory* @this)
     {
-        std.eu* eu;
+        std._Ptr_base_EventFactory* eu;
 
         {
             *(int*)@this = 0;
@@ -840,19 +840,19 @@ internal partial class Module1
         return eu;
     }
 
-    internal static unsafe bp_stat.EventFactory* GetEventFactory(std.eu* @this)
+    internal static unsafe bp_stat.EventFactory* GetEventFactory(std._Ptr_base_EventFactory* @this)
     {
         return (bp_stat.EventFactory*)(*(int*)@this);
     }
 
-    internal static unsafe std.cu* GetCuPointer(djinni.cv.cw* @this)
+    internal static unsafe std.shared_ptr_EventFactory* EventFactoryHandlePtr(djinni.CppProxyCache.EventFactoryCppHandle* @this)
     {
-        return (std.cu*)((int)@this + 8);
+        return (std.shared_ptr_EventFactory*)((int)@this + 8);
     }
 
     [DebuggerStepThrough]
     [SecurityCritical]
-    internal static unsafe void FreeEvHandle(ev* @this)
+    internal static unsafe void FreeObjectHandle(ObjectGcRoot* @this)
     {
         System.Runtime.InteropServices.GCHandle gCHandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(new IntPtr(*(int*)@this));
         gCHandle.Free();
@@ -860,19 +860,19 @@ internal partial class Module1
         return;
     }
 
-    internal static unsafe object GetTarget(djinni.eg* @this)
+    internal static unsafe object GetTarget(djinni.ObjectCsRef* @this)
     {
-        return GetHandleTarget((ev*)@this);
+        return GetHandleTarget((ObjectGcRoot*)@this);
     }
 
-    internal static unsafe object GetTargetConst(djinni.eg* @this)
+    internal static unsafe object GetTargetConst(djinni.ObjectCsRef* @this)
     {
-        return GetHandleTarget((ev*)@this);
+        return GetHandleTarget((ObjectGcRoot*)@this);
     }
 
-    internal static unsafe djinni.eg* InitObjectHandle(djinni.eg* @this, object r)
+    internal static unsafe djinni.ObjectCsRef* InitObjectHandle(djinni.ObjectCsRef* @this, object r)
     {
-        djinni.eg* _eg;
+        djinni.ObjectCsRef* _eg;
 
         {
             *(int*)@this = System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc(r)).ToInt32();
@@ -884,7 +884,7 @@ internal partial class Module1
 
     [DebuggerStepThrough]
     [SecurityCritical]
-    internal static unsafe void FreeEwHandle(ew* @this)
+    internal static unsafe void FreeWeakReferenceHandle(WeakReferenceGcRoot* @this)
     {
         System.Runtime.InteropServices.GCHandle gCHandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(new IntPtr(*(int*)@this));
         gCHandle.Free();
@@ -892,9 +892,9 @@ internal partial class Module1
         return;
     }
 
-    internal static unsafe djinni.eh* InitWeakHandle(djinni.eh* @this, WeakReference r)
+    internal static unsafe djinni.WeakReferenceCsRef* InitWeakHandle(djinni.WeakReferenceCsRef* @this, WeakReference r)
     {
-        djinni.eh* _eh;
+        djinni.WeakReferenceCsRef* _eh;
 
         {
             *(int*)@this = System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc((object)r)).ToInt32();

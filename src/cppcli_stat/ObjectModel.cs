@@ -2,20 +2,20 @@
 // object holds its vtable's address at +0, a vtable is native memory holding the addresses
 // of Module1's slot functions, and a virtual call goes through that table. C# objects reach
 // native code as CsProxies made by ToCpp; native objects reach C# as CppProxies that own a
-// 16-byte djinni.cv handle and call through the native vtable.
+// 16-byte djinni.CppProxyCache handle and call through the native vtable.
 using System.Threading;
 
 internal partial class Module1
 {
     internal static readonly unsafe int RefCountCsProxyVtable = MakeVtable((int)(delegate*<std._Ref_count_base*, void>)&RefCountCsProxyDestroy, (int)(delegate*<std._Ref_count_base*, void>)&RefCountCsProxyDeleteThis);
 
-    internal static readonly unsafe int LoggerCsProxyVtable = MakeVtable((int)(delegate*<void*, uint, void*>)&CsProxyDeletingDestructor, (int)(delegate*<cppcli_stat.LoggerCsProxy*, std.ea*, std.ea*, void>)&buu, (int)(delegate*<cppcli_stat.LoggerCsProxy*, std.ea*, std.ea*, void>)&buv, (int)(delegate*<cppcli_stat.LoggerCsProxy*, std.ea*, std.ea*, void>)&buw, (int)(delegate*<cppcli_stat.LoggerCsProxy*, std.ea*, std.ea*, void>)&bux, (int)(delegate*<cppcli_stat.LoggerCsProxy*, std.ea*, std.ea*, void>)&buy, (int)(delegate*<cppcli_stat.LoggerCsProxy*, int>)&GetLevel);
+    internal static readonly unsafe int LoggerCsProxyVtable = MakeVtable((int)(delegate*<void*, uint, void*>)&CsProxyDeletingDestructor, (int)(delegate*<cppcli_stat.LoggerCsProxy*, std.basic_string*, std.basic_string*, void>)&LoggerCsProxyLogV, (int)(delegate*<cppcli_stat.LoggerCsProxy*, std.basic_string*, std.basic_string*, void>)&LoggerCsProxyLogD, (int)(delegate*<cppcli_stat.LoggerCsProxy*, std.basic_string*, std.basic_string*, void>)&LoggerCsProxyLogI, (int)(delegate*<cppcli_stat.LoggerCsProxy*, std.basic_string*, std.basic_string*, void>)&LoggerCsProxyLogW, (int)(delegate*<cppcli_stat.LoggerCsProxy*, std.basic_string*, std.basic_string*, void>)&LoggerCsProxyLogE, (int)(delegate*<cppcli_stat.LoggerCsProxy*, int>)&GetLevel);
 
-    internal static readonly unsafe int SenderCallbackCsProxyVtable = MakeVtable((int)(delegate*<void*, uint, void*>)&CsProxyDeletingDestructor, (int)(delegate*<cppcli_stat.SenderCallbackCsProxy*, int, void>)&cbq, (int)(delegate*<cppcli_stat.SenderCallbackCsProxy*, int, int, std.ea*, void>)&cbr);
+    internal static readonly unsafe int SenderCallbackCsProxyVtable = MakeVtable((int)(delegate*<void*, uint, void*>)&CsProxyDeletingDestructor, (int)(delegate*<cppcli_stat.SenderCallbackCsProxy*, int, void>)&SenderCallbackCsProxyOnSendSuccess, (int)(delegate*<cppcli_stat.SenderCallbackCsProxy*, int, int, std.basic_string*, void>)&SenderCallbackCsProxyOnSendFail);
 
-    internal static readonly unsafe int HttpSenderDelegateCsProxyVtable = MakeVtable((int)(delegate*<void*, uint, void*>)&CsProxyDeletingDestructor, (int)(delegate*<cppcli_stat.HttpSenderDelegateCsProxy*, std.ea*, std.cr*, bp_stat.SendData*, std.kd*, void>)&Send);
+    internal static readonly unsafe int HttpSenderDelegateCsProxyVtable = MakeVtable((int)(delegate*<void*, uint, void*>)&CsProxyDeletingDestructor, (int)(delegate*<cppcli_stat.HttpSenderDelegateCsProxy*, std.basic_string*, std.shared_ptr_MergedEvent*, bp_stat.SendData*, std.shared_ptr_SenderCallback*, void>)&Send);
 
-    internal static readonly unsafe int MergedEventCsProxyVtable = MakeVtable((int)(delegate*<void*, uint, void*>)&CsProxyDeletingDestructor, (int)(delegate*<cppcli_stat.MergedEventCsProxy*, int>)&bxg);
+    internal static readonly unsafe int MergedEventCsProxyVtable = MakeVtable((int)(delegate*<void*, uint, void*>)&CsProxyDeletingDestructor, (int)(delegate*<cppcli_stat.MergedEventCsProxy*, int>)&MergedEventCsProxyUri);
 
     internal static readonly unsafe int StatInfoProviderCsProxyVtable = MakeVtable((int)(delegate*<void*, uint, void*>)&CsProxyDeletingDestructor, (int)(delegate*<cppcli_stat.StatInfoProviderCsProxy*, int>)&StatInfoProviderGetUid, (int)(delegate*<cppcli_stat.StatInfoProviderCsProxy*, int>)&StatInfoProviderGetLatitude, (int)(delegate*<cppcli_stat.StatInfoProviderCsProxy*, int>)&StatInfoProviderGetLongitude, (int)(delegate*<cppcli_stat.StatInfoProviderCsProxy*, int>)&StatInfoProviderGetClientIP, (int)(delegate*<cppcli_stat.StatInfoProviderCsProxy*, long>)&StatInfoProviderGetAdjustedTs, (int)(delegate*<cppcli_stat.StatInfoProviderCsProxy*, int>)&StatInfoProviderGetLinkdState, (int)(delegate*<cppcli_stat.StatInfoProviderCsProxy*, int>)&StatInfoProviderGetLoginState, (int)(delegate*<cppcli_stat.StatInfoProviderCsProxy*, long>)&StatInfoProviderGetUid64, (int)(delegate*<cppcli_stat.StatInfoProviderCsProxy*, int>)&StatInfoProviderGetVersionCode);
 
@@ -23,31 +23,31 @@ internal partial class Module1
 
     internal static readonly unsafe int EventFactoryCsProxyVtable = MakeVtable((int)(delegate*<void*, uint, void*>)&CsProxyDeletingDestructor);
 
-    internal static readonly unsafe int EventFactoryHandleVtable = MakeVtable((int)(delegate*<djinni.cv.cw*, uint, void*>)&DeletingDestructor);
+    internal static readonly unsafe int EventFactoryHandleVtable = MakeVtable((int)(delegate*<djinni.CppProxyCache.EventFactoryCppHandle*, uint, void*>)&DeletingDestructor);
 
-    internal static readonly unsafe int HttpSenderDelegateHandleVtable = MakeVtable((int)(delegate*<djinni.cv.kf*, uint, void*>)&DeletingDestructor);
+    internal static readonly unsafe int HttpSenderDelegateHandleVtable = MakeVtable((int)(delegate*<djinni.CppProxyCache.HttpSenderDelegateCppHandle*, uint, void*>)&DeletingDestructor);
 
-    internal static readonly unsafe int MergedEventHandleVtable = MakeVtable((int)(delegate*<djinni.cv.ma*, uint, void*>)&byg);
+    internal static readonly unsafe int MergedEventHandleVtable = MakeVtable((int)(delegate*<djinni.CppProxyCache.MergedEventCppHandle*, uint, void*>)&MergedEventHandleDelete);
 
-    internal static readonly unsafe int SenderCallbackHandleVtable = MakeVtable((int)(delegate*<djinni.cv.ng*, uint, void*>)&ccj);
+    internal static readonly unsafe int SenderCallbackHandleVtable = MakeVtable((int)(delegate*<djinni.CppProxyCache.SenderCallbackCppHandle*, uint, void*>)&SenderCallbackHandleDelete);
 
-    internal static readonly unsafe int SingleEventHandleVtable = MakeVtable((int)(delegate*<djinni.cv.oe*, uint, void*>)&SingleEventHandleDelete);
+    internal static readonly unsafe int SingleEventHandleVtable = MakeVtable((int)(delegate*<djinni.CppProxyCache.SingleEventCppHandle*, uint, void*>)&SingleEventHandleDelete);
 
-    internal static readonly unsafe int StatHandleVtable = MakeVtable((int)(delegate*<djinni.cv.pb*, uint, void*>)&StatHandleDelete);
+    internal static readonly unsafe int StatHandleVtable = MakeVtable((int)(delegate*<djinni.CppProxyCache.StatCppHandle*, uint, void*>)&StatHandleDelete);
 
-    internal static readonly unsafe int StatInfoProviderHandleVtable = MakeVtable((int)(delegate*<djinni.cv.pr*, uint, void*>)&StatInfoProviderHandleDelete);
+    internal static readonly unsafe int StatInfoProviderHandleVtable = MakeVtable((int)(delegate*<djinni.CppProxyCache.StatInfoProviderCppHandle*, uint, void*>)&StatInfoProviderHandleDelete);
 
-    internal static readonly unsafe int WyFuncImplVtable = MakeVtable(0, 0, (int)(delegate*<std.wy*, void>)&czg, 0, (int)(delegate*<std.wy*, bool, void>)&czd, (int)(delegate*<std.wy*, void*>)&cze);
+    internal static readonly unsafe int DisableTaskFuncImplVtable = MakeVtable(0, 0, (int)(delegate*<std._Func_impl_no_alloc_SendManagerDisableTask*, void>)&DisableTaskImplCall, 0, (int)(delegate*<std._Func_impl_no_alloc_SendManagerDisableTask*, bool, void>)&DeleteThis, (int)(delegate*<std._Func_impl_no_alloc_SendManagerDisableTask*, void*>)&GetPayload);
 
-    internal static readonly unsafe int WzFuncImplVtable = MakeVtable(0, 0, (int)(delegate*<std.wz*, void>)&czm, 0, (int)(delegate*<std.wz*, bool, void>)&czj, (int)(delegate*<std.wz*, void*>)&czk);
+    internal static readonly unsafe int EnableTaskFuncImplVtable = MakeVtable(0, 0, (int)(delegate*<std._Func_impl_no_alloc_SendManagerEnableTask*, void>)&EnableTaskImplCall, 0, (int)(delegate*<std._Func_impl_no_alloc_SendManagerEnableTask*, bool, void>)&DeleteThis, (int)(delegate*<std._Func_impl_no_alloc_SendManagerEnableTask*, void*>)&GetPayload);
 
-    internal static readonly unsafe int XaFuncImplVtable = MakeVtable((int)(delegate*<std.xa*, void*, std.va*>)&czt, (int)(delegate*<std.xa*, void*, std.va*>)&czu, (int)(delegate*<std.xa*, void>)&czs, 0, (int)(delegate*<std.xa*, bool, void>)&czp, (int)(delegate*<std.xa*, void*>)&czq);
+    internal static readonly unsafe int QueuedTaskFuncImplVtable = MakeVtable((int)(delegate*<std._Func_impl_no_alloc_SendManagerQueuedTask*, void*, std._Func_base_void*>)&CopyPayload, (int)(delegate*<std._Func_impl_no_alloc_SendManagerQueuedTask*, void*, std._Func_base_void*>)&MovePayload, (int)(delegate*<std._Func_impl_no_alloc_SendManagerQueuedTask*, void>)&QueuedTaskImplCall, 0, (int)(delegate*<std._Func_impl_no_alloc_SendManagerQueuedTask*, bool, void>)&DeleteThis, (int)(delegate*<std._Func_impl_no_alloc_SendManagerQueuedTask*, void*>)&GetPayload);
 
-    internal static readonly unsafe int XnFuncImplVtable = MakeVtable(0, 0, (int)(delegate*<std.xn*, int*, int*, std.ea*, void>)&dev, 0, (int)(delegate*<std.xn*, bool, void>)&des, (int)(delegate*<std.xn*, void*>)&det);
+    internal static readonly unsafe int SendFailFuncImplVtable = MakeVtable(0, 0, (int)(delegate*<std._Func_impl_no_alloc_SendManagerSendFail*, int*, int*, std.basic_string*, void>)&SendFailImplCall, 0, (int)(delegate*<std._Func_impl_no_alloc_SendManagerSendFail*, bool, void>)&DeleteThis, (int)(delegate*<std._Func_impl_no_alloc_SendManagerSendFail*, void*>)&GetPayload);
 
-    internal static readonly unsafe int XoFuncImplVtable = MakeVtable(0, 0, (int)(delegate*<std.xo*, int*, void>)&dfb, 0, (int)(delegate*<std.xo*, bool, void>)&dey, (int)(delegate*<std.xo*, void*>)&dez);
+    internal static readonly unsafe int SendSuccessFuncImplVtable = MakeVtable(0, 0, (int)(delegate*<std._Func_impl_no_alloc_SendManagerSendSuccess*, int*, void>)&SendSuccessImplCall, 0, (int)(delegate*<std._Func_impl_no_alloc_SendManagerSendSuccess*, bool, void>)&DeleteThis, (int)(delegate*<std._Func_impl_no_alloc_SendManagerSendSuccess*, void*>)&GetPayload);
 
-    internal static readonly unsafe int AawFuncImplVtable = MakeVtable((int)(delegate*<std.aaw*, void*, std.va*>)&CopyPayload, (int)(delegate*<std.aaw*, void*, std.va*>)&MovePayload, 0, 0, (int)(delegate*<std.aaw*, bool, void>)&DeleteThis, (int)(delegate*<std.aaw*, void*>)&GetPayload);
+    internal static readonly unsafe int StoredLambdaFuncImplVtable = MakeVtable((int)(delegate*<std._Func_impl_no_alloc_StoredLambda*, void*, std._Func_base_void*>)&CopyPayload, (int)(delegate*<std._Func_impl_no_alloc_StoredLambda*, void*, std._Func_base_void*>)&MovePayload, 0, 0, (int)(delegate*<std._Func_impl_no_alloc_StoredLambda*, bool, void>)&DeleteThis, (int)(delegate*<std._Func_impl_no_alloc_StoredLambda*, void*>)&GetPayload);
 
     internal static unsafe int MakeVtable(params int[] slots)
     {
@@ -74,7 +74,7 @@ internal partial class Module1
         return impl;
     }
 
-    internal static unsafe void bby(uint rep)
+    internal static unsafe void RefCountDecref(uint rep)
     {
         if (Interlocked.Decrement(ref *(int*)(rep + 4)) == 0)
         {
@@ -86,7 +86,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void dmw(std.um* self)
+    internal static unsafe void ResetMsgHandlerPtrBase(std._Ptr_base_MsgHandler* self)
     {
         uint rep;
         rep = (uint)(*(int*)((byte*)self + 4));
@@ -94,13 +94,13 @@ internal partial class Module1
         *(int*)((byte*)self + 4) = 0;
         if (rep != 0u)
         {
-            bby(rep);
+            RefCountDecref(rep);
         }
     }
 
     internal static unsafe void* CsProxyDeletingDestructor(void* self, uint flags)
     {
-        FreeEvHandle((ev*)((byte*)self + 12));
+        FreeObjectHandle((ObjectGcRoot*)((byte*)self + 12));
         if ((flags & 1u) != 0u)
         {
             delete(self, 16u);
@@ -140,52 +140,52 @@ internal partial class Module1
         *(int*)((byte*)self + 8) = 0;
     }
 
-    internal static unsafe cppcli_stat.LoggerCsProxy* bus(cppcli_stat.LoggerCsProxy* self, djinni.eg* target)
+    internal static unsafe cppcli_stat.LoggerCsProxy* LoggerCsProxyConstruct(cppcli_stat.LoggerCsProxy* self, djinni.ObjectCsRef* target)
     {
         CsProxyConstruct(self, LoggerCsProxyVtable);
-        bvn((lj*)((byte*)self + 12), (lj*)target);
+        LoggerRootInit((LoggerGcRoot*)((byte*)self + 12), (LoggerGcRoot*)target);
         return self;
     }
 
-    internal static unsafe cppcli_stat.SenderCallbackCsProxy* cbp(cppcli_stat.SenderCallbackCsProxy* self, djinni.eg* target)
+    internal static unsafe cppcli_stat.SenderCallbackCsProxy* SenderCallbackCsProxyConstruct(cppcli_stat.SenderCallbackCsProxy* self, djinni.ObjectCsRef* target)
     {
         CsProxyConstruct(self, SenderCallbackCsProxyVtable);
-        cca((nl*)((byte*)self + 12), (nl*)target);
+        SenderCallbackRootInit((SenderCallbackGcRoot*)((byte*)self + 12), (SenderCallbackGcRoot*)target);
         return self;
     }
 
-    internal static unsafe cppcli_stat.StatInfoProviderCsProxy* cid(cppcli_stat.StatInfoProviderCsProxy* self, djinni.eg* target)
+    internal static unsafe cppcli_stat.StatInfoProviderCsProxy* StatInfoProviderCsProxyConstruct(cppcli_stat.StatInfoProviderCsProxy* self, djinni.ObjectCsRef* target)
     {
         CsProxyConstruct(self, StatInfoProviderCsProxyVtable);
-        StatInfoProviderRootInit((qc*)((byte*)self + 12), (qc*)target);
+        StatInfoProviderRootInit((StatInfoProviderGcRoot*)((byte*)self + 12), (StatInfoProviderGcRoot*)target);
         return self;
     }
 
-    internal static unsafe cppcli_stat.MergedEventCsProxy* bxf(cppcli_stat.MergedEventCsProxy* self, djinni.eg* target)
+    internal static unsafe cppcli_stat.MergedEventCsProxy* MergedEventCsProxyConstruct(cppcli_stat.MergedEventCsProxy* self, djinni.ObjectCsRef* target)
     {
         CsProxyConstruct(self, MergedEventCsProxyVtable);
-        bxr((mg*)((byte*)self + 12), (mg*)target);
+        MergedEventRootInit((MergedEventGcRoot*)((byte*)self + 12), (MergedEventGcRoot*)target);
         return self;
     }
 
-    internal static unsafe cppcli_stat.HttpSenderDelegateCsProxy* bro(cppcli_stat.HttpSenderDelegateCsProxy* self, djinni.eg* target)
+    internal static unsafe cppcli_stat.HttpSenderDelegateCsProxy* HttpSenderDelegateCsProxyConstruct(cppcli_stat.HttpSenderDelegateCsProxy* self, djinni.ObjectCsRef* target)
     {
         CsProxyConstruct(self, HttpSenderDelegateCsProxyVtable);
-        CopyHandle((kj*)((byte*)self + 12), (kj*)target);
+        CopyHandle((HttpSenderDelegateGcRoot*)((byte*)self + 12), (HttpSenderDelegateGcRoot*)target);
         return self;
     }
 
-    internal static unsafe cppcli_stat.SingleEventCsProxy* cek(cppcli_stat.SingleEventCsProxy* self, djinni.eg* target)
+    internal static unsafe cppcli_stat.SingleEventCsProxy* SingleEventCsProxyConstruct(cppcli_stat.SingleEventCsProxy* self, djinni.ObjectCsRef* target)
     {
         CsProxyConstruct(self, SingleEventCsProxyVtable);
-        SingleEventRootInit((oi*)((byte*)self + 12), (oi*)target);
+        SingleEventRootInit((SingleEventGcRoot*)((byte*)self + 12), (SingleEventGcRoot*)target);
         return self;
     }
 
-    internal static unsafe cppcli_stat.EventFactoryCsProxy* bco(cppcli_stat.EventFactoryCsProxy* self, djinni.eg* target)
+    internal static unsafe cppcli_stat.EventFactoryCsProxy* EventFactoryCsProxyConstruct(cppcli_stat.EventFactoryCsProxy* self, djinni.ObjectCsRef* target)
     {
         CsProxyConstruct(self, EventFactoryCsProxyVtable);
-        CopyEnHandle((en*)((byte*)self + 12), (en*)target);
+        CopyEventFactoryHandle((EventFactoryGcRoot*)((byte*)self + 12), (EventFactoryGcRoot*)target);
         return self;
     }
 
@@ -217,67 +217,67 @@ internal partial class Module1
         rep = (uint)(*(int*)((byte*)self + 12));
         if (rep != 0u)
         {
-            bby(rep);
+            RefCountDecref(rep);
         }
     }
 
-    internal static unsafe void bfp(djinni.cv.cw* self) { ReleaseHandlePointer(self); }
+    internal static unsafe void EventFactoryHandleDestroy(djinni.CppProxyCache.EventFactoryCppHandle* self) { ReleaseHandlePointer(self); }
 
-    internal static unsafe void bsr(djinni.cv.kf* self) { ReleaseHandlePointer(self); }
+    internal static unsafe void HttpSenderDelegateHandleDestroy(djinni.CppProxyCache.HttpSenderDelegateCppHandle* self) { ReleaseHandlePointer(self); }
 
-    internal static unsafe void byk(djinni.cv.ma* self) { ReleaseHandlePointer(self); }
+    internal static unsafe void MergedEventHandleDestroy(djinni.CppProxyCache.MergedEventCppHandle* self) { ReleaseHandlePointer(self); }
 
-    internal static unsafe void ccn(djinni.cv.ng* self) { ReleaseHandlePointer(self); }
+    internal static unsafe void SenderCallbackHandleDestroy(djinni.CppProxyCache.SenderCallbackCppHandle* self) { ReleaseHandlePointer(self); }
 
-    internal static unsafe void cfg(djinni.cv.oe* self) { ReleaseHandlePointer(self); }
+    internal static unsafe void SingleEventHandleDestroy(djinni.CppProxyCache.SingleEventCppHandle* self) { ReleaseHandlePointer(self); }
 
-    internal static unsafe void chi(djinni.cv.pb* self) { ReleaseHandlePointer(self); }
+    internal static unsafe void StatHandleDestroy(djinni.CppProxyCache.StatCppHandle* self) { ReleaseHandlePointer(self); }
 
-    internal static unsafe void ckh(djinni.cv.pr* self) { ReleaseHandlePointer(self); }
+    internal static unsafe void StatInfoProviderHandleDestroy(djinni.CppProxyCache.StatInfoProviderCppHandle* self) { ReleaseHandlePointer(self); }
 
-    internal static unsafe cppcli_stat.EventFactoryCppProxy bnk(std.cu* cppRef)
+    internal static unsafe cppcli_stat.EventFactoryCppProxy NewEventFactoryCppProxy(std.shared_ptr_EventFactory* cppRef)
     {
         return new cppcli_stat.EventFactoryCppProxy(NewCppHandle(EventFactoryHandleVtable, cppRef));
     }
 
-    internal static unsafe cppcli_stat.HttpSenderDelegateCppProxy btr(std.ke* cppRef)
+    internal static unsafe cppcli_stat.HttpSenderDelegateCppProxy NewHttpSenderDelegateCppProxy(std.shared_ptr_HttpSenderDelegate* cppRef)
     {
         return new cppcli_stat.HttpSenderDelegateCppProxy(NewCppHandle(HttpSenderDelegateHandleVtable, cppRef));
     }
 
-    internal static unsafe cppcli_stat.MergedEventCppProxy cae(std.cr* cppRef)
+    internal static unsafe cppcli_stat.MergedEventCppProxy NewMergedEventCppProxy(std.shared_ptr_MergedEvent* cppRef)
     {
         return new cppcli_stat.MergedEventCppProxy(NewCppHandle(MergedEventHandleVtable, cppRef));
     }
 
-    internal static unsafe cppcli_stat.SenderCallbackCppProxy cdj(std.kd* cppRef)
+    internal static unsafe cppcli_stat.SenderCallbackCppProxy NewSenderCallbackCppProxy(std.shared_ptr_SenderCallback* cppRef)
     {
         return new cppcli_stat.SenderCallbackCppProxy(NewCppHandle(SenderCallbackHandleVtable, cppRef));
     }
 
-    internal static unsafe cppcli_stat.SingleEventCppProxy cgc(std.cq* cppRef)
+    internal static unsafe cppcli_stat.SingleEventCppProxy NewSingleEventCppProxy(std.shared_ptr_SingleEvent* cppRef)
     {
         return new cppcli_stat.SingleEventCppProxy(NewCppHandle(SingleEventHandleVtable, cppRef));
     }
 
-    internal static unsafe cppcli_stat.StatCppProxy chs(std.oz* cppRef)
+    internal static unsafe cppcli_stat.StatCppProxy NewStatCppProxy(std.shared_ptr_Stat* cppRef)
     {
         return new cppcli_stat.StatCppProxy(NewCppHandle(StatHandleVtable, cppRef));
     }
 
-    internal static unsafe cppcli_stat.StatInfoProviderCppProxy cld(std.ct* cppRef)
+    internal static unsafe cppcli_stat.StatInfoProviderCppProxy NewStatInfoProviderCppProxy(std.shared_ptr_StatInfoProvider* cppRef)
     {
         return new cppcli_stat.StatInfoProviderCppProxy(NewCppHandle(StatInfoProviderHandleVtable, cppRef));
     }
 
-    internal static unsafe void ToNativeString(std.ea* self, string value)
+    internal static unsafe void ToNativeString(std.basic_string* self, string value)
     {
         byte[] bytes;
         bytes = System.Text.Encoding.UTF8.GetBytes(value);
         StringTidyInit(self);
         fixed (byte* text = bytes)
         {
-            cqs(self, (sbyte*)text, (uint)bytes.Length);
+            StringAssignChars(self, (sbyte*)text, (uint)bytes.Length);
         }
     }
 }
@@ -286,108 +286,108 @@ namespace cppcli_stat
 {
     public abstract partial class Logger
     {
-        internal static unsafe std.le* ToCpp(std.le* result, Logger cs)
+        internal static unsafe std.shared_ptr_Logger* ToCpp(std.shared_ptr_Logger* result, Logger cs)
         {
             std._Ref_count_base* rep = Module1.NewCsProxyBlock();
             int handle;
-            Module1.InitObjectHandle((djinni.eg*)&handle, cs);
-            Module1.bww((LoggerCsProxy*)((byte*)rep + 12), (djinni.eg*)&handle);
-            Module1.ReleaseObjectHandle((djinni.eg*)&handle);
-            Module1.bwr((std.lg*)result, (LoggerCsProxy*)((byte*)rep + 12), rep);
+            Module1.InitObjectHandle((djinni.ObjectCsRef*)&handle, cs);
+            Module1.LoggerProxyConstruct((LoggerCsProxy*)((byte*)rep + 12), (djinni.ObjectCsRef*)&handle);
+            Module1.ReleaseObjectHandle((djinni.ObjectCsRef*)&handle);
+            Module1.LoggerProxyPtrSet((std.shared_ptr_LoggerCsProxy*)result, (LoggerCsProxy*)((byte*)rep + 12), rep);
             return result;
         }
     }
 
     public abstract partial class SenderCallback
     {
-        internal static unsafe std.kd* ToCpp(std.kd* result, SenderCallback cs)
+        internal static unsafe std.shared_ptr_SenderCallback* ToCpp(std.shared_ptr_SenderCallback* result, SenderCallback cs)
         {
             std._Ref_count_base* rep = Module1.NewCsProxyBlock();
             int handle;
-            Module1.InitObjectHandle((djinni.eg*)&handle, cs);
-            Module1.SenderCallbackProxyConstruct((SenderCallbackCsProxy*)((byte*)rep + 12), (djinni.eg*)&handle);
-            Module1.ReleaseObjectHandle((djinni.eg*)&handle);
-            Module1.SenderCallbackPtrSet((std.nk*)result, (SenderCallbackCsProxy*)((byte*)rep + 12), rep);
+            Module1.InitObjectHandle((djinni.ObjectCsRef*)&handle, cs);
+            Module1.SenderCallbackProxyConstruct((SenderCallbackCsProxy*)((byte*)rep + 12), (djinni.ObjectCsRef*)&handle);
+            Module1.ReleaseObjectHandle((djinni.ObjectCsRef*)&handle);
+            Module1.SenderCallbackPtrSet((std.shared_ptr_SenderCallbackCsProxy*)result, (SenderCallbackCsProxy*)((byte*)rep + 12), rep);
             return result;
         }
 
-        internal static unsafe SenderCallback FromCppOpt(std.kd* cppRef)
+        internal static unsafe SenderCallback FromCppOpt(std.shared_ptr_SenderCallback* cppRef)
         {
-            if (!Module1.cce(cppRef))
+            if (!Module1.SenderCallbackNativePtrHasValue(cppRef))
             {
                 return null;
             }
             int proxy = Module1.CsProxyOf(cppRef, Module1.SenderCallbackCsProxyVtable);
-            return proxy != 0 ? Module1.cbs((SenderCallbackCsProxy*)proxy) : Module1.ccx(cppRef);
+            return proxy != 0 ? Module1.SenderCallbackProxyGetTarget((SenderCallbackCsProxy*)proxy) : Module1.SenderCallbackCreateCppProxy(cppRef);
         }
     }
 
     public abstract partial class HttpSenderDelegate
     {
-        internal static unsafe std.ke* ToCpp(std.ke* result, HttpSenderDelegate cs)
+        internal static unsafe std.shared_ptr_HttpSenderDelegate* ToCpp(std.shared_ptr_HttpSenderDelegate* result, HttpSenderDelegate cs)
         {
             std._Ref_count_base* rep = Module1.NewCsProxyBlock();
             int handle;
-            Module1.InitObjectHandle((djinni.eg*)&handle, cs);
-            Module1.ConstructProxy((HttpSenderDelegateCsProxy*)((byte*)rep + 12), (djinni.eg*)&handle);
-            Module1.ReleaseObjectHandle((djinni.eg*)&handle);
-            Module1.SetPointerAndRep((std.ki*)result, (HttpSenderDelegateCsProxy*)((byte*)rep + 12), rep);
+            Module1.InitObjectHandle((djinni.ObjectCsRef*)&handle, cs);
+            Module1.ConstructProxy((HttpSenderDelegateCsProxy*)((byte*)rep + 12), (djinni.ObjectCsRef*)&handle);
+            Module1.ReleaseObjectHandle((djinni.ObjectCsRef*)&handle);
+            Module1.SetPointerAndRep((std.shared_ptr_HttpSenderDelegateCsProxy*)result, (HttpSenderDelegateCsProxy*)((byte*)rep + 12), rep);
             return result;
         }
     }
 
     public abstract partial class MergedEvent
     {
-        internal static unsafe std.cr* ToCpp(std.cr* result, MergedEvent cs)
+        internal static unsafe std.shared_ptr_MergedEvent* ToCpp(std.shared_ptr_MergedEvent* result, MergedEvent cs)
         {
             std._Ref_count_base* rep = Module1.NewCsProxyBlock();
             int handle;
-            Module1.InitObjectHandle((djinni.eg*)&handle, cs);
-            Module1.cbf((MergedEventCsProxy*)((byte*)rep + 12), (djinni.eg*)&handle);
-            Module1.ReleaseObjectHandle((djinni.eg*)&handle);
-            Module1.caw((std.mf*)result, (MergedEventCsProxy*)((byte*)rep + 12), rep);
+            Module1.InitObjectHandle((djinni.ObjectCsRef*)&handle, cs);
+            Module1.MergedEventProxyConstruct((MergedEventCsProxy*)((byte*)rep + 12), (djinni.ObjectCsRef*)&handle);
+            Module1.ReleaseObjectHandle((djinni.ObjectCsRef*)&handle);
+            Module1.MergedEventProxyPtrSet((std.shared_ptr_MergedEventCsProxy*)result, (MergedEventCsProxy*)((byte*)rep + 12), rep);
             return result;
         }
 
-        internal static unsafe MergedEvent FromCppOpt(std.cr* cppRef)
+        internal static unsafe MergedEvent FromCppOpt(std.shared_ptr_MergedEvent* cppRef)
         {
-            if (!Module1.bxw(cppRef))
+            if (!Module1.MergedEventPtrHasValue(cppRef))
             {
                 return null;
             }
             int proxy = Module1.CsProxyOf(cppRef, Module1.MergedEventCsProxyVtable);
-            return proxy != 0 ? Module1.bxj((MergedEventCsProxy*)proxy) : Module1.bzf(cppRef);
+            return proxy != 0 ? Module1.MergedEventProxyGetTarget((MergedEventCsProxy*)proxy) : Module1.MergedEventCreateCppProxy(cppRef);
         }
     }
 
     public abstract partial class StatInfoProvider
     {
-        internal static unsafe std.ct* ToCpp(std.ct* result, StatInfoProvider cs)
+        internal static unsafe std.shared_ptr_StatInfoProvider* ToCpp(std.shared_ptr_StatInfoProvider* result, StatInfoProvider cs)
         {
             std._Ref_count_base* rep = Module1.NewCsProxyBlock();
             int handle;
-            Module1.InitObjectHandle((djinni.eg*)&handle, cs);
-            Module1.StatInfoProviderProxyConstruct((StatInfoProviderCsProxy*)((byte*)rep + 12), (djinni.eg*)&handle);
-            Module1.ReleaseObjectHandle((djinni.eg*)&handle);
-            Module1.StatInfoProviderProxyPtrSet((std.qb*)result, (StatInfoProviderCsProxy*)((byte*)rep + 12), rep);
+            Module1.InitObjectHandle((djinni.ObjectCsRef*)&handle, cs);
+            Module1.StatInfoProviderProxyConstruct((StatInfoProviderCsProxy*)((byte*)rep + 12), (djinni.ObjectCsRef*)&handle);
+            Module1.ReleaseObjectHandle((djinni.ObjectCsRef*)&handle);
+            Module1.StatInfoProviderProxyPtrSet((std.shared_ptr_StatInfoProviderCsProxy*)result, (StatInfoProviderCsProxy*)((byte*)rep + 12), rep);
             return result;
         }
     }
 
     public abstract partial class SingleEvent
     {
-        internal static unsafe std.cq* ToCpp(std.cq* result, SingleEvent cs)
+        internal static unsafe std.shared_ptr_SingleEvent* ToCpp(std.shared_ptr_SingleEvent* result, SingleEvent cs)
         {
             std._Ref_count_base* rep = Module1.NewCsProxyBlock();
             int handle;
-            Module1.InitObjectHandle((djinni.eg*)&handle, cs);
-            Module1.SingleEventProxyConstruct((SingleEventCsProxy*)((byte*)rep + 12), (djinni.eg*)&handle);
-            Module1.ReleaseObjectHandle((djinni.eg*)&handle);
-            Module1.SingleEventProxyPtrSet((std.oh*)result, (SingleEventCsProxy*)((byte*)rep + 12), rep);
+            Module1.InitObjectHandle((djinni.ObjectCsRef*)&handle, cs);
+            Module1.SingleEventProxyConstruct((SingleEventCsProxy*)((byte*)rep + 12), (djinni.ObjectCsRef*)&handle);
+            Module1.ReleaseObjectHandle((djinni.ObjectCsRef*)&handle);
+            Module1.SingleEventProxyPtrSet((std.shared_ptr_SingleEventCsProxy*)result, (SingleEventCsProxy*)((byte*)rep + 12), rep);
             return result;
         }
 
-        internal static unsafe SingleEvent FromCppOpt(std.cq* cppRef)
+        internal static unsafe SingleEvent FromCppOpt(std.shared_ptr_SingleEvent* cppRef)
         {
             if (!Module1.SingleEventPtrHasValue(cppRef))
             {
@@ -400,14 +400,14 @@ namespace cppcli_stat
 
     public abstract partial class EventFactory
     {
-        internal static unsafe std.cu* ToCpp(std.cu* result, EventFactory cs)
+        internal static unsafe std.shared_ptr_EventFactory* ToCpp(std.shared_ptr_EventFactory* result, EventFactory cs)
         {
             std._Ref_count_base* rep = Module1.NewCsProxyBlock();
             int handle;
-            Module1.InitObjectHandle((djinni.eg*)&handle, cs);
-            Module1.ConstructProxy((EventFactoryCsProxy*)((byte*)rep + 12), (djinni.eg*)&handle);
-            Module1.ReleaseObjectHandle((djinni.eg*)&handle);
-            Module1.SetPointerAndRep((std.em*)result, (EventFactoryCsProxy*)((byte*)rep + 12), rep);
+            Module1.InitObjectHandle((djinni.ObjectCsRef*)&handle, cs);
+            Module1.ConstructProxy((EventFactoryCsProxy*)((byte*)rep + 12), (djinni.ObjectCsRef*)&handle);
+            Module1.ReleaseObjectHandle((djinni.ObjectCsRef*)&handle);
+            Module1.SetPointerAndRep((std.shared_ptr_EventFactoryCsProxy*)result, (EventFactoryCsProxy*)((byte*)rep + 12), rep);
             return result;
         }
     }
@@ -471,9 +471,9 @@ namespace cppcli_stat
         public override void OnSendFail(int resCode, int errCode, string errMsg)
         {
             int obj = *(int*)(handle + 8);
-            std.ea* msg = (std.ea*)Module1.@new(24u);
+            std.basic_string* msg = (std.basic_string*)Module1.@new(24u);
             Module1.ToNativeString(msg, errMsg);
-            ((delegate*<int, int, int, std.ea*, void>)Module1.VirtualSlot(obj, 2))(obj, resCode, errCode, msg);
+            ((delegate*<int, int, int, std.basic_string*, void>)Module1.VirtualSlot(obj, 2))(obj, resCode, errCode, msg);
             Module1.StringTidyDeallocate(msg);
             Module1.delete(msg, 24u);
         }
@@ -491,20 +491,20 @@ namespace cppcli_stat
         {
             int obj = *(int*)(handle + 8);
             byte* args = (byte*)Module1.@new(52u);
-            Module1.ToNativeString((std.ea*)args, url);
-            MergedEvent.ToCpp((std.cr*)(args + 24), mergedEvent);
-            SenderCallback.ToCpp((std.kd*)(args + 32), callback);
+            Module1.ToNativeString((std.basic_string*)args, url);
+            MergedEvent.ToCpp((std.shared_ptr_MergedEvent*)(args + 24), mergedEvent);
+            SenderCallback.ToCpp((std.shared_ptr_SenderCallback*)(args + 32), callback);
             fixed (byte* bytes = data.Data)
             {
                 byte* first = bytes;
                 byte* last = bytes + data.Data.Length;
-                Module1.ddz((std.ef*)(args + 40), (uint)data.Data.Length, &first, &last);
+                Module1.ByteVectorConstructRange((std.vector_unsigned_char*)(args + 40), (uint)data.Data.Length, &first, &last);
             }
-            ((delegate*<int, std.ea*, std.cr*, bp_stat.SendData*, std.kd*, void>)Module1.VirtualSlot(obj, 1))(obj, (std.ea*)args, (std.cr*)(args + 24), (bp_stat.SendData*)(args + 40), (std.kd*)(args + 32));
+            ((delegate*<int, std.basic_string*, std.shared_ptr_MergedEvent*, bp_stat.SendData*, std.shared_ptr_SenderCallback*, void>)Module1.VirtualSlot(obj, 1))(obj, (std.basic_string*)args, (std.shared_ptr_MergedEvent*)(args + 24), (bp_stat.SendData*)(args + 40), (std.shared_ptr_SenderCallback*)(args + 32));
             Module1.Destroy((bp_stat.SendData*)(args + 40));
-            Module1.ReleaseShared((std.kd*)(args + 32));
-            Module1.bxp((std.mf*)(args + 24));
-            Module1.StringTidyDeallocate((std.ea*)args);
+            Module1.ReleaseShared((std.shared_ptr_SenderCallback*)(args + 32));
+            Module1.MergedEventProxyPtrRelease((std.shared_ptr_MergedEventCsProxy*)(args + 24));
+            Module1.StringTidyDeallocate((std.basic_string*)args);
             Module1.delete(args, 52u);
         }
     }

@@ -10,7 +10,7 @@ internal unsafe partial class Module1
     [DllImport("*", CallingConvention = CallingConvention.Cdecl, EntryPoint = "??3@YAXPAXI@Z")]
     extern internal static void delete(void* p0, uint p1);
 
-    internal static void cyj(std.wi* self, uint _Newsize, sbyte* _Val)
+    internal static void CharVectorResize(std.vector_char* self, uint _Newsize, sbyte* _Val)
     {
         uint _Last;
         uint _First;
@@ -26,18 +26,18 @@ internal unsafe partial class Module1
         {
             if (_Newsize > ((uint)((*(int*)((byte*)self + 8)) - ((int)_First))))
             {
-                dax(self, _Newsize, _Val);
+                CharVectorResizeReallocate(self, _Newsize, _Val);
             }
             else
             {
                 sbyte* _Dest;
                 _Dest = (sbyte*)_Last;
-                *(int*)((byte*)self + 4) = ((int)day(_Dest, (_Newsize - _Oldsize), _Val, (std.fz*)self));
+                *(int*)((byte*)self + 4) = ((int)UninitializedFillChars(_Dest, (_Newsize - _Oldsize), _Val, (std.allocator_char*)self));
             }
         }
     }
 
-    internal static std.wu* cyk(std.wu* self, std._Zero_then_variadic_args_t A_0)
+    internal static std._Compressed_pair_vector_char* VectorPairConstruct(std._Compressed_pair_vector_char* self, std._Zero_then_variadic_args_t A_0)
     {
         *(int*)self = 0;
         *(int*)((byte*)self + 4) = 0;
@@ -45,7 +45,7 @@ internal unsafe partial class Module1
         return self;
     }
 
-    internal static void cyl(std.uu* self, std.uu* _Right)
+    internal static void MoveConstructFrom(std.uu* self, std.uu* _Right)
     {
         *(int*)self = *(int*)_Right;
         *(int*)((byte*)self + 4) = *(int*)((byte*)_Right + 4);
@@ -53,12 +53,12 @@ internal unsafe partial class Module1
         *(int*)((byte*)_Right + 4) = 0;
     }
 
-    internal static std.te* cym(std.te* _Arg)
+    internal static std.te* ForwardArg(std.te* _Arg)
     {
         return _Arg;
     }
 
-    internal static void cyn(std.uv* self, std.uv* _Right)
+    internal static void MoveConstructFrom(std.uv* self, std.uv* _Right)
     {
         *(int*)self = *(int*)_Right;
         *(int*)((byte*)self + 4) = *(int*)((byte*)_Right + 4);
@@ -66,7 +66,7 @@ internal unsafe partial class Module1
         *(int*)((byte*)_Right + 4) = 0;
     }
 
-    internal static void cyo(std.uw* self, std.uw* _Right)
+    internal static void MoveConstructFrom(std.uw* self, std.uw* _Right)
     {
         *(int*)self = *(int*)_Right;
         *(int*)((byte*)self + 4) = *(int*)((byte*)_Right + 4);
@@ -74,11 +74,11 @@ internal unsafe partial class Module1
         *(int*)((byte*)_Right + 4) = 0;
     }
 
-    internal static void cyq(sbyte* _First, sbyte* _Last, std.fz* _Al)
+    internal static void DestroyRange(sbyte* _First, sbyte* _Last, std.allocator_char* _Al)
     {
     }
 
-    internal static void cyr(bp_stat.SendRetryBean** _Left, bp_stat.SendRetryBean** _Right)
+    internal static void SwapPointers(bp_stat.SendRetryBean** _Left, bp_stat.SendRetryBean** _Right)
     {
         bp_stat.SendRetryBean* tmp;
         tmp = (bp_stat.SendRetryBean*)*(int*)_Left;
@@ -86,7 +86,7 @@ internal unsafe partial class Module1
         *(int*)_Right = (int)tmp;
     }
 
-    internal static void cys(bp_stat.SingleEvent** _Left, bp_stat.SingleEvent** _Right)
+    internal static void SwapPointers(bp_stat.SingleEvent** _Left, bp_stat.SingleEvent** _Right)
     {
         bp_stat.SingleEvent* tmp;
         tmp = (bp_stat.SingleEvent*)*(int*)_Left;
@@ -94,13 +94,13 @@ internal unsafe partial class Module1
         *(int*)_Right = (int)tmp;
     }
 
-    internal static void* cyt(bp_stat.SendRetryBean* self, uint A_0)
+    internal static void* DeletingDestructor(bp_stat.SendRetryBean* self, uint A_0)
     {
         uint _Result;
         _Result = ((uint)*(int*)((byte*)self + 4));
         if (_Result != 0u)
         {
-            bby(_Result);
+            RefCountDecref(_Result);
         }
         if ((A_0 & 1u) != 0)
         {
@@ -109,9 +109,9 @@ internal unsafe partial class Module1
         return ((void*)self);
     }
 
-    internal static void* cyu(bp_stat.SendData* self, uint A_0)
+    internal static void* DeletingDestructor(bp_stat.SendData* self, uint A_0)
     {
-        bst((std.ef*)self);
+        ByteVectorTidy((std.vector_unsigned_char*)self);
         if ((A_0 & 1u) != 0)
         {
             delete((void*)self, 12u);
@@ -119,9 +119,9 @@ internal unsafe partial class Module1
         return ((void*)self);
     }
 
-    internal static void* cyv(bp_stat.th* self, uint A_0)
+    internal static void* DeletingDestructor(bp_stat.EventCache* self, uint A_0)
     {
-        cpm((std.tg*)((byte*)self + 4));
+        VectorTidy((std.tg*)((byte*)self + 4));
         if ((A_0 & 1u) != 0)
         {
             delete((void*)self, 16u);
@@ -129,9 +129,9 @@ internal unsafe partial class Module1
         return ((void*)self);
     }
 
-    internal static void* cyw(bp_stat.ti* self, uint A_0)
+    internal static void* DeletingDestructor(bp_stat.SingleEventCache* self, uint A_0)
     {
-        bfa((std.el*)((byte*)self + 4));
+        VectorTidy((std.vector_shared_ptr_SingleEvent*)((byte*)self + 4));
         if ((A_0 & 1u) != 0)
         {
             delete((void*)self, 16u);
@@ -139,33 +139,33 @@ internal unsafe partial class Module1
         return ((void*)self);
     }
 
-    internal static void cyx(bp_stat.SendRetryBean* self)
+    internal static void Destroy(bp_stat.SendRetryBean* self)
     {
         uint _Result;
         _Result = ((uint)*(int*)((byte*)self + 4));
         if (_Result != 0u)
         {
-            bby(_Result);
+            RefCountDecref(_Result);
         }
     }
 
-    internal static void cyy(bp_stat.th* self)
+    internal static void Destroy(bp_stat.EventCache* self)
     {
-        cpm((std.tg*)((byte*)self + 4));
+        VectorTidy((std.tg*)((byte*)self + 4));
     }
 
-    internal static void cyz(bp_stat.ti* self)
+    internal static void Destroy(bp_stat.SingleEventCache* self)
     {
-        bfa((std.el*)((byte*)self + 4));
+        VectorTidy((std.vector_shared_ptr_SingleEvent*)((byte*)self + 4));
     }
 
-    internal static std.tf* cza(std.ww* self)
+    internal static std.tf* UninitializedBackoutRelease(std.ww* self)
     {
         var result = ((std.tf*)*(int*)((byte*)self + 4)); *(int*)self = (int)result;
         return result;
     }
 
-    internal static void czb(std.ww* self)
+    internal static void UninitializedBackoutDestroy(std.ww* self)
     {
         std.tf* _First;
         std.tf* _Last;
@@ -177,13 +177,13 @@ internal unsafe partial class Module1
             _Pvalue = ((uint)*(int*)((byte*)_First + 4));
             if (_Pvalue != 0u)
             {
-                bby(_Pvalue);
+                RefCountDecref(_Pvalue);
             }
             _First = (std.tf*)((int)_First + 8);
         }
     }
 
-    internal static std.ww* czc(std.ww* self, std.tf* _Dest, std.vg* _Al_)
+    internal static std.ww* UninitializedBackoutConstruct(std.ww* self, std.tf* _Dest, std.vg* _Al_)
     {
         *(int*)self = (int)_Dest;
         *(int*)((byte*)self + 4) = (int)_Dest;
@@ -191,7 +191,7 @@ internal unsafe partial class Module1
         return self;
     }
 
-    internal static void czd(std.wy* self, [MarshalAs(UnmanagedType.U1)] bool _Dealloc)
+    internal static void DeleteThis(std._Func_impl_no_alloc_SendManagerDisableTask* self, [MarshalAs(UnmanagedType.U1)] bool _Dealloc)
     {
         if (_Dealloc)
         {
@@ -199,17 +199,17 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void* cze(std.wy* self)
+    internal static void* GetPayload(std._Func_impl_no_alloc_SendManagerDisableTask* self)
     {
         return ((void*)((byte*)self + 4));
     }
 
-    internal static void czg(std.wy* self)
+    internal static void DisableTaskImplCall(std._Func_impl_no_alloc_SendManagerDisableTask* self)
     {
-        cnk((bp_stat.SendManager*)*(int*)((byte*)self + 4), false);
+        SendManagerSetEnabled((bp_stat.SendManager*)*(int*)((byte*)self + 4), false);
     }
 
-    internal static void czj(std.wz* self, [MarshalAs(UnmanagedType.U1)] bool _Dealloc)
+    internal static void DeleteThis(std._Func_impl_no_alloc_SendManagerEnableTask* self, [MarshalAs(UnmanagedType.U1)] bool _Dealloc)
     {
         if (_Dealloc)
         {
@@ -217,46 +217,46 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void* czk(std.wz* self)
+    internal static void* GetPayload(std._Func_impl_no_alloc_SendManagerEnableTask* self)
     {
         return ((void*)((byte*)self + 4));
     }
 
-    internal static void czm(std.wz* self)
+    internal static void EnableTaskImplCall(std._Func_impl_no_alloc_SendManagerEnableTask* self)
     {
-        cnk((bp_stat.SendManager*)*(int*)((byte*)self + 4), true);
+        SendManagerSetEnabled((bp_stat.SendManager*)*(int*)((byte*)self + 4), true);
     }
 
-    internal static void czp(std.xa* self, [MarshalAs(UnmanagedType.U1)] bool _Dealloc)
+    internal static void DeleteThis(std._Func_impl_no_alloc_SendManagerQueuedTask* self, [MarshalAs(UnmanagedType.U1)] bool _Dealloc)
     {
-        cnj((bp_stat.ak.__l2.tb*)((byte*)self + 4));
+        SendManagerQueuedTaskDestroy((bp_stat.ak.__l2.ReapplyStateLambda*)((byte*)self + 4));
         if (_Dealloc)
         {
             delete((void*)self, 68u);
         }
     }
 
-    internal static void* czq(std.xa* self)
+    internal static void* GetPayload(std._Func_impl_no_alloc_SendManagerQueuedTask* self)
     {
         return ((void*)((byte*)self + 4));
     }
 
-    internal static void czs(std.xa* self)
+    internal static void QueuedTaskImplCall(std._Func_impl_no_alloc_SendManagerQueuedTask* self)
     {
-        cnh((bp_stat.ak.__l2.tb*)((byte*)self + 4));
+        SendManagerQueuedTask((bp_stat.ak.__l2.ReapplyStateLambda*)((byte*)self + 4));
     }
 
-    internal static std.va* czt(std.xa* self, void* _Where)
+    internal static std._Func_base_void* CopyPayload(std._Func_impl_no_alloc_SendManagerQueuedTask* self, void* _Where)
     {
-        return (std.va*)(0);
+        return (std._Func_base_void*)(0);
     }
 
-    internal static std.va* czu(std.xa* self, void* _Where)
+    internal static std._Func_base_void* MovePayload(std._Func_impl_no_alloc_SendManagerQueuedTask* self, void* _Where)
     {
-        return (std.va*)dbk((bp_stat.ak.__l2.tb*)((byte*)self + 4));
+        return (std._Func_base_void*)NewQueuedTaskImpl((bp_stat.ak.__l2.ReapplyStateLambda*)((byte*)self + 4));
     }
 
-    internal static std.xb* czv(std.xb* self)
+    internal static std.xb* ClearTriple(std.xb* self)
     {
         *(int*)self = 0;
         *(int*)((byte*)self + 4) = 0;
@@ -264,11 +264,11 @@ internal unsafe partial class Module1
         return self;
     }
 
-    internal static void czw(std.wi* self, sbyte* A_0, sbyte* A_1)
+    internal static void VectorDestroyRange(std.vector_char* self, sbyte* A_0, sbyte* A_1)
     {
     }
 
-    internal static std.ea* czy(std.ea* self, uint _Off, sbyte* _Ptr)
+    internal static std.basic_string* StringInsert(std.basic_string* self, uint _Off, sbyte* _Ptr)
     {
         sbyte* _End;
         _End = _Ptr;
@@ -276,12 +276,12 @@ internal unsafe partial class Module1
         {
             _End = (sbyte*)((nint)_End + 1);
         }
-        return czy(self, _Off, _Ptr, (uint)((int)((nint)_End - (nint)_Ptr)));
+        return StringInsert(self, _Off, _Ptr, (uint)((int)((nint)_End - (nint)_Ptr)));
     }
 
-    internal static void* czz(std.xa* self, uint A_0)
+    internal static void* DeletingDestructor(std._Func_impl_no_alloc_SendManagerQueuedTask* self, uint A_0)
     {
-        cnj((bp_stat.ak.__l2.tb*)((byte*)self + 4));
+        SendManagerQueuedTaskDestroy((bp_stat.ak.__l2.ReapplyStateLambda*)((byte*)self + 4));
         if ((A_0 & 1u) != 0)
         {
             delete((void*)self, 68u);
@@ -289,12 +289,12 @@ internal unsafe partial class Module1
         return ((void*)self);
     }
 
-    internal static void daa(std.xa* self)
+    internal static void DestroyPayload(std._Func_impl_no_alloc_SendManagerQueuedTask* self)
     {
-        cnj((bp_stat.ak.__l2.tb*)((byte*)self + 4));
+        SendManagerQueuedTaskDestroy((bp_stat.ak.__l2.ReapplyStateLambda*)((byte*)self + 4));
     }
 
-    internal static void dac(bp_stat.ti* _Obj)
+    internal static void EventCacheConstructDefault(bp_stat.SingleEventCache* _Obj)
     {
         *(int*)_Obj = 2000;
         *(int*)((byte*)_Obj + 4) = 0;
@@ -302,7 +302,7 @@ internal unsafe partial class Module1
         *(int*)((byte*)_Obj + 12) = 0;
     }
 
-    internal static void dad(bp_stat.th* _Obj)
+    internal static void EventCacheConstructDefault(bp_stat.EventCache* _Obj)
     {
         *(int*)_Obj = 2000;
         *(int*)((byte*)_Obj + 4) = 0;
@@ -311,17 +311,17 @@ internal unsafe partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool dae(bp_stat.ak.__l2.tb* _Arg)
+    internal static bool TestCallable(bp_stat.ak.__l2.ReapplyStateLambda* _Arg)
     {
         return true;
     }
 
-    internal static bp_stat.ak.__l2.tb* daf(bp_stat.ak.__l2.tb* _Arg)
+    internal static bp_stat.ak.__l2.ReapplyStateLambda* MoveArg(bp_stat.ak.__l2.ReapplyStateLambda* _Arg)
     {
         return _Arg;
     }
 
-    internal static void dah(std.be.__l2._Guard_type* self)
+    internal static void ReleaseGuard(std.be.__l2._Guard_type* self)
     {
         uint _Ptr_container;
         _Ptr_container = ((uint)*(int*)self);
@@ -332,33 +332,33 @@ internal unsafe partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool dai(bp_stat.an.__l12.rk* _Arg)
+    internal static bool TestCallable(bp_stat.an.__l12.EnableTaskLambda* _Arg)
     {
         return true;
     }
 
-    internal static bp_stat.an.__l12.rk* daj(bp_stat.an.__l12.rk* _Arg)
+    internal static bp_stat.an.__l12.EnableTaskLambda* MoveArg(bp_stat.an.__l12.EnableTaskLambda* _Arg)
     {
         return _Arg;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool dal(bp_stat.ai.__l5.rl* _Arg)
+    internal static bool TestCallable(bp_stat.ai.__l5.DisableTaskLambda* _Arg)
     {
         return true;
     }
 
-    internal static bp_stat.ai.__l5.rl* dam(bp_stat.ai.__l5.rl* _Arg)
+    internal static bp_stat.ai.__l5.DisableTaskLambda* MoveArg(bp_stat.ai.__l5.DisableTaskLambda* _Arg)
     {
         return _Arg;
     }
 
-    internal static std.gg* dar(std.gg* _Arg)
+    internal static std.allocator_List_node_pair_string_string* ForwardArg(std.allocator_List_node_pair_string_string* _Arg)
     {
         return _Arg;
     }
 
-    internal static std.gc* das(std.gc* self, std._One_then_variadic_args_t __unnamed000, std.gg* _Val1)
+    internal static std._Compressed_pair_Hash_vec_pair_string_string* ClearTriple(std._Compressed_pair_Hash_vec_pair_string_string* self, std._One_then_variadic_args_t __unnamed000, std.allocator_List_node_pair_string_string* _Val1)
     {
         *(int*)self = 0;
         *(int*)((byte*)self + 4) = 0;
@@ -366,11 +366,11 @@ internal unsafe partial class Module1
         return self;
     }
 
-    internal static void dat(std.fp* _First, std.fp* _Last)
+    internal static void DestroyRange(std._List_const_iterator_pair_string_string* _First, std._List_const_iterator_pair_string_string* _Last)
     {
     }
 
-    internal static void daw(std.ww* self, std.tf* _Val)
+    internal static void EmplaceBackMove(std.ww* self, std.tf* _Val)
     {
         std.tf* _Last;
         _Last = ((std.tf*)(*(int*)((byte*)self + 4)));
@@ -383,47 +383,47 @@ internal unsafe partial class Module1
         *(int*)((byte*)self + 4) = (*(int*)((byte*)self + 4)) + 8;
     }
 
-    internal static bp_stat.SendRetryBean** daz(bp_stat.SendRetryBean** _Arg)
+    internal static bp_stat.SendRetryBean** ForwardArg(bp_stat.SendRetryBean** _Arg)
     {
         return _Arg;
     }
 
-    internal static bp_stat.SingleEvent** dba(bp_stat.SingleEvent** _Arg)
+    internal static bp_stat.SingleEvent** ForwardArg(bp_stat.SingleEvent** _Arg)
     {
         return _Arg;
     }
 
-    internal static bp_stat.ai.__l5.rl* dbc(bp_stat.ai.__l5.rl* _Val)
+    internal static bp_stat.ai.__l5.DisableTaskLambda* PassValue(bp_stat.ai.__l5.DisableTaskLambda* _Val)
     {
         return _Val;
     }
 
-    internal static void dbd(bp_stat.ai.__l5.rl* _Func)
+    internal static void CallSendManagerDisableTask(bp_stat.ai.__l5.DisableTaskLambda* _Func)
     {
-        cnk((bp_stat.SendManager*)*(int*)_Func, false);
+        SendManagerSetEnabled((bp_stat.SendManager*)*(int*)_Func, false);
     }
 
-    internal static bp_stat.an.__l12.rk* dbf(bp_stat.an.__l12.rk* _Val)
-    {
-        return _Val;
-    }
-
-    internal static void dbg(bp_stat.an.__l12.rk* _Func)
-    {
-        cnk((bp_stat.SendManager*)*(int*)_Func, true);
-    }
-
-    internal static bp_stat.ak.__l2.tb* dbi(bp_stat.ak.__l2.tb* _Val)
+    internal static bp_stat.an.__l12.EnableTaskLambda* PassValue(bp_stat.an.__l12.EnableTaskLambda* _Val)
     {
         return _Val;
     }
 
-    internal static void dbj(bp_stat.ak.__l2.tb* _Func)
+    internal static void CallSendManagerEnableTask(bp_stat.an.__l12.EnableTaskLambda* _Func)
     {
-        cnh(_Func);
+        SendManagerSetEnabled((bp_stat.SendManager*)*(int*)_Func, true);
     }
 
-    internal static void dbl(std.bd.__l2._Guard_type* self)
+    internal static bp_stat.ak.__l2.ReapplyStateLambda* PassValue(bp_stat.ak.__l2.ReapplyStateLambda* _Val)
+    {
+        return _Val;
+    }
+
+    internal static void CallSendManagerQueuedTask(bp_stat.ak.__l2.ReapplyStateLambda* _Func)
+    {
+        SendManagerQueuedTask(_Func);
+    }
+
+    internal static void ReleaseGuard(std.bd.__l2._Guard_type* self)
     {
         uint _Ptr_container;
         _Ptr_container = ((uint)*(int*)self);
@@ -433,32 +433,32 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static std.va* dbn(std.va* self)
+    internal static std._Func_base_void* FuncBaseConstruct(std._Func_base_void* self)
     {
         return self;
     }
 
-    internal static void dbo(std.xd* self)
+    internal static void FunctionDestroy(std.xd* self)
     {
-        dcg((std.xi*)self);
+        FunctionTidy((std.xi*)self);
     }
 
-    internal static void dbp(std.xe* self)
+    internal static void FunctionDestroy(std.function_void_int* self)
     {
-        dcj((std.xj*)self);
+        FunctionTidy((std._Func_class_void_int*)self);
     }
 
-    internal static sbyte* dbq(std.xf* self)
+    internal static sbyte* UninitializedBackoutRelease(std._Uninitialized_backout_al_char* self)
     {
         var result = ((sbyte*)*(int*)((byte*)self + 4)); *(int*)self = (int)result;
         return result;
     }
 
-    internal static void dbr(std.xf* self)
+    internal static void UninitializedBackoutDestroy(std._Uninitialized_backout_al_char* self)
     {
     }
 
-    internal static std.xf* dbs(std.xf* self, sbyte* _Dest, std.fz* _Al_)
+    internal static std._Uninitialized_backout_al_char* UninitializedBackoutConstruct(std._Uninitialized_backout_al_char* self, sbyte* _Dest, std.allocator_char* _Al_)
     {
         *(int*)self = (int)_Dest;
         *(int*)((byte*)self + 4) = (int)_Dest;
@@ -466,12 +466,12 @@ internal unsafe partial class Module1
         return self;
     }
 
-    internal static std.ea* dbt(std.fq* _Val)
+    internal static std.basic_string* GetPairFirst(std.pair_string_string* _Val)
     {
-        return (std.ea*)_Val;
+        return (std.basic_string*)_Val;
     }
 
-    internal static uint dbw(std.wi* self, uint _Newsize)
+    internal static uint VectorCalculateGrowth(std.vector_char* self, uint _Newsize)
     {
         uint _Oldcapacity;
         uint _Newcapacity;
@@ -486,12 +486,12 @@ internal unsafe partial class Module1
         return ((_Newcapacity >= _Newsize) ? _Newcapacity : _Newsize);
     }
 
-    internal static uint dbx(std.wi* self)
+    internal static uint VectorMaxSize(std.vector_char* self)
     {
         return 2147483647u;
     }
 
-    internal static bp_stat.th* dby(bp_stat.th* self, int maxSize)
+    internal static bp_stat.EventCache* EventCacheConstruct(bp_stat.EventCache* self, int maxSize)
     {
         *(int*)self = maxSize;
         *(int*)((byte*)self + 4) = 0;
@@ -500,7 +500,7 @@ internal unsafe partial class Module1
         return self;
     }
 
-    internal static bp_stat.ti* dbz(bp_stat.ti* self, int maxSize)
+    internal static bp_stat.SingleEventCache* EventCacheConstruct(bp_stat.SingleEventCache* self, int maxSize)
     {
         *(int*)self = maxSize;
         *(int*)((byte*)self + 4) = 0;
@@ -509,7 +509,7 @@ internal unsafe partial class Module1
         return self;
     }
 
-    internal static std.cr* ejb(std.cr* self, std.cr* _Right)
+    internal static std.shared_ptr_MergedEvent* MoveMergedEventPtr(std.shared_ptr_MergedEvent* self, std.shared_ptr_MergedEvent* _Right)
     {
         *(int*)self = *(int*)_Right;
         *(int*)((byte*)self + 4) = *(int*)((byte*)_Right + 4);
@@ -519,167 +519,167 @@ internal unsafe partial class Module1
     }
 
     [SpecialName]
-    internal static std.ef* byf(std.ef* self, std.ef* _Right)
+    internal static std.vector_unsigned_char* ByteVectorConstruct(std.vector_unsigned_char* self, std.vector_unsigned_char* _Right)
     {
         *(int*)self = 0;
         *(int*)((byte*)self + 4) = 0;
         *(int*)((byte*)self + 8) = 0;
         {
-            std.ef* _Right1;
-            _Right1 = ((std.ef*)((byte*)_Right + 4));
-            ddz(self, ((uint)((*(int*)_Right1) - (*(int*)_Right))), ((byte**)_Right), ((byte**)_Right1));
+            std.vector_unsigned_char* _Right1;
+            _Right1 = ((std.vector_unsigned_char*)((byte*)_Right + 4));
+            ByteVectorConstructRange(self, ((uint)((*(int*)_Right1) - (*(int*)_Right))), ((byte**)_Right), ((byte**)_Right1));
         }
         return self;
     }
 
-    internal static void dcb(std.xi* self)
+    internal static void FuncClassDestroy(std.xi* self)
     {
-        dcg(self);
+        FunctionTidy(self);
     }
 
-    internal static void dcd(std.xj* self)
+    internal static void FuncClassDestroy(std._Func_class_void_int* self)
     {
-        dcj(self);
+        FunctionTidy(self);
     }
 
-    internal static void dcg(std.xi* self)
+    internal static void FunctionTidy(std.xi* self)
     {
-        cqo((std.tk*)self);
+        FunctionTidy((std._Func_class_void*)self);
     }
 
-    internal static void dcj(std.xj* self)
+    internal static void FunctionTidy(std._Func_class_void_int* self)
     {
-        cqo((std.tk*)self);
+        FunctionTidy((std._Func_class_void*)self);
     }
 
-    internal static std.fz* ejm(std.wi* self)
+    internal static std.allocator_char* VectorGetAllocator(std.vector_char* self)
     {
-        return (std.fz*)self;
+        return (std.allocator_char*)self;
     }
 
-    internal static uint dce(std.wi* self)
+    internal static uint VectorCapacity(std.vector_char* self)
     {
         return (uint)(*(int*)((byte*)self + 8) - *(int*)self);
     }
 
-    internal static std.ex* dcf(std.ex* self, std.ex* _Al)
+    internal static std.allocator_unsigned_char* CopyAllocator(std.allocator_unsigned_char* self, std.allocator_unsigned_char* _Al)
     {
         return self;
     }
 
-    internal static std.xi* dci(std.xi* self)
+    internal static std.xi* FuncClassConstruct(std.xi* self)
     {
         *(int*)((byte*)self + 36) = 0;
         return self;
     }
 
-    internal static std.xj* dcl(std.xj* self)
+    internal static std._Func_class_void_int* FuncClassConstruct(std._Func_class_void_int* self)
     {
         *(int*)((byte*)self + 36) = 0;
         return self;
     }
 
-    internal static std.fz* ejn(std.wu* self)
+    internal static std.allocator_char* VectorPairGetAllocator(std._Compressed_pair_vector_char* self)
     {
-        return (std.fz*)self;
+        return (std.allocator_char*)self;
     }
 
-    internal static void dcm(std.xi* self, std.xk* _Ptr)
+    internal static void FunctionSetImpl(std.xi* self, std.xk* _Ptr)
     {
         *(int*)((byte*)self + 36) = (int)_Ptr;
     }
 
-    internal static std.xk* dcn(std.xi* self)
+    internal static std.xk* FunctionGetImpl(std.xi* self)
     {
         return (std.xk*)*(int*)((byte*)self + 36);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool dco(std.xi* self)
+    internal static bool FunctionIsLocal(std.xi* self)
     {
         return *(int*)((byte*)self + 36) == ((int)self);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool dcp(std.xi* self)
+    internal static bool FunctionIsEmpty(std.xi* self)
     {
         return *(int*)((byte*)self + 36) == 0;
     }
 
-    internal static void dcq(std.xj* self, std.xl* _Ptr)
+    internal static void FunctionSetImpl(std._Func_class_void_int* self, std._Func_base_void_int* _Ptr)
     {
         *(int*)((byte*)self + 36) = (int)_Ptr;
     }
 
-    internal static std.xl* dcr(std.xj* self)
+    internal static std._Func_base_void_int* FunctionGetImpl(std._Func_class_void_int* self)
     {
-        return (std.xl*)*(int*)((byte*)self + 36);
+        return (std._Func_base_void_int*)*(int*)((byte*)self + 36);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool dcs(std.xj* self)
+    internal static bool FunctionIsLocal(std._Func_class_void_int* self)
     {
         return *(int*)((byte*)self + 36) == ((int)self);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool dct(std.xj* self)
+    internal static bool FunctionIsEmpty(std._Func_class_void_int* self)
     {
         return *(int*)((byte*)self + 36) == 0;
     }
 
-    internal static std.gd* dcw(std.gd* self, std.gg* A_0)
+    internal static std.allocator_List_unchecked_iterator_pair_string_string* ConvertAllocator(std.allocator_List_unchecked_iterator_pair_string_string* self, std.allocator_List_node_pair_string_string* A_0)
     {
         return self;
     }
 
-    internal static void* dcx(bp_stat.ti* _It)
+    internal static void* VoidifyPointer(bp_stat.SingleEventCache* _It)
     {
-        return ((void*)((bp_stat.ti*)_It));
+        return ((void*)((bp_stat.SingleEventCache*)_It));
     }
 
-    internal static void* dcy(bp_stat.th* _It)
+    internal static void* VoidifyPointer(bp_stat.EventCache* _It)
     {
-        return ((void*)((bp_stat.th*)_It));
+        return ((void*)((bp_stat.EventCache*)_It));
     }
 
-    internal static void* dda(void** _Val, void** _New_val)
+    internal static void* Exchange(void** _Val, void** _New_val)
     {
         var result = (void*)*(int*)_Val; *(int*)_Val = *(int*)_New_val;
         return result;
     }
 
-    internal static void* ddb(bp_stat.SendData* _It)
+    internal static void* VoidifyPointer(bp_stat.SendData* _It)
     {
         return ((void*)((bp_stat.SendData*)_It));
     }
 
-    internal static void* ddc(bp_stat.SendRetryBean* _It)
+    internal static void* VoidifyPointer(bp_stat.SendRetryBean* _It)
     {
         return ((void*)((bp_stat.SendRetryBean*)_It));
     }
 
-    internal static void* ddd(bp_stat.StatSendCallback* _It)
+    internal static void* VoidifyPointer(bp_stat.StatSendCallback* _It)
     {
         return ((void*)((bp_stat.StatSendCallback*)_It));
     }
 
-    internal static std.fq* dde(std.fq* _Arg)
+    internal static std.pair_string_string* ForwardArg(std.pair_string_string* _Arg)
     {
         return _Arg;
     }
 
-    internal static std.cq* ddg(std.cq* _Arg)
+    internal static std.shared_ptr_SingleEvent* ForwardArg(std.shared_ptr_SingleEvent* _Arg)
     {
         return _Arg;
     }
 
-    internal static std.tf* ddi(std.tf* _Arg)
+    internal static std.tf* ForwardArg(std.tf* _Arg)
     {
         return _Arg;
     }
 
-    internal static void ddj(std.vg* __unnamed000, std.tf* _Ptr, std.tf* _Src)
+    internal static void Construct(std.vg* __unnamed000, std.tf* _Ptr, std.tf* _Src)
     {
         *(int*)_Ptr = 0;
         *(int*)((byte*)_Ptr + 4) = 0;
@@ -689,7 +689,7 @@ internal unsafe partial class Module1
         *(int*)((byte*)_Src + 4) = 0;
     }
 
-    internal static sbyte* ddk(sbyte* _First, sbyte* _Last, sbyte* _Dest, std.fz* _Al)
+    internal static sbyte* UninitializedCopy(sbyte* _First, sbyte* _Last, sbyte* _Dest, std.allocator_char* _Al)
     {
         int _Count;
         _Count = ((int)((nint)_Last - (nint)_First));
@@ -697,68 +697,68 @@ internal unsafe partial class Module1
         return ((sbyte*)(_Count + ((nint)_Dest)));
     }
 
-    internal static sbyte* ddl(sbyte** _It)
+    internal static sbyte* DereferencePointer(sbyte** _It)
     {
         return ((sbyte*)*(int*)_It);
     }
 
-    internal static sbyte* ddn(sbyte** _Val)
+    internal static sbyte* ReadCharPointer(sbyte** _Val)
     {
         return ((sbyte*)*(int*)_Val);
     }
 
-    internal static void ddp(bp_stat.ai.__l5.rl* _Obj)
+    internal static void InvokeSendManagerDisableTask(bp_stat.ai.__l5.DisableTaskLambda* _Obj)
     {
-        cnk((bp_stat.SendManager*)*(int*)_Obj, false);
+        SendManagerSetEnabled((bp_stat.SendManager*)*(int*)_Obj, false);
     }
 
-    internal static bp_stat.ai.__l5.rl* ddq(bp_stat.ai.__l5.rl* _Arg)
-    {
-        return _Arg;
-    }
-
-    internal static void ddr(bp_stat.an.__l12.rk* _Obj)
-    {
-        cnk((bp_stat.SendManager*)*(int*)_Obj, true);
-    }
-
-    internal static bp_stat.an.__l12.rk* dds(bp_stat.an.__l12.rk* _Arg)
+    internal static bp_stat.ai.__l5.DisableTaskLambda* ForwardArg(bp_stat.ai.__l5.DisableTaskLambda* _Arg)
     {
         return _Arg;
     }
 
-    internal static void ddt(bp_stat.ak.__l2.tb* _Obj)
+    internal static void InvokeSendManagerEnableTask(bp_stat.an.__l12.EnableTaskLambda* _Obj)
     {
-        cnh(_Obj);
+        SendManagerSetEnabled((bp_stat.SendManager*)*(int*)_Obj, true);
     }
 
-    internal static void cnh(bp_stat.ak.__l2.tb* self)
+    internal static bp_stat.an.__l12.EnableTaskLambda* ForwardArg(bp_stat.an.__l12.EnableTaskLambda* _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static void InvokeSendManagerQueuedTask(bp_stat.ak.__l2.ReapplyStateLambda* _Obj)
+    {
+        SendManagerQueuedTask(_Obj);
+    }
+
+    internal static void SendManagerQueuedTask(bp_stat.ak.__l2.ReapplyStateLambda* self)
     {
         bp_stat.SendManager* _This;
         _This = ((bp_stat.SendManager*)(*(int*)self));
-        cnq(_This, *(int*)((byte*)_This + 120));
+        SendManagerApplyState(_This, *(int*)((byte*)_This + 120));
     }
 
-    internal static void cnj(bp_stat.ak.__l2.tb* self)
+    internal static void SendManagerQueuedTaskDestroy(bp_stat.ak.__l2.ReapplyStateLambda* self)
     {
     }
 
-    internal static std.xa* dbk(bp_stat.ak.__l2.tb* _Val)
+    internal static std._Func_impl_no_alloc_SendManagerQueuedTask* NewQueuedTaskImpl(bp_stat.ak.__l2.ReapplyStateLambda* _Val)
     {
-        return ((std.xa*)NewFuncImpl(XaFuncImplVtable, _Val));
+        return ((std._Func_impl_no_alloc_SendManagerQueuedTask*)NewFuncImpl(QueuedTaskFuncImplVtable, _Val));
     }
 
-    internal static bp_stat.ak.__l2.tb* ddu(bp_stat.ak.__l2.tb* _Arg)
-    {
-        return _Arg;
-    }
-
-    internal static std.cr* ddw(std.cr* _Arg)
+    internal static bp_stat.ak.__l2.ReapplyStateLambda* ForwardArg(bp_stat.ak.__l2.ReapplyStateLambda* _Arg)
     {
         return _Arg;
     }
 
-    internal static void ddx(std.ft* self, std.ft* _Right)
+    internal static std.shared_ptr_MergedEvent* ForwardArg(std.shared_ptr_MergedEvent* _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static void MoveConstructFrom(std._Ptr_base_MergedEvent* self, std._Ptr_base_MergedEvent* _Right)
     {
         *(int*)self = *(int*)_Right;
         *(int*)((byte*)self + 4) = *(int*)((byte*)_Right + 4);
@@ -766,7 +766,7 @@ internal unsafe partial class Module1
         *(int*)((byte*)_Right + 4) = 0;
     }
 
-    internal static std.fx* ddy(std.fx* self, std._One_then_variadic_args_t __unnamed000, std.ex* _Val1)
+    internal static std._Compressed_pair_vector_unsigned_char* VectorPairConstruct(std._Compressed_pair_vector_unsigned_char* self, std._One_then_variadic_args_t __unnamed000, std.allocator_unsigned_char* _Val1)
     {
         *(int*)self = 0;
         *(int*)((byte*)self + 4) = 0;
@@ -774,36 +774,36 @@ internal unsafe partial class Module1
         return self;
     }
 
-    internal static std.xd* dea(std.xd* _Arg)
+    internal static std.xd* ForwardArg(std.xd* _Arg)
     {
         return _Arg;
     }
 
-    internal static std.xe* deb(std.xe* _Arg)
+    internal static std.function_void_int* ForwardArg(std.function_void_int* _Arg)
     {
         return _Arg;
     }
 
-    internal static void dec(std.xm* self)
+    internal static void ByteVectorTidyGuardDestroy(std._Tidy_guard_vector_unsigned_char* self)
     {
         uint _Ptr_container;
         _Ptr_container = ((uint)*(int*)self);
         if (_Ptr_container != 0u)
         {
-            bst((std.ef*)_Ptr_container);
+            ByteVectorTidy((std.vector_unsigned_char*)_Ptr_container);
         }
     }
 
-    internal static void ded(std.ef* self, uint _Newcapacity)
+    internal static void ByteVectorAllocate(std.vector_unsigned_char* self, uint _Newcapacity)
     {
         if (_Newcapacity > 2147483647u)
         {
-            byl();
+            ByteVectorThrowTooLong();
         }
-        dee(self, _Newcapacity);
+        ByteVectorAllocateRaw(self, _Newcapacity);
     }
 
-    internal static void dee(std.ef* self, uint _Newcapacity)
+    internal static void ByteVectorAllocateRaw(std.vector_unsigned_char* self, uint _Newcapacity)
     {
         void* _Buy;
         byte** _Last;
@@ -823,27 +823,27 @@ internal unsafe partial class Module1
         *(int*)_End = (int)_Buy + (int)_Newcapacity;
     }
 
-    internal static bp_stat.am.__l2.se* def(bp_stat.am.__l2.se* _Arg)
+    internal static bp_stat.am.__l2.SendSuccessLambda* MoveArg(bp_stat.am.__l2.SendSuccessLambda* _Arg)
     {
         return _Arg;
     }
 
-    internal static bp_stat.am.__l2.tc* deh(bp_stat.am.__l2.tc* _Arg)
+    internal static bp_stat.am.__l2.SendFailLambda* MoveArg(bp_stat.am.__l2.SendFailLambda* _Arg)
     {
         return _Arg;
     }
 
-    internal static void dej(std.gg* __unnamed000, std.fq* _Ptr, std.fq* _Src)
+    internal static void Construct(std.allocator_List_node_pair_string_string* __unnamed000, std.pair_string_string* _Ptr, std.pair_string_string* _Src)
     {
-        der(_Ptr, _Src);
+        KeyValuePairCopyConstruct(_Ptr, _Src);
     }
 
-    internal static sbyte* dek(sbyte* _Arg)
+    internal static sbyte* ForwardArg(sbyte* _Arg)
     {
         return _Arg;
     }
 
-    internal static sbyte* del(sbyte* _First, sbyte* _Last, sbyte* _Dest)
+    internal static sbyte* CopyMemmove(sbyte* _First, sbyte* _Last, sbyte* _Dest)
     {
         uint _Count;
         _Count = (uint)((int)((nint)_Last - (nint)_First));
@@ -851,22 +851,22 @@ internal unsafe partial class Module1
         return ((sbyte*)((int)_Count + ((nint)_Dest)));
     }
 
-    internal static sbyte* den(sbyte* _Arg)
+    internal static sbyte* MoveArg(sbyte* _Arg)
     {
         return _Arg;
     }
 
-    internal static void deo(std.fz* __unnamed000, sbyte* _Ptr, sbyte* _Src)
+    internal static void Construct(std.allocator_char* __unnamed000, sbyte* _Ptr, sbyte* _Src)
     {
         *_Ptr = *_Src;
     }
 
-    internal static byte** dep(byte** _Arg)
+    internal static byte** ForwardArg(byte** _Arg)
     {
         return _Arg;
     }
 
-    internal static byte* deq(byte* _First, byte* _Last, byte* _Dest, std.ex* _Al)
+    internal static byte* UninitializedCopy(byte* _First, byte* _Last, byte* _Dest, std.allocator_unsigned_char* _Al)
     {
         int _Count;
         _Count = ((int)((nint)_Last - (nint)_First));
@@ -874,15 +874,15 @@ internal unsafe partial class Module1
         return ((byte*)(_Count + ((nint)_Dest)));
     }
 
-    internal static void des(std.xn* self, [MarshalAs(UnmanagedType.U1)] bool _Dealloc)
+    internal static void DeleteThis(std._Func_impl_no_alloc_SendManagerSendFail* self, [MarshalAs(UnmanagedType.U1)] bool _Dealloc)
     {
         uint _Pvalue;
-        bp_stat.am.__l2.tc* _Rx;
-        _Rx = ((bp_stat.am.__l2.tc*)((byte*)self + 4));
+        bp_stat.am.__l2.SendFailLambda* _Rx;
+        _Rx = ((bp_stat.am.__l2.SendFailLambda*)((byte*)self + 4));
         _Pvalue = ((uint)*(int*)((byte*)_Rx + 4));
         if (_Pvalue != 0u)
         {
-            bby(_Pvalue);
+            RefCountDecref(_Pvalue);
         }
         if (_Dealloc)
         {
@@ -890,17 +890,17 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void* det(std.xn* self)
+    internal static void* GetPayload(std._Func_impl_no_alloc_SendManagerSendFail* self)
     {
         return ((void*)((byte*)self + 4));
     }
 
-    internal static void dev(std.xn* self, int* _Arg1, int* _Arg2, std.ea* _Arg3)
+    internal static void SendFailImplCall(std._Func_impl_no_alloc_SendManagerSendFail* self, int* _Arg1, int* _Arg2, std.basic_string* _Arg3)
     {
-        cnw((bp_stat.am.__l2.tc*)((byte*)self + 4), *_Arg1, *_Arg2, _Arg3);
+        SendFailCallback((bp_stat.am.__l2.SendFailLambda*)((byte*)self + 4), *_Arg1, *_Arg2, _Arg3);
     }
 
-    internal static void dey(std.xo* self, [MarshalAs(UnmanagedType.U1)] bool _Dealloc)
+    internal static void DeleteThis(std._Func_impl_no_alloc_SendManagerSendSuccess* self, [MarshalAs(UnmanagedType.U1)] bool _Dealloc)
     {
         if (_Dealloc)
         {
@@ -908,25 +908,25 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void* dez(std.xo* self)
+    internal static void* GetPayload(std._Func_impl_no_alloc_SendManagerSendSuccess* self)
     {
         return ((void*)((byte*)self + 4));
     }
 
-    internal static void dfb(std.xo* self, int* _Arg1)
+    internal static void SendSuccessImplCall(std._Func_impl_no_alloc_SendManagerSendSuccess* self, int* _Arg1)
     {
-        cnu((bp_stat.am.__l2.se*)((byte*)self + 4), *_Arg1);
+        SendSuccessCallback((bp_stat.am.__l2.SendSuccessLambda*)((byte*)self + 4), *_Arg1);
     }
 
-    internal static void* dfe(std.xn* self, uint A_0)
+    internal static void* DeletingDestructor(std._Func_impl_no_alloc_SendManagerSendFail* self, uint A_0)
     {
         uint _Pvalue;
-        bp_stat.am.__l2.tc* _Rx;
-        _Rx = ((bp_stat.am.__l2.tc*)((byte*)self + 4));
+        bp_stat.am.__l2.SendFailLambda* _Rx;
+        _Rx = ((bp_stat.am.__l2.SendFailLambda*)((byte*)self + 4));
         _Pvalue = ((uint)*(int*)((byte*)_Rx + 4));
         if (_Pvalue != 0u)
         {
-            bby(_Pvalue);
+            RefCountDecref(_Pvalue);
         }
         if ((A_0 & 1u) != 0)
         {
@@ -935,103 +935,103 @@ internal unsafe partial class Module1
         return ((void*)self);
     }
 
-    internal static void dff(std.xn* self)
+    internal static void DestroyPayload(std._Func_impl_no_alloc_SendManagerSendFail* self)
     {
         uint _Pvalue;
-        bp_stat.am.__l2.tc* _Rx;
-        _Rx = ((bp_stat.am.__l2.tc*)((byte*)self + 4));
+        bp_stat.am.__l2.SendFailLambda* _Rx;
+        _Rx = ((bp_stat.am.__l2.SendFailLambda*)((byte*)self + 4));
         _Pvalue = ((uint)*(int*)((byte*)_Rx + 4));
         if (_Pvalue != 0u)
         {
-            bby(_Pvalue);
+            RefCountDecref(_Pvalue);
         }
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool dfg(bp_stat.am.__l2.se* _Arg)
+    internal static bool TestCallable(bp_stat.am.__l2.SendSuccessLambda* _Arg)
     {
         return true;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool dfi(bp_stat.am.__l2.tc* _Arg)
+    internal static bool TestCallable(bp_stat.am.__l2.SendFailLambda* _Arg)
     {
         return true;
     }
 
-    internal static sbyte* dfk(sbyte* _Arg)
+    internal static sbyte* UnwrapArg(sbyte* _Arg)
     {
         return _Arg;
     }
 
-    internal static void dfl(std.fz* __unnamed000, sbyte* _Ptr, sbyte* _Src)
+    internal static void ConstructChar(std.allocator_char* __unnamed000, sbyte* _Ptr, sbyte* _Src)
     {
         *_Ptr = *_Src;
     }
 
-    internal static void* dfm(sbyte* _It)
+    internal static void* VoidPointer(sbyte* _It)
     {
         return ((void*)((sbyte*)_It));
     }
 
-    internal static bp_stat.am.__l2.tc* dfo(bp_stat.am.__l2.tc* _Val)
+    internal static bp_stat.am.__l2.SendFailLambda* PassValue(bp_stat.am.__l2.SendFailLambda* _Val)
     {
         return _Val;
     }
 
-    internal static void dfp(bp_stat.am.__l2.tc* _Func, int* _Arg1, int* _Arg2, std.ea* _Arg3)
+    internal static void CallSendFailCallback(bp_stat.am.__l2.SendFailLambda* _Func, int* _Arg1, int* _Arg2, std.basic_string* _Arg3)
     {
-        cnw(_Func, *_Arg1, *_Arg2, _Arg3);
+        SendFailCallback(_Func, *_Arg1, *_Arg2, _Arg3);
     }
 
-    internal static bp_stat.am.__l2.se* dfr(bp_stat.am.__l2.se* _Val)
+    internal static bp_stat.am.__l2.SendSuccessLambda* PassValue(bp_stat.am.__l2.SendSuccessLambda* _Val)
     {
         return _Val;
     }
 
-    internal static void dfs(bp_stat.am.__l2.se* _Func, int* _Arg1)
+    internal static void CallSendSuccessCallback(bp_stat.am.__l2.SendSuccessLambda* _Func, int* _Arg1)
     {
-        cnu(_Func, *_Arg1);
+        SendSuccessCallback(_Func, *_Arg1);
     }
 
-    internal static std.xl* dfu(std.xl* self)
-    {
-        return self;
-    }
-
-    internal static std.xk* dfv(std.xk* self)
+    internal static std._Func_base_void_int* FuncBaseConstruct(std._Func_base_void_int* self)
     {
         return self;
     }
 
-    internal static void dfw(bp_stat.am.__l2.tc* _Obj, int* _Arg1, int* _Arg2, std.ea* _Arg3)
+    internal static std.xk* FuncBaseConstruct(std.xk* self)
     {
-        cnw(_Obj, *_Arg1, *_Arg2, _Arg3);
+        return self;
     }
 
-    internal static bp_stat.am.__l2.tc* dfx(bp_stat.am.__l2.tc* _Arg)
+    internal static void InvokeSendFailCallback(bp_stat.am.__l2.SendFailLambda* _Obj, int* _Arg1, int* _Arg2, std.basic_string* _Arg3)
+    {
+        SendFailCallback(_Obj, *_Arg1, *_Arg2, _Arg3);
+    }
+
+    internal static bp_stat.am.__l2.SendFailLambda* ForwardArg(bp_stat.am.__l2.SendFailLambda* _Arg)
     {
         return _Arg;
     }
 
-    internal static void dfy(bp_stat.am.__l2.se* _Obj, int* _Arg1)
+    internal static void InvokeSendSuccessCallback(bp_stat.am.__l2.SendSuccessLambda* _Obj, int* _Arg1)
     {
-        cnu(_Obj, *_Arg1);
+        SendSuccessCallback(_Obj, *_Arg1);
     }
 
-    internal static void cnu(bp_stat.am.__l2.se* self, int resCode)
+    internal static void SendSuccessCallback(bp_stat.am.__l2.SendSuccessLambda* self, int resCode)
     {
         SendManagerSetState((bp_stat.SendManager*)*(int*)self, 1);
     }
 
-    internal static void cnw(bp_stat.am.__l2.tc* self, int resCode, int errCode, std.ea* errMsg)
+    internal static void SendFailCallback(bp_stat.am.__l2.SendFailLambda* self, int resCode, int errCode, std.basic_string* errMsg)
     {
         bp_stat.SendRetryBean* _Bean;
         _Bean = ((bp_stat.SendRetryBean*)(*(int*)self));
         *(int*)((byte*)_Bean + 8) = GetSendRetryBeanValue(_Bean) + 1;
     }
 
-    internal static bp_stat.am.__l2.se* dfz(bp_stat.am.__l2.se* _Arg)
+    internal static bp_stat.am.__l2.SendSuccessLambda* ForwardArg(bp_stat.am.__l2.SendSuccessLambda* _Arg)
     {
         return _Arg;
     }
@@ -1045,69 +1045,69 @@ internal unsafe partial class Module1
     {
     }
 
-    internal static int dgb(std._Ref_count_base* self)
+    internal static int UseCount(std._Ref_count_base* self)
     {
         return *(int*)((byte*)self + 4);
     }
 
-    internal static std.sw* cos(std.sw* self)
+    internal static std.shared_ptr_MsgHandler* InitMsgHandlerPtr(std.shared_ptr_MsgHandler* self)
     {
         *(int*)self = 0;
         *(int*)((byte*)self + 4) = 0;
         return self;
     }
 
-    internal static std.aah* dgx(std.aah* self)
+    internal static std.shared_ptr_SendManager* InitSendManagerPtr(std.shared_ptr_SendManager* self)
     {
         *(int*)self = 0;
         *(int*)((byte*)self + 4) = 0;
         return self;
     }
 
-    internal static std.aai* dgy(std.aai* self)
+    internal static std._Ptr_base_SendManager* InitSendManagerPtrBase(std._Ptr_base_SendManager* self)
     {
         *(int*)self = 0;
         *(int*)((byte*)self + 4) = 0;
         return self;
     }
 
-    internal static std.su* cow(std.su* self)
+    internal static std.shared_ptr_DataPacker* InitDataPackerPtr(std.shared_ptr_DataPacker* self)
     {
         *(int*)self = 0;
         *(int*)((byte*)self + 4) = 0;
         return self;
     }
 
-    internal static std.sv* cou(std.sv* self)
+    internal static std.shared_ptr_StatLogger* InitStatLoggerPtr(std.shared_ptr_StatLogger* self)
     {
         *(int*)self = 0;
         *(int*)((byte*)self + 4) = 0;
         return self;
     }
 
-    internal static void dhe(bp_stat.StatImpl* self, std.ea* newReportUrl)
+    internal static void StatImplSetReportUrl(bp_stat.StatImpl* self, std.basic_string* newReportUrl)
     {
         SendManagerSetReportUrl((bp_stat.SendManager*)*(int*)((byte*)self + 36), newReportUrl);
     }
 
-    internal static bp_stat.aj.__l2.aag* dhh(bp_stat.aj.__l2.aag* self, bp_stat.StatImpl* _This, int* _Val)
+    internal static bp_stat.aj.__l2.aag* StatImplLambdaInit(bp_stat.aj.__l2.aag* self, bp_stat.StatImpl* _This, int* _Val)
     {
         *(int*)self = (int)_This;
         *(int*)((byte*)self + 4) = *_Val;
         return self;
     }
 
-    internal static void dhj(std.aah* self)
+    internal static void ReleaseSendManagerPtr(std.shared_ptr_SendManager* self)
     {
         uint _Rep;
         _Rep = ((uint)*(int*)((byte*)self + 4));
         if (_Rep != 0u)
         {
-            bby(_Rep);
+            RefCountDecref(_Rep);
         }
     }
 
-    internal static std.ke* eiy(std.ke* self, std.ke* _Right)
+    internal static std.shared_ptr_HttpSenderDelegate* MoveHttpSenderDelegatePtr(std.shared_ptr_HttpSenderDelegate* self, std.shared_ptr_HttpSenderDelegate* _Right)
     {
         *(int*)self = *(int*)_Right;
         *(int*)((byte*)self + 4) = *(int*)((byte*)_Right + 4);
@@ -1116,7 +1116,7 @@ internal unsafe partial class Module1
         return self;
     }
 
-    internal static std.ct* ejd(std.ct* self, std.ct* _Right)
+    internal static std.shared_ptr_StatInfoProvider* MoveStatInfoProviderPtr(std.shared_ptr_StatInfoProvider* self, std.shared_ptr_StatInfoProvider* _Right)
     {
         *(int*)self = *(int*)_Right;
         *(int*)((byte*)self + 4) = *(int*)((byte*)_Right + 4);
@@ -1125,7 +1125,7 @@ internal unsafe partial class Module1
         return self;
     }
 
-    internal static std.cu* eif(std.cu* self, std.cu* _Right)
+    internal static std.shared_ptr_EventFactory* MoveEventFactoryPtr(std.shared_ptr_EventFactory* self, std.shared_ptr_EventFactory* _Right)
     {
         *(int*)self = *(int*)_Right;
         *(int*)((byte*)self + 4) = *(int*)((byte*)_Right + 4);
@@ -1134,7 +1134,7 @@ internal unsafe partial class Module1
         return self;
     }
 
-    internal static std.le* eji(std.le* self, std.le* _Right)
+    internal static std.shared_ptr_Logger* MoveLoggerPtr(std.shared_ptr_Logger* self, std.shared_ptr_Logger* _Right)
     {
         *(int*)self = *(int*)_Right;
         *(int*)((byte*)self + 4) = *(int*)((byte*)_Right + 4);
@@ -1143,7 +1143,7 @@ internal unsafe partial class Module1
         return self;
     }
 
-    internal static void dhn(std.aah* self, std.aah* _Other)
+    internal static void SwapSendManagerPtr(std.shared_ptr_SendManager* self, std.shared_ptr_SendManager* _Other)
     {
         std._Ref_count_base* _Tmp0;
         bp_stat.SendManager* _Tmp = ((bp_stat.SendManager*)(*(int*)self));
@@ -1154,7 +1154,7 @@ internal unsafe partial class Module1
         *(int*)((byte*)_Other + 4) = (int)_Tmp0;
     }
 
-    internal static std.aah* dgx(std.aah* self, std.aah* _Right)
+    internal static std.shared_ptr_SendManager* InitSendManagerPtr(std.shared_ptr_SendManager* self, std.shared_ptr_SendManager* _Right)
     {
         *(int*)self = *(int*)_Right;
         *(int*)((byte*)self + 4) = *(int*)((byte*)_Right + 4);
@@ -1163,13 +1163,13 @@ internal unsafe partial class Module1
         return self;
     }
 
-    internal static void dho(std.aai* self)
+    internal static void ReleaseSendManagerPtrBase(std._Ptr_base_SendManager* self)
     {
         uint _Rep;
         _Rep = ((uint)*(int*)((byte*)self + 4));
         if (_Rep != 0u)
         {
-            bby(_Rep);
+            RefCountDecref(_Rep);
         }
     }
 }

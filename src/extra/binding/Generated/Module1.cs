@@ -5,7 +5,7 @@ using System.Security;
 
 internal partial class Module1
 {
-    internal unsafe static void SwapMsgHandlerPtr(std.sw* self, std.sw* _Other)
+    internal unsafe static void SwapMsgHandlerPtr(std.shared_ptr_MsgHandler* self, std.shared_ptr_MsgHandler* _Other)
     {
         std._Ref_count_base* _Py;
         basex.MsgHandler* _Ptrx;
@@ -18,7 +18,7 @@ internal partial class Module1
         *(std._Ref_count_base**)((byte*)_Other + 4) = _Py;
     }
 
-    internal unsafe static std.sw* MoveMsgHandlerPtr(std.sw* self, std.sw* _Right)
+    internal unsafe static std.shared_ptr_MsgHandler* MoveMsgHandlerPtr(std.shared_ptr_MsgHandler* self, std.shared_ptr_MsgHandler* _Right)
     {
         *(basex.MsgHandler**)self = *(basex.MsgHandler**)_Right;
         *(std._Ref_count_base**)((byte*)self + 4) = *(std._Ref_count_base**)((byte*)_Right + 4);
@@ -28,7 +28,7 @@ internal partial class Module1
         return self;
     }
 
-    internal unsafe static void SwapStatLoggerPtr(std.sv* self, std.sv* _Other)
+    internal unsafe static void SwapStatLoggerPtr(std.shared_ptr_StatLogger* self, std.shared_ptr_StatLogger* _Other)
     {
         std._Ref_count_base* _Py;
         bp_stat.StatLogger* _Ptrx;
@@ -41,7 +41,7 @@ internal partial class Module1
         *(std._Ref_count_base**)((byte*)_Other + 4) = _Py;
     }
 
-    internal unsafe static std.sv* MoveStatLoggerPtr(std.sv* self, std.sv* _Right)
+    internal unsafe static std.shared_ptr_StatLogger* MoveStatLoggerPtr(std.shared_ptr_StatLogger* self, std.shared_ptr_StatLogger* _Right)
     {
         *(bp_stat.StatLogger**)self = *(bp_stat.StatLogger**)_Right;
         *(std._Ref_count_base**)((byte*)self + 4) = *(std._Ref_count_base**)((byte*)_Right + 4);
@@ -51,7 +51,7 @@ internal partial class Module1
         return self;
     }
 
-    internal unsafe static void SwapDataPackerPtr(std.su* self, std.su* _Other)
+    internal unsafe static void SwapDataPackerPtr(std.shared_ptr_DataPacker* self, std.shared_ptr_DataPacker* _Other)
     {
         std._Ref_count_base* _Py;
         bp_stat.DataPacker* _Ptrx;
@@ -64,7 +64,7 @@ internal partial class Module1
         *(std._Ref_count_base**)((byte*)_Other + 4) = _Py;
     }
 
-    internal unsafe static std.su* MoveDataPackerPtr(std.su* self, std.su* _Right)
+    internal unsafe static std.shared_ptr_DataPacker* MoveDataPackerPtr(std.shared_ptr_DataPacker* self, std.shared_ptr_DataPacker* _Right)
     {
         *(bp_stat.DataPacker**)self = *(bp_stat.DataPacker**)_Right;
         *(std._Ref_count_base**)((byte*)self + 4) = *(std._Ref_count_base**)((byte*)_Right + 4);
@@ -74,7 +74,7 @@ internal partial class Module1
         return self;
     }
 
-    internal unsafe static void SwapSendManagerPtrBase(std.aai* self, std.aai* _Right)
+    internal unsafe static void SwapSendManagerPtrBase(std._Ptr_base_SendManager* self, std._Ptr_base_SendManager* _Right)
     {
         std._Ref_count_base* _Py;
         bp_stat.SendManager* _Ptrx;
@@ -87,7 +87,7 @@ internal partial class Module1
         *(std._Ref_count_base**)((byte*)_Right + 4) = _Py;
     }
 
-    internal unsafe static void SwapStatLoggerPtrBase(std.un* self, std.un* _Right)
+    internal unsafe static void SwapStatLoggerPtrBase(std._Ptr_base_StatLogger* self, std._Ptr_base_StatLogger* _Right)
     {
         std._Ref_count_base* _Py;
         bp_stat.StatLogger* _Ptrx;
@@ -100,7 +100,7 @@ internal partial class Module1
         *(std._Ref_count_base**)((byte*)_Right + 4) = _Py;
     }
 
-    internal unsafe static void SwapDataPackerPtrBase(std.uo* self, std.uo* _Right)
+    internal unsafe static void SwapDataPackerPtrBase(std._Ptr_base_DataPacker* self, std._Ptr_base_DataPacker* _Right)
     {
         std._Ref_count_base* _Py;
         bp_stat.DataPacker* _Ptrx;
@@ -113,7 +113,7 @@ internal partial class Module1
         *(std._Ref_count_base**)((byte*)_Right + 4) = _Py;
     }
 
-    internal unsafe static void SwapMsgHandlerPtrBase(std.um* self, std.um* _Right)
+    internal unsafe static void SwapMsgHandlerPtrBase(std._Ptr_base_MsgHandler* self, std._Ptr_base_MsgHandler* _Right)
     {
         std._Ref_count_base* _Py;
         basex.MsgHandler* _Ptrx;
@@ -126,37 +126,37 @@ internal partial class Module1
         *(std._Ref_count_base**)((byte*)_Right + 4) = _Py;
     }
 
-    internal unsafe static bp_stat.Logger* GetLogger(std.le* self)
+    internal unsafe static bp_stat.Logger* GetLogger(std.shared_ptr_Logger* self)
     {
         return *(bp_stat.Logger**)self;
     }
 
-    internal unsafe static bp_stat.SendManager* GetSendManager(std.aah* self)
+    internal unsafe static bp_stat.SendManager* GetSendManager(std.shared_ptr_SendManager* self)
     {
         return *(bp_stat.SendManager**)self;
     }
 
-    internal unsafe static std.aah* ForwardArg(std.aah* _Arg)
+    internal unsafe static std.shared_ptr_SendManager* ForwardArg(std.shared_ptr_SendManager* _Arg)
     {
         return _Arg;
     }
 
-    internal unsafe static std.sw* ForwardArg(std.sw* _Arg)
+    internal unsafe static std.shared_ptr_MsgHandler* ForwardArg(std.shared_ptr_MsgHandler* _Arg)
     {
         return _Arg;
     }
 
-    internal unsafe static std.sv* ForwardArg(std.sv* _Arg)
+    internal unsafe static std.shared_ptr_StatLogger* ForwardArg(std.shared_ptr_StatLogger* _Arg)
     {
         return _Arg;
     }
 
-    internal unsafe static std.ke* ForwardArg(std.ke* _Arg)
+    internal unsafe static std.shared_ptr_HttpSenderDelegate* ForwardArg(std.shared_ptr_HttpSenderDelegate* _Arg)
     {
         return _Arg;
     }
 
-    internal unsafe static void MoveConstructFrom(std.kl* self, std.kl* _Right)
+    internal unsafe static void MoveConstructFrom(std._Ptr_base_HttpSenderDelegate* self, std._Ptr_base_HttpSenderDelegate* _Right)
     {
         *(void**)self = *(void**)_Right;
         *(std._Ref_count_base**)((byte*)self + 4) = *(std._Ref_count_base**)((byte*)_Right + 4);
@@ -164,17 +164,17 @@ internal partial class Module1
         *(std._Ref_count_base**)((byte*)_Right + 4) = null;
     }
 
-    internal unsafe static std.su* ForwardArg(std.su* _Arg)
+    internal unsafe static std.shared_ptr_DataPacker* ForwardArg(std.shared_ptr_DataPacker* _Arg)
     {
         return _Arg;
     }
 
-    internal unsafe static std.ct* ForwardArg(std.ct* _Arg)
+    internal unsafe static std.shared_ptr_StatInfoProvider* ForwardArg(std.shared_ptr_StatInfoProvider* _Arg)
     {
         return _Arg;
     }
 
-    internal unsafe static void MoveConstructFrom(std.fw* self, std.fw* _Right)
+    internal unsafe static void MoveConstructFrom(std._Ptr_base_StatInfoProvider* self, std._Ptr_base_StatInfoProvider* _Right)
     {
         *(void**)self = *(void**)_Right;
         *(std._Ref_count_base**)((byte*)self + 4) = *(std._Ref_count_base**)((byte*)_Right + 4);
@@ -182,12 +182,12 @@ internal partial class Module1
         *(std._Ref_count_base**)((byte*)_Right + 4) = null;
     }
 
-    internal unsafe static std.cu* ForwardArg(std.cu* _Arg)
+    internal unsafe static std.shared_ptr_EventFactory* ForwardArg(std.shared_ptr_EventFactory* _Arg)
     {
         return _Arg;
     }
 
-    internal unsafe static void MoveConstructFrom(std.eu* self, std.eu* _Right)
+    internal unsafe static void MoveConstructFrom(std._Ptr_base_EventFactory* self, std._Ptr_base_EventFactory* _Right)
     {
         *(void**)self = *(void**)_Right;
         *(std._Ref_count_base**)((byte*)self + 4) = *(std._Ref_count_base**)((byte*)_Right + 4);
@@ -195,12 +195,12 @@ internal partial class Module1
         *(std._Ref_count_base**)((byte*)_Right + 4) = null;
     }
 
-    internal unsafe static std.le* ForwardArg(std.le* _Arg)
+    internal unsafe static std.shared_ptr_Logger* ForwardArg(std.shared_ptr_Logger* _Arg)
     {
         return _Arg;
     }
 
-    internal unsafe static void MoveConstructFrom(std.lh* self, std.lh* _Right)
+    internal unsafe static void MoveConstructFrom(std._Ptr_base_Logger* self, std._Ptr_base_Logger* _Right)
     {
         *(void**)self = *(void**)_Right;
         *(std._Ref_count_base**)((byte*)self + 4) = *(std._Ref_count_base**)((byte*)_Right + 4);
@@ -208,7 +208,7 @@ internal partial class Module1
         *(std._Ref_count_base**)((byte*)_Right + 4) = null;
     }
 
-    internal unsafe static void MoveConstructFrom(std.aai* self, std.aai* _Right)
+    internal unsafe static void MoveConstructFrom(std._Ptr_base_SendManager* self, std._Ptr_base_SendManager* _Right)
     {
         *(bp_stat.SendManager**)self = *(bp_stat.SendManager**)_Right;
         *(std._Ref_count_base**)((byte*)self + 4) = *(std._Ref_count_base**)((byte*)_Right + 4);
@@ -216,7 +216,7 @@ internal partial class Module1
         *(std._Ref_count_base**)((byte*)_Right + 4) = null;
     }
 
-    internal unsafe static void MoveConstructFrom(std.um* self, std.um* _Right)
+    internal unsafe static void MoveConstructFrom(std._Ptr_base_MsgHandler* self, std._Ptr_base_MsgHandler* _Right)
     {
         *(basex.MsgHandler**)self = *(basex.MsgHandler**)_Right;
         *(std._Ref_count_base**)((byte*)self + 4) = *(std._Ref_count_base**)((byte*)_Right + 4);
@@ -224,7 +224,7 @@ internal partial class Module1
         *(std._Ref_count_base**)((byte*)_Right + 4) = null;
     }
 
-    internal unsafe static void MoveConstructFrom(std.un* self, std.un* _Right)
+    internal unsafe static void MoveConstructFrom(std._Ptr_base_StatLogger* self, std._Ptr_base_StatLogger* _Right)
     {
         *(bp_stat.StatLogger**)self = *(bp_stat.StatLogger**)_Right;
         *(std._Ref_count_base**)((byte*)self + 4) = *(std._Ref_count_base**)((byte*)_Right + 4);
@@ -232,7 +232,7 @@ internal partial class Module1
         *(std._Ref_count_base**)((byte*)_Right + 4) = null;
     }
 
-    internal unsafe static void MoveConstructFrom(std.uo* self, std.uo* _Right)
+    internal unsafe static void MoveConstructFrom(std._Ptr_base_DataPacker* self, std._Ptr_base_DataPacker* _Right)
     {
         *(bp_stat.DataPacker**)self = *(bp_stat.DataPacker**)_Right;
         *(std._Ref_count_base**)((byte*)self + 4) = *(std._Ref_count_base**)((byte*)_Right + 4);
@@ -276,28 +276,28 @@ internal partial class Module1
         *_Right = _Ptrx;
     }
 
-    internal unsafe static void DestroySendManagerHolder(std.aak* self)
+    internal unsafe static void DestroySendManagerHolder(std._Ref_count_obj2_SendManager* self)
     {
-        dli((bp_stat.SendManager*)((byte*)self + 12));
+        SendManagerDestructor((bp_stat.SendManager*)((byte*)self + 12));
     }
 
-    internal unsafe static void DestroyDataPackerHolder(std.aam* self)
+    internal unsafe static void DestroyDataPackerHolder(std._Ref_count_obj2_DataPacker* self)
     {
-        dlj((bp_stat.DataPacker*)((byte*)self + 12));
+        DataPackerDestructor((bp_stat.DataPacker*)((byte*)self + 12));
     }
 
-    internal unsafe static void DestroyMsgHandlerHolder(std.aao* self)
+    internal unsafe static void DestroyMsgHandlerHolder(std._Ref_count_obj2_MsgHandler* self)
     {
-        efb((basex.MsgHandler*)((byte*)self + 12));
+        MsgHandlerDestructor((basex.MsgHandler*)((byte*)self + 12));
     }
 
-    internal unsafe static std.aat* InitStatImplHolder(std.aat* self, bp_stat.StatImpl* _Ptr_)
+    internal unsafe static std._Temporary_owner_StatImpl* InitStatImplHolder(std._Temporary_owner_StatImpl* self, bp_stat.StatImpl* _Ptr_)
     {
         *(bp_stat.StatImpl**)self = _Ptr_;
         return self;
     }
 
-    internal unsafe static bp_stat.SendManager* GetSendManagerPtr(std.aai* self)
+    internal unsafe static bp_stat.SendManager* GetSendManagerPtr(std._Ptr_base_SendManager* self)
     {
         return *(bp_stat.SendManager**)self;
     }
@@ -306,13 +306,13 @@ internal partial class Module1
     {
     }
 
-    internal unsafe static void SetStatImplPtrAndRep(std.oz* self, bp_stat.StatImpl* _Px, std._Ref_count_base* _Rx)
+    internal unsafe static void SetStatImplPtrAndRep(std.shared_ptr_Stat* self, bp_stat.StatImpl* _Px, std._Ref_count_base* _Rx)
     {
         *(bp_stat.StatImpl**)self = _Px;
         *(std._Ref_count_base**)((byte*)self + 4) = _Rx;
     }
 
-    internal unsafe static std.le* MoveArg(std.le* _Arg)
+    internal unsafe static std.shared_ptr_Logger* MoveArg(std.shared_ptr_Logger* _Arg)
     {
         return _Arg;
     }
@@ -322,7 +322,7 @@ internal partial class Module1
         return _Val;
     }
 
-    internal unsafe static void SetStatLoggerPtrAndRep(std.sv* self, bp_stat.StatLogger* _Px, std._Ref_count_base* _Rx)
+    internal unsafe static void SetStatLoggerPtrAndRep(std.shared_ptr_StatLogger* self, bp_stat.StatLogger* _Px, std._Ref_count_base* _Rx)
     {
         *(bp_stat.StatLogger**)self = _Px;
         *(std._Ref_count_base**)((byte*)self + 4) = _Rx;
@@ -338,17 +338,17 @@ internal partial class Module1
         return _Val;
     }
 
-    internal unsafe static std.ea* ForwardArg(std.ea* _Arg)
+    internal unsafe static std.basic_string* ForwardArg(std.basic_string* _Arg)
     {
         return _Arg;
     }
 
-    internal unsafe static std.cu* MoveArg(std.cu* _Arg)
+    internal unsafe static std.shared_ptr_EventFactory* MoveArg(std.shared_ptr_EventFactory* _Arg)
     {
         return _Arg;
     }
 
-    internal unsafe static std.ct* MoveArg(std.ct* _Arg)
+    internal unsafe static std.shared_ptr_StatInfoProvider* MoveArg(std.shared_ptr_StatInfoProvider* _Arg)
     {
         return _Arg;
     }
@@ -358,28 +358,28 @@ internal partial class Module1
         return _Val;
     }
 
-    internal unsafe static void SetDataPackerPtrAndRep(std.su* self, bp_stat.DataPacker* _Px, std._Ref_count_base* _Rx)
+    internal unsafe static void SetDataPackerPtrAndRep(std.shared_ptr_DataPacker* self, bp_stat.DataPacker* _Px, std._Ref_count_base* _Rx)
     {
         *(bp_stat.DataPacker**)self = _Px;
         *(std._Ref_count_base**)((byte*)self + 4) = _Rx;
     }
 
-    internal unsafe static std.su* MoveArg(std.su* _Arg)
+    internal unsafe static std.shared_ptr_DataPacker* MoveArg(std.shared_ptr_DataPacker* _Arg)
     {
         return _Arg;
     }
 
-    internal unsafe static std.ke* MoveArg(std.ke* _Arg)
+    internal unsafe static std.shared_ptr_HttpSenderDelegate* MoveArg(std.shared_ptr_HttpSenderDelegate* _Arg)
     {
         return _Arg;
     }
 
-    internal unsafe static std.sv* MoveArg(std.sv* _Arg)
+    internal unsafe static std.shared_ptr_StatLogger* MoveArg(std.shared_ptr_StatLogger* _Arg)
     {
         return _Arg;
     }
 
-    internal unsafe static std.sw* MoveArg(std.sw* _Arg)
+    internal unsafe static std.shared_ptr_MsgHandler* MoveArg(std.shared_ptr_MsgHandler* _Arg)
     {
         return _Arg;
     }
@@ -389,33 +389,33 @@ internal partial class Module1
         return _Val;
     }
 
-    internal unsafe static void SetSendManagerPtrAndRep(std.aah* self, bp_stat.SendManager* _Px, std._Ref_count_base* _Rx)
+    internal unsafe static void SetSendManagerPtrAndRep(std.shared_ptr_SendManager* self, bp_stat.SendManager* _Px, std._Ref_count_base* _Rx)
     {
         *(bp_stat.SendManager**)self = _Px;
         *(std._Ref_count_base**)((byte*)self + 4) = _Rx;
     }
 
-    internal unsafe static bp_stat.al.__l2.aaj* ForwardArg(bp_stat.al.__l2.aaj* _Arg)
+    internal unsafe static bp_stat.al.__l2.StoredLambda* ForwardArg(bp_stat.al.__l2.StoredLambda* _Arg)
     {
         return _Arg;
     }
 
-    internal unsafe static void AssignStoredImpl(std.tk* self, bp_stat.al.__l2.aaj* _Val)
+    internal unsafe static void AssignStoredImpl(std._Func_class_void* self, bp_stat.al.__l2.StoredLambda* _Val)
     {
-        *(uint*)((byte*)self + 36) = dmi(_Val);
+        *(uint*)((byte*)self + 36) = NewStoredImpl(_Val);
     }
 
-    internal unsafe static uint dmi(bp_stat.al.__l2.aaj* _Val)
+    internal unsafe static uint NewStoredImpl(bp_stat.al.__l2.StoredLambda* _Val)
     {
-        return (uint)dms(_Val);
+        return (uint)NewStoredLambdaFuncImpl(_Val);
     }
 
-    internal unsafe static std.aaw* dms(bp_stat.al.__l2.aaj* _Val)
+    internal unsafe static std._Func_impl_no_alloc_StoredLambda* NewStoredLambdaFuncImpl(bp_stat.al.__l2.StoredLambda* _Val)
     {
-        return (std.aaw*)NewFuncImpl(AawFuncImplVtable, _Val);
+        return (std._Func_impl_no_alloc_StoredLambda*)NewFuncImpl(StoredLambdaFuncImplVtable, _Val);
     }
 
-    internal unsafe static void dhd(bp_stat.al.__l2.aaj* self)
+    internal unsafe static void StoredLambdaDestructor(bp_stat.al.__l2.StoredLambda* self)
     {
     }
 
@@ -446,35 +446,35 @@ internal partial class Module1
 
     internal unsafe static void DestroySendManager(bp_stat.SendManager* _Obj)
     {
-        dli(_Obj);
+        SendManagerDestructor(_Obj);
     }
 
     internal unsafe static void DestroyDataPacker(bp_stat.DataPacker* _Obj)
     {
-        dlj(_Obj);
+        DataPackerDestructor(_Obj);
     }
 
     internal unsafe static void DestroyMsgHandler(basex.MsgHandler* _Obj)
     {
-        efb(_Obj);
+        MsgHandlerDestructor(_Obj);
     }
 
-    internal unsafe static void dli(bp_stat.SendManager* self)
+    internal unsafe static void SendManagerDestructor(bp_stat.SendManager* self)
     {
-        StringTidyDeallocate((std.ea*)((byte*)self + 24));
+        StringTidyDeallocate((std.basic_string*)((byte*)self + 24));
     }
 
-    internal unsafe static void dlj(bp_stat.DataPacker* self)
+    internal unsafe static void DataPackerDestructor(bp_stat.DataPacker* self)
     {
     }
 
-    internal unsafe static void efb(basex.MsgHandler* self)
+    internal unsafe static void MsgHandlerDestructor(basex.MsgHandler* self)
     {
     }
 
     internal unsafe static void* DeletingDestructor(bp_stat.SendManager* self, uint flags)
     {
-        dli(self);
+        SendManagerDestructor(self);
         if ((flags & 1u) != 0u)
         {
             delete((void*)self, 124u);
@@ -485,7 +485,7 @@ internal partial class Module1
 
     internal unsafe static void* DeletingDestructor(bp_stat.DataPacker* self, uint flags)
     {
-        dlj(self);
+        DataPackerDestructor(self);
         if ((flags & 1u) != 0u)
         {
             delete((void*)self, 40u);
@@ -496,7 +496,7 @@ internal partial class Module1
 
     internal unsafe static void* DeletingDestructor(basex.MsgHandler* self, uint flags)
     {
-        efb(self);
+        MsgHandlerDestructor(self);
         if ((flags & 1u) != 0u)
         {
             delete((void*)self, 16u);
@@ -518,33 +518,33 @@ internal partial class Module1
         return (void*)((byte*)self + 4);
     }
 
-    internal unsafe static void DeleteThis(std.aaw* self, [MarshalAs(UnmanagedType.U1)] bool _Dealloc)
+    internal unsafe static void DeleteThis(std._Func_impl_no_alloc_StoredLambda* self, [MarshalAs(UnmanagedType.U1)] bool _Dealloc)
     {
-        dhd((bp_stat.al.__l2.aaj*)((byte*)self + 4));
+        StoredLambdaDestructor((bp_stat.al.__l2.StoredLambda*)((byte*)self + 4));
         if (_Dealloc)
         {
             delete((void*)self, 68u);
         }
     }
 
-    internal unsafe static void* GetPayload(std.aaw* self)
+    internal unsafe static void* GetPayload(std._Func_impl_no_alloc_StoredLambda* self)
     {
         return (void*)((byte*)self + 4);
     }
 
-    internal unsafe static std.va* CopyPayload(std.aaw* self, void* _Where)
+    internal unsafe static std._Func_base_void* CopyPayload(std._Func_impl_no_alloc_StoredLambda* self, void* _Where)
     {
         return null;
     }
 
-    internal unsafe static std.va* MovePayload(std.aaw* self, void* _Where)
+    internal unsafe static std._Func_base_void* MovePayload(std._Func_impl_no_alloc_StoredLambda* self, void* _Where)
     {
-        return (std.va*)dms((bp_stat.al.__l2.aaj*)((byte*)self + 4));
+        return (std._Func_base_void*)NewStoredLambdaFuncImpl((bp_stat.al.__l2.StoredLambda*)((byte*)self + 4));
     }
 
-    internal unsafe static void* DeletingDestructor(std.aaw* self, uint flags)
+    internal unsafe static void* DeletingDestructor(std._Func_impl_no_alloc_StoredLambda* self, uint flags)
     {
-        dhd((bp_stat.al.__l2.aaj*)((byte*)self + 4));
+        StoredLambdaDestructor((bp_stat.al.__l2.StoredLambda*)((byte*)self + 4));
         if ((flags & 1u) != 0u)
         {
             delete((void*)self, 68u);
@@ -553,28 +553,28 @@ internal partial class Module1
         return (void*)self;
     }
 
-    internal unsafe static void DestroyPayload(std.aaw* self)
+    internal unsafe static void DestroyPayload(std._Func_impl_no_alloc_StoredLambda* self)
     {
-        dhd((bp_stat.al.__l2.aaj*)((byte*)self + 4));
+        StoredLambdaDestructor((bp_stat.al.__l2.StoredLambda*)((byte*)self + 4));
     }
 
-    internal unsafe static void CallStatLoggerWithLogger(bp_stat.StatLogger* _Obj, std.le* self)
+    internal unsafe static void CallStatLoggerWithLogger(bp_stat.StatLogger* _Obj, std.shared_ptr_Logger* self)
     {
-        dgg(_Obj, self);
+        StatLoggerConstruct(_Obj, self);
     }
 
-    internal unsafe static void dgg(bp_stat.StatLogger* self, std.le* _Logger)
+    internal unsafe static void StatLoggerConstruct(bp_stat.StatLogger* self, std.shared_ptr_Logger* _Logger)
     {
-        eji((std.le*)self, _Logger);
+        MoveLoggerPtr((std.shared_ptr_Logger*)self, _Logger);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool TestCallable(bp_stat.al.__l2.aaj* _Arg)
+    internal unsafe static bool TestCallable(bp_stat.al.__l2.StoredLambda* _Arg)
     {
         return true;
     }
 
-    internal unsafe static bp_stat.al.__l2.aaj* MoveArg(bp_stat.al.__l2.aaj* _Arg)
+    internal unsafe static bp_stat.al.__l2.StoredLambda* MoveArg(bp_stat.al.__l2.StoredLambda* _Arg)
     {
         return _Arg;
     }
@@ -604,7 +604,7 @@ internal partial class Module1
         return _Val;
     }
 
-    internal unsafe static bp_stat.al.__l2.aaj* PassValue(bp_stat.al.__l2.aaj* _Val)
+    internal unsafe static bp_stat.al.__l2.StoredLambda* PassValue(bp_stat.al.__l2.StoredLambda* _Val)
     {
         return _Val;
     }
@@ -633,7 +633,7 @@ internal partial class Module1
 
     internal unsafe static void ResetMsgHandlerRef(std.aax* self)
     {
-        dmw((std.um*)self);
+        ResetMsgHandlerPtrBase((std._Ptr_base_MsgHandler*)self);
     }
 
     internal unsafe static void* VoidifyPointer(bp_stat.StatLogger* _It)
@@ -661,7 +661,7 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal unsafe static bp_stat.al.__l2.aaj* UnwrapArg(bp_stat.al.__l2.aaj* _Arg)
+    internal unsafe static bp_stat.al.__l2.StoredLambda* UnwrapArg(bp_stat.al.__l2.StoredLambda* _Arg)
     {
         return _Arg;
     }
@@ -675,11 +675,11 @@ internal partial class Module1
     {
         if (*(int*)((byte*)self + 44) != 0)
         {
-            dnu((std.xj*)((byte*)self + 8), resCode);
+            FunctionInvoke((std._Func_class_void_int*)((byte*)self + 8), resCode);
         }
     }
 
-    internal unsafe static void dnu(std.xj* self, int resCode)
+    internal unsafe static void FunctionInvoke(std._Func_class_void_int* self, int resCode)
     {
         int impl = *(int*)((byte*)self + 36);
         if (impl == 0)
@@ -696,7 +696,7 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool HasTarget(std.xe* self)
+    internal unsafe static bool HasTarget(std.function_void_int* self)
     {
         return *(int*)((byte*)self + 36) != 0;
     }
@@ -740,7 +740,7 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static bool IsExpired(djinni.WeakCsRef* self)
     {
-        return !GetWeakReferenceFromHandle((ew*)self).IsAlive;
+        return !GetWeakReferenceFromHandle((WeakReferenceGcRoot*)self).IsAlive;
     }
 
     internal unsafe static uint GetWeakHash(djinni.WeakCsRef* self)
@@ -769,7 +769,7 @@ internal partial class Module1
         LeaveCriticalSection((_RTL_CRITICAL_SECTION*)self);
     }
 
-    internal unsafe static uint HashKey(djinni.cv.Pimpl.KeyHash* self, std.ack* key)
+    internal unsafe static uint HashKey(djinni.CppProxyCache.Pimpl.KeyHash* self, std.pair_type_index_void_ptr* key)
     {
         type_info* _Hashee = *(type_info**)key;
         uint _Val = (uint)__std_type_info_hash((__std_type_info_data*)((byte*)_Hashee + 4));
@@ -777,46 +777,46 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool KeysEqual(djinni.cv.Pimpl.KeyEqual* self, std.ack* lhs, std.ack* rhs)
+    internal unsafe static bool KeysEqual(djinni.CppProxyCache.Pimpl.KeyEqual* self, std.pair_type_index_void_ptr* lhs, std.pair_type_index_void_ptr* rhs)
     {
         return __std_type_info_compare((__std_type_info_data*)((byte*)*(type_info**)lhs + 4), (__std_type_info_data*)((byte*)*(type_info**)rhs + 4)) == 0 && *(int*)((byte*)lhs + 4) == *(int*)((byte*)rhs + 4);
     }
 
-    internal unsafe static WeakReference GetWeakReference(djinni.eh* self)
+    internal unsafe static WeakReference GetWeakReference(djinni.WeakReferenceCsRef* self)
     {
-        return GetWeakReferenceFromHandle((ew*)self);
+        return GetWeakReferenceFromHandle((WeakReferenceGcRoot*)self);
     }
 
     [SpecialName]
-    internal unsafe static djinni.eg* AssignGlobalRef(djinni.eg* self, djinni.eg* other)
+    internal unsafe static djinni.ObjectCsRef* AssignGlobalRef(djinni.ObjectCsRef* self, djinni.ObjectCsRef* other)
     {
-        bfr((ev*)self, (ev*)other);
+        AssignHandle((ObjectGcRoot*)self, (ObjectGcRoot*)other);
         return self;
     }
 
     [SpecialName]
-    internal unsafe static djinni.eh* AssignWeakRef(djinni.eh* self, djinni.eh* other)
+    internal unsafe static djinni.WeakReferenceCsRef* AssignWeakRef(djinni.WeakReferenceCsRef* self, djinni.WeakReferenceCsRef* other)
     {
-        bfs((ew*)self, (ew*)other);
+        WeakHandleAssign((WeakReferenceGcRoot*)self, (WeakReferenceGcRoot*)other);
         return self;
     }
 
-    internal unsafe static ev* bfr(ev* self, ev* other)
+    internal unsafe static ObjectGcRoot* AssignHandle(ObjectGcRoot* self, ObjectGcRoot* other)
     {
-        FreeEvHandle(self);
+        FreeObjectHandle(self);
         return CopyHandle(self, other);
     }
 
-    internal unsafe static ew* bfs(ew* self, ew* other)
+    internal unsafe static WeakReferenceGcRoot* WeakHandleAssign(WeakReferenceGcRoot* self, WeakReferenceGcRoot* other)
     {
-        FreeEwHandle(self);
+        FreeWeakReferenceHandle(self);
         return WeakHandleCopy(self, other);
     }
 
     internal unsafe static void DestroyWeakRefEntry(std.acl* self)
     {
         djinni.WeakCsRef* _Other = (djinni.WeakCsRef*)((byte*)self + 4);
-        FreeEwHandle((ew*)_Other);
+        FreeWeakReferenceHandle((WeakReferenceGcRoot*)_Other);
     }
 
     internal unsafe static std.acm* GetNodeValue(std.ach* self)
@@ -831,7 +831,7 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool HasPointer(std.hw* self)
+    internal unsafe static bool HasPointer(std.shared_ptr_void* self)
     {
         return *(void**)self != null;
     }
@@ -847,12 +847,12 @@ internal partial class Module1
         return *(void**)self != *(void**)_Right;
     }
 
-    internal unsafe static void ReleaseLock(acq* self)
+    internal unsafe static void ReleaseLock(MutexLockGuard* self)
     {
         LeaveCriticalSection(*(_RTL_CRITICAL_SECTION**)self);
     }
 
-    internal unsafe static acq* AcquireLock(acq* self, Mutex* mutex)
+    internal unsafe static MutexLockGuard* AcquireLock(MutexLockGuard* self, Mutex* mutex)
     {
         *(Mutex**)self = mutex;
         EnterCriticalSection((_RTL_CRITICAL_SECTION*)mutex);
@@ -860,12 +860,12 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool PointerKeysEqual(std.acr* self, void** _Left, void** _Right)
+    internal unsafe static bool PointerKeysEqual(std.equal_to_void_ptr* self, void** _Left, void** _Right)
     {
         return *_Left == *_Right;
     }
 
-    internal unsafe static uint HashPointerKey(std.acs* self, void** _Keyval)
+    internal unsafe static uint HashPointerKey(std.hash_void_ptr* self, void** _Keyval)
     {
         return ((((*(byte*)_Keyval ^ 2166136261u) * 16777619u ^ *((byte*)_Keyval + 1)) * 16777619u ^ *((byte*)_Keyval + 2)) * 16777619u ^ *((byte*)_Keyval + 3)) * 16777619u;
     }
@@ -883,14 +883,14 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool HasGlobalRef(djinni.eg* self)
+    internal unsafe static bool HasGlobalRef(djinni.ObjectCsRef* self)
     {
-        return GetHandleTarget((ev*)self) != null;
+        return GetHandleTarget((ObjectGcRoot*)self) != null;
     }
 
-    internal unsafe static WeakReference LockWeakReference(djinni.eh* self)
+    internal unsafe static WeakReference LockWeakReference(djinni.WeakReferenceCsRef* self)
     {
-        return GetWeakReferenceFromHandle((ew*)self);
+        return GetWeakReferenceFromHandle((WeakReferenceGcRoot*)self);
     }
 
     internal unsafe static std.aco* PassValue(std.aco* _Val)
@@ -943,7 +943,7 @@ internal partial class Module1
     }
 
     [SecuritySafeCritical]
-    internal unsafe static WeakReference GetWeakReferenceFromHandle(ew* self)
+    internal unsafe static WeakReference GetWeakReferenceFromHandle(WeakReferenceGcRoot* self)
     {
         var nativePeerHandle = new IntPtr(*(int*)self);
         var weakReference = (GCHandle)nativePeerHandle;
@@ -1017,14 +1017,14 @@ internal partial class Module1
         return IsExpired(ptr);
     }
 
-    internal unsafe static void* GetRawPointer(std.hw* ptr)
+    internal unsafe static void* GetRawPointer(std.shared_ptr_void* ptr)
     {
         return *(void**)ptr;
     }
 
-    internal unsafe static object GetGlobalRefTarget(djinni.eg* ptr)
+    internal unsafe static object GetGlobalRefTarget(djinni.ObjectCsRef* ptr)
     {
-        return GetHandleTarget((ev*)ptr);
+        return GetHandleTarget((ObjectGcRoot*)ptr);
     }
 
     internal unsafe static std.aco* ReturnValue(std.aco* _Val)
@@ -1054,7 +1054,7 @@ internal partial class Module1
         return (std.adc*)_Result;
     }
 
-    internal unsafe static std.acl* ConvertEntry(std.acl* _Val, std.hw* owner)
+    internal unsafe static std.acl* ConvertEntry(std.acl* _Val, std.shared_ptr_void* owner)
     {
         return _Val;
     }
@@ -1066,7 +1066,7 @@ internal partial class Module1
         return (std.ada*)_Result;
     }
 
-    internal unsafe static std.ack* ConvertEntry(std.ack* _Val, djinni.eg* owner)
+    internal unsafe static std.pair_type_index_void_ptr* ConvertEntry(std.pair_type_index_void_ptr* _Val, djinni.ObjectCsRef* owner)
     {
         return _Val;
     }
@@ -1074,7 +1074,7 @@ internal partial class Module1
     internal unsafe static void Rehash(std.act* self)
     {
         uint _Newsize = (uint)(*(int*)((byte*)self + 8) + 1);
-        dsm(self, dsn(self, _Newsize));
+        PointerMapForcedRehash(self, PointerMapDesiredBucketCount(self, _Newsize));
     }
 
     [return: MarshalAs(UnmanagedType.U1)]

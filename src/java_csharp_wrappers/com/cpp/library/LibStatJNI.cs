@@ -6,103 +6,103 @@ using System.Security;
 
 internal partial class Module1
 {
-	internal static unsafe void buu(cppcli_stat.LoggerCsProxy* self, std.ea* tag, std.ea* msg)
+	internal static unsafe void LoggerCsProxyLogV(cppcli_stat.LoggerCsProxy* self, std.basic_string* tag, std.basic_string* msg)
 	{
-		cppcli_stat.Logger logger = Module1.LoggerCsProxyGetThis((lj*)((byte*)self + 12));
+		cppcli_stat.Logger logger = Module1.LoggerCsProxyGetThis((LoggerGcRoot*)((byte*)self + 12));
 		logger.LogV(Module1.ToManagedString(tag), Module1.ToManagedString(msg));
 	}
 
-	internal static unsafe void buv(cppcli_stat.LoggerCsProxy* self, std.ea* tag, std.ea* msg)
+	internal static unsafe void LoggerCsProxyLogD(cppcli_stat.LoggerCsProxy* self, std.basic_string* tag, std.basic_string* msg)
 	{
-		cppcli_stat.Logger logger = Module1.LoggerCsProxyGetThis((lj*)((byte*)self + 12));
+		cppcli_stat.Logger logger = Module1.LoggerCsProxyGetThis((LoggerGcRoot*)((byte*)self + 12));
 		logger.LogD(Module1.ToManagedString(tag), Module1.ToManagedString(msg));
 	}
 
-	internal static unsafe void buw(cppcli_stat.LoggerCsProxy* self, std.ea* tag, std.ea* msg)
+	internal static unsafe void LoggerCsProxyLogI(cppcli_stat.LoggerCsProxy* self, std.basic_string* tag, std.basic_string* msg)
 	{
-		cppcli_stat.Logger logger = Module1.LoggerCsProxyGetThis((lj*)((byte*)self + 12));
+		cppcli_stat.Logger logger = Module1.LoggerCsProxyGetThis((LoggerGcRoot*)((byte*)self + 12));
 		logger.LogI(Module1.ToManagedString(tag), Module1.ToManagedString(msg));
 	}
 
-	internal static unsafe void bux(cppcli_stat.LoggerCsProxy* self, std.ea* tag, std.ea* msg)
+	internal static unsafe void LoggerCsProxyLogW(cppcli_stat.LoggerCsProxy* self, std.basic_string* tag, std.basic_string* msg)
 	{
-		cppcli_stat.Logger logger = Module1.LoggerCsProxyGetThis((lj*)((byte*)self + 12));
+		cppcli_stat.Logger logger = Module1.LoggerCsProxyGetThis((LoggerGcRoot*)((byte*)self + 12));
 		logger.LogW(Module1.ToManagedString(tag), Module1.ToManagedString(msg));
 	}
 
-	internal static unsafe void buy(cppcli_stat.LoggerCsProxy* self, std.ea* tag, std.ea* msg)
+	internal static unsafe void LoggerCsProxyLogE(cppcli_stat.LoggerCsProxy* self, std.basic_string* tag, std.basic_string* msg)
 	{
-		cppcli_stat.Logger logger = Module1.LoggerCsProxyGetThis((lj*)((byte*)self + 12));
+		cppcli_stat.Logger logger = Module1.LoggerCsProxyGetThis((LoggerGcRoot*)((byte*)self + 12));
 		logger.LogE(Module1.ToManagedString(tag), Module1.ToManagedString(msg));
 	}
 
-	internal static unsafe cppcli_stat.Logger buz(cppcli_stat.LoggerCsProxy* self)
+	internal static unsafe cppcli_stat.Logger LoggerProxyGetTarget(cppcli_stat.LoggerCsProxy* self)
 	{
-		return Module1.LoggerCsProxyGetThis((lj*)((byte*)self + 12));
+		return Module1.LoggerCsProxyGetThis((LoggerGcRoot*)((byte*)self + 12));
 	}
 
-	internal static unsafe void bva(djinni.lf* self)
+	internal static unsafe void LoggerRefDestroy(djinni.LoggerCsRef* self)
 	{
-		Module1.bvm((lj*)self);
+		Module1.LoggerRootFree((LoggerGcRoot*)self);
 	}
 
-	internal static unsafe djinni.lf* bve(djinni.lf* self, djinni.lf* other)
+	internal static unsafe djinni.LoggerCsRef* LoggerRefInit(djinni.LoggerCsRef* self, djinni.LoggerCsRef* other)
 	{
-		Module1.bvn((lj*)self, (lj*)other);
+		Module1.LoggerRootInit((LoggerGcRoot*)self, (LoggerGcRoot*)other);
 		return self;
 	}
 
-	internal static unsafe void bvf(std.lg* self)
+	internal static unsafe void LoggerProxyPtrRelease(std.shared_ptr_LoggerCsProxy* self)
 	{
 		uint num = (uint)(*(int*)((byte*)self + 4));
 		if (num != 0U)
 		{
-			Module1.bby(num);
+			Module1.RefCountDecref(num);
 		}
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool bvg(std.le* self)
+	internal static unsafe bool LoggerPtrHasValue(std.shared_ptr_Logger* self)
 	{
 		return *(int*)self != 0;
 	}
 
-	internal static unsafe void bvh(std.le* self)
+	internal static unsafe void LoggerPtrRelease(std.shared_ptr_Logger* self)
 	{
 		uint num = (uint)(*(int*)((byte*)self + 4));
 		if (num != 0U)
 		{
-			Module1.bby(num);
+			Module1.RefCountDecref(num);
 		}
 	}
 
-	internal static unsafe std.le* bvi(std.le* self, void* unused)
+	internal static unsafe std.shared_ptr_Logger* LoggerPtrInitNull(std.shared_ptr_Logger* self, void* unused)
 	{
 		*(int*)self = 0;
 		*(int*)((byte*)self + 4) = 0;
 		return self;
 	}
 
-	internal static unsafe std.lh* bvj(std.lh* self)
+	internal static unsafe std._Ptr_base_Logger* LoggerHolderInit(std._Ptr_base_Logger* self)
 	{
 		*(int*)self = 0;
 		*(int*)((byte*)self + 4) = 0;
 		return self;
 	}
 
-	internal static unsafe bp_stat.Logger* bvk(std.lh* self)
+	internal static unsafe bp_stat.Logger* LoggerHolderGet(std._Ptr_base_Logger* self)
 	{
 		return (bp_stat.Logger*)(*(int*)self);
 	}
 
-	internal static int bvl(int x)
+	internal static int PassInt(int x)
 	{
 		return x;
 	}
 
 	[SecurityCritical]
 	[DebuggerStepThrough]
-	internal static unsafe void bvm(lj* self)
+	internal static unsafe void LoggerRootFree(LoggerGcRoot* self)
 	{
 		IntPtr intPtr = new IntPtr(*(int*)self);
 		GCHandle gchandle = (GCHandle)intPtr;
@@ -111,7 +111,7 @@ internal partial class Module1
 	}
 
 	[SpecialName]
-	internal static unsafe lj* bvn(lj* self, lj* other)
+	internal static unsafe LoggerGcRoot* LoggerRootInit(LoggerGcRoot* self, LoggerGcRoot* other)
 	{
 		IntPtr ptr = new IntPtr(*(int*)other);
 		GCHandle gchandle = (GCHandle)ptr;
@@ -120,51 +120,51 @@ internal partial class Module1
 		return self;
 	}
 
-	internal static unsafe cppcli_stat.Logger bvo(djinni.lf* self)
+	internal static unsafe cppcli_stat.Logger LoggerRefGet(djinni.LoggerCsRef* self)
 	{
-		cppcli_stat.Logger @ref = Module1.LoggerCsProxyGetThis((lj*)self);
+		cppcli_stat.Logger @ref = Module1.LoggerCsProxyGetThis((LoggerGcRoot*)self);
 		return @ref;
 	}
 
-	internal static unsafe djinni.lf* bve(djinni.lf* self, cppcli_stat.Logger @ref)
+	internal static unsafe djinni.LoggerCsRef* LoggerRefInit(djinni.LoggerCsRef* self, cppcli_stat.Logger @ref)
 	{
 		IntPtr gchandle = (IntPtr)GCHandle.Alloc(@ref);
 		*(int*)self = gchandle.ToInt32();
 		return self;
 	}
 
-	internal static unsafe djinni.lf* bvp(djinni.eo.lk* self)
+	internal static unsafe djinni.LoggerCsRef* LoggerRefOf(djinni.CsProxyCache.LoggerCsHandle* self)
 	{
-		return (djinni.lf*)((byte*)self + 8);
+		return (djinni.LoggerCsRef*)((byte*)self + 8);
 	}
 
-	internal static unsafe void bvr(std.ll* self)
+	internal static unsafe void LoggerBasePtrRelease(std._Ptr_base_LoggerCsProxy* self)
 	{
 		uint num = (uint)(*(int*)((byte*)self + 4));
 		if (num != 0U)
 		{
-			Module1.bby(num);
+			Module1.RefCountDecref(num);
 		}
 	}
 
-	internal static unsafe void bvs(std.lh* self)
+	internal static unsafe void SharedPtrDestroy(std._Ptr_base_Logger* self)
 	{
 		uint num = (uint)(*(int*)((byte*)self + 4));
 		if (num != 0U)
 		{
-			Module1.bby(num);
+			Module1.RefCountDecref(num);
 		}
 	}
 
 	[SecuritySafeCritical]
-	internal static unsafe cppcli_stat.Logger LoggerCsProxyGetThis(lj* self)
+	internal static unsafe cppcli_stat.Logger LoggerCsProxyGetThis(LoggerGcRoot* self)
 	{
 		IntPtr intPtr = new IntPtr(*(int*)self);
 		GCHandle gchandle = (GCHandle)intPtr;
 		return (cppcli_stat.Logger)gchandle.Target;
 	}
 
-	internal static unsafe lj* bvn(lj* self, cppcli_stat.Logger t)
+	internal static unsafe LoggerGcRoot* LoggerRootInit(LoggerGcRoot* self, cppcli_stat.Logger t)
 	{
 		IntPtr gchandle = (IntPtr)GCHandle.Alloc(t);
 		*(int*)self = gchandle.ToInt32();
@@ -172,17 +172,17 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool bvu(djinni.lf* self)
+	internal static unsafe bool LoggerRefHasValue(djinni.LoggerCsRef* self)
 	{
-		return Module1.LoggerCsProxyGetThis((lj*)self) != null;
+		return Module1.LoggerCsProxyGetThis((LoggerGcRoot*)self) != null;
 	}
 
-	internal static unsafe djinni.lf* bvv(djinni.lf* _Arg)
+	internal static unsafe djinni.LoggerCsRef* LoggerRefForward(djinni.LoggerCsRef* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe std.le* bwb(std.le* self, std.lg* _Right)
+	internal static unsafe std.shared_ptr_Logger* LoggerPtrMoveFromProxy(std.shared_ptr_Logger* self, std.shared_ptr_LoggerCsProxy* _Right)
 	{
 		*(int*)self = *(int*)_Right;
 		*(int*)((byte*)self + 4) = *(int*)((byte*)_Right + 4);
@@ -191,17 +191,17 @@ internal partial class Module1
 		return self;
 	}
 
-	internal static unsafe cppcli_stat.Logger bwc(djinni.lf* ptr)
+	internal static unsafe cppcli_stat.Logger LoggerFromRef(djinni.LoggerCsRef* ptr)
 	{
-		return Module1.LoggerCsProxyGetThis((lj*)ptr);
+		return Module1.LoggerCsProxyGetThis((LoggerGcRoot*)ptr);
 	}
 
-	internal static unsafe djinni.lf* bwd(djinni.lf* _Arg)
+	internal static unsafe djinni.LoggerCsRef* LoggerRefPass(djinni.LoggerCsRef* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe std.hw* bwf(std.hw* self, std.lg* _Right)
+	internal static unsafe std.shared_ptr_void* SharedHandleMoveFromLoggerProxy(std.shared_ptr_void* self, std.shared_ptr_LoggerCsProxy* _Right)
 	{
 		*(int*)self = *(int*)_Right;
 		*(int*)((byte*)self + 4) = *(int*)((byte*)_Right + 4);
@@ -210,12 +210,12 @@ internal partial class Module1
 		return self;
 	}
 
-	internal static unsafe std.lg* bwh(std.lg* _Arg)
+	internal static unsafe std.shared_ptr_LoggerCsProxy* LoggerProxyPtrForward(std.shared_ptr_LoggerCsProxy* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe void bwi(std.lh* self, std.ll* _Right)
+	internal static unsafe void LoggerHolderMove(std._Ptr_base_Logger* self, std._Ptr_base_LoggerCsProxy* _Right)
 	{
 		*(int*)self = *(int*)_Right;
 		*(int*)((byte*)self + 4) = *(int*)((byte*)_Right + 4);
@@ -223,21 +223,21 @@ internal partial class Module1
 		*(int*)((byte*)_Right + 4) = 0;
 	}
 
-	internal static unsafe std.lg* bwj(std.lg* self)
+	internal static unsafe std.shared_ptr_LoggerCsProxy* LoggerProxyPtrInit(std.shared_ptr_LoggerCsProxy* self)
 	{
 		*(int*)self = 0;
 		*(int*)((byte*)self + 4) = 0;
 		return self;
 	}
 
-	internal static unsafe std.ll* bwk(std.ll* self)
+	internal static unsafe std._Ptr_base_LoggerCsProxy* LoggerBasePtrInit(std._Ptr_base_LoggerCsProxy* self)
 	{
 		*(int*)self = 0;
 		*(int*)((byte*)self + 4) = 0;
 		return self;
 	}
 
-	internal static unsafe std.lg* bwj(std.lg* self, std.lg* _Right)
+	internal static unsafe std.shared_ptr_LoggerCsProxy* LoggerProxyPtrInit(std.shared_ptr_LoggerCsProxy* self, std.shared_ptr_LoggerCsProxy* _Right)
 	{
 		*(int*)self = *(int*)_Right;
 		*(int*)((byte*)self + 4) = *(int*)((byte*)_Right + 4);
@@ -246,18 +246,18 @@ internal partial class Module1
 		return self;
 	}
 
-	internal static unsafe cppcli_stat.LoggerCsProxy* bwq(cppcli_stat.LoggerCsProxy* _Val)
+	internal static unsafe cppcli_stat.LoggerCsProxy* LoggerProxyForward(cppcli_stat.LoggerCsProxy* _Val)
 	{
 		return _Val;
 	}
 
-	internal static unsafe void bwr(std.lg* self, cppcli_stat.LoggerCsProxy* _Px, std._Ref_count_base* _Rx)
+	internal static unsafe void LoggerProxyPtrSet(std.shared_ptr_LoggerCsProxy* self, cppcli_stat.LoggerCsProxy* _Px, std._Ref_count_base* _Rx)
 	{
 		*(int*)self = (int)_Px;
 		*(int*)((byte*)self + 4) = (int)_Rx;
 	}
 
-	internal static unsafe void bws(std.ih* self, std.ll* _Right)
+	internal static unsafe void SharedPtrBaseMoveFromLogger(std._Ptr_base_void* self, std._Ptr_base_LoggerCsProxy* _Right)
 	{
 		*(int*)self = *(int*)_Right;
 		*(int*)((byte*)self + 4) = *(int*)((byte*)_Right + 4);
@@ -265,7 +265,7 @@ internal partial class Module1
 		*(int*)((byte*)_Right + 4) = 0;
 	}
 
-	internal static unsafe std.lg* bwt(std.lg* self, std.hw* _Right, cppcli_stat.LoggerCsProxy* _Px)
+	internal static unsafe std.shared_ptr_LoggerCsProxy* LoggerProxyPtrAlias(std.shared_ptr_LoggerCsProxy* self, std.shared_ptr_void* _Right, cppcli_stat.LoggerCsProxy* _Px)
 	{
 		*(int*)self = (int)_Px;
 		*(int*)((byte*)self + 4) = *(int*)((byte*)_Right + 4);
@@ -274,7 +274,7 @@ internal partial class Module1
 		return self;
 	}
 
-	internal static unsafe void bwv(std.ll* self, std.ll* _Right)
+	internal static unsafe void LoggerBasePtrMove(std._Ptr_base_LoggerCsProxy* self, std._Ptr_base_LoggerCsProxy* _Right)
 	{
 		*(int*)self = *(int*)_Right;
 		*(int*)((byte*)self + 4) = *(int*)((byte*)_Right + 4);
@@ -282,12 +282,12 @@ internal partial class Module1
 		*(int*)((byte*)_Right + 4) = 0;
 	}
 
-	internal static unsafe void bww(cppcli_stat.LoggerCsProxy* _Obj, djinni.eg* target)
+	internal static unsafe void LoggerProxyConstruct(cppcli_stat.LoggerCsProxy* _Obj, djinni.ObjectCsRef* target)
 	{
-		Module1.bus(_Obj, target);
+		Module1.LoggerCsProxyConstruct(_Obj, target);
 	}
 
-	internal static unsafe void bwx(std.ll* self, std.hw* _Other, cppcli_stat.LoggerCsProxy* _Px)
+	internal static unsafe void LoggerBasePtrAlias(std._Ptr_base_LoggerCsProxy* self, std.shared_ptr_void* _Other, cppcli_stat.LoggerCsProxy* _Px)
 	{
 		*(int*)self = (int)_Px;
 		*(int*)((byte*)self + 4) = *(int*)((byte*)_Other + 4);
@@ -295,7 +295,7 @@ internal partial class Module1
 		*(int*)((byte*)_Other + 4) = 0;
 	}
 
-	internal static unsafe void* bwy(cppcli_stat.LoggerCsProxy* _It)
+	internal static unsafe void* LoggerProxyVoidify(cppcli_stat.LoggerCsProxy* _It)
 	{
 		return (void*)_It;
 	}
@@ -309,7 +309,7 @@ internal partial class Module1
 	{
 	}
 
-	internal static unsafe byte[] bxe(std.ef* bytes)
+	internal static unsafe byte[] ToManagedBytes(std.vector_unsigned_char* bytes)
 	{
 		int num = *(int*)bytes;
 		uint num2 = (uint)(*(int*)((byte*)bytes + 4) - num);
@@ -322,39 +322,39 @@ internal partial class Module1
 		return array;
 	}
 
-	internal static unsafe int bxg(cppcli_stat.MergedEventCsProxy* self)
+	internal static unsafe int MergedEventCsProxyUri(cppcli_stat.MergedEventCsProxy* self)
 	{
-		return Module1.MergedEventCsProxyGetThis((mg*)((byte*)self + 12)).Uri();
+		return Module1.MergedEventCsProxyGetThis((MergedEventGcRoot*)((byte*)self + 12)).Uri();
 	}
 
-	internal static unsafe cppcli_stat.MergedEvent bxj(cppcli_stat.MergedEventCsProxy* self)
+	internal static unsafe cppcli_stat.MergedEvent MergedEventProxyGetTarget(cppcli_stat.MergedEventCsProxy* self)
 	{
-		return Module1.MergedEventCsProxyGetThis((mg*)((byte*)self + 12));
+		return Module1.MergedEventCsProxyGetThis((MergedEventGcRoot*)((byte*)self + 12));
 	}
 
-	internal static unsafe void bxk(djinni.me* self)
+	internal static unsafe void MergedEventRefDestroy(djinni.MergedEventCsRef* self)
 	{
-		Module1.bxq((mg*)self);
+		Module1.MergedEventRootFree((MergedEventGcRoot*)self);
 	}
 
-	internal static unsafe djinni.me* bxo(djinni.me* self, djinni.me* other)
+	internal static unsafe djinni.MergedEventCsRef* MergedEventRefInit(djinni.MergedEventCsRef* self, djinni.MergedEventCsRef* other)
 	{
-		Module1.bxr((mg*)self, (mg*)other);
+		Module1.MergedEventRootInit((MergedEventGcRoot*)self, (MergedEventGcRoot*)other);
 		return self;
 	}
 
-	internal static unsafe void bxp(std.mf* self)
+	internal static unsafe void MergedEventProxyPtrRelease(std.shared_ptr_MergedEventCsProxy* self)
 	{
 		uint num = (uint)(*(int*)((byte*)self + 4));
 		if (num != 0U)
 		{
-			Module1.bby(num);
+			Module1.RefCountDecref(num);
 		}
 	}
 
 	[DebuggerStepThrough]
 	[SecurityCritical]
-	internal static unsafe void bxq(mg* self)
+	internal static unsafe void MergedEventRootFree(MergedEventGcRoot* self)
 	{
 		IntPtr intPtr = new IntPtr(*(int*)self);
 		GCHandle gchandle = (GCHandle)intPtr;
@@ -363,7 +363,7 @@ internal partial class Module1
 	}
 
 	[SpecialName]
-	internal static unsafe mg* bxr(mg* self, mg* other)
+	internal static unsafe MergedEventGcRoot* MergedEventRootInit(MergedEventGcRoot* self, MergedEventGcRoot* other)
 	{
 		IntPtr ptr = new IntPtr(*(int*)other);
 		GCHandle gchandle = (GCHandle)ptr;
@@ -372,94 +372,94 @@ internal partial class Module1
 		return self;
 	}
 
-	internal static unsafe cppcli_stat.MergedEvent bxs(djinni.me* self)
+	internal static unsafe cppcli_stat.MergedEvent MergedEventRefGet(djinni.MergedEventCsRef* self)
 	{
-		return Module1.MergedEventCsProxyGetThis((mg*)self);
+		return Module1.MergedEventCsProxyGetThis((MergedEventGcRoot*)self);
 	}
 
-	internal static unsafe djinni.me* bxo(djinni.me* self, cppcli_stat.MergedEvent @ref)
+	internal static unsafe djinni.MergedEventCsRef* MergedEventRefInit(djinni.MergedEventCsRef* self, cppcli_stat.MergedEvent @ref)
 	{
 		IntPtr gchandle = (IntPtr)GCHandle.Alloc(@ref);
 		*(int*)self = gchandle.ToInt32();
 		return self;
 	}
 
-	internal static unsafe djinni.me* bxt(djinni.eo.mh* self)
+	internal static unsafe djinni.MergedEventCsRef* MergedEventRefOf(djinni.CsProxyCache.MergedEventCsHandle* self)
 	{
-		return (djinni.me*)((byte*)self + 8);
+		return (djinni.MergedEventCsRef*)((byte*)self + 8);
 	}
 
-	internal static int bxv(int x)
+	internal static int ForwardInt(int x)
 	{
 		return x;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool bxw(std.cr* self)
+	internal static unsafe bool MergedEventPtrHasValue(std.shared_ptr_MergedEvent* self)
 	{
 		return *(int*)self != 0;
 	}
 
-	internal static unsafe std.cr* bxx(std.cr* self, void* unused)
+	internal static unsafe std.shared_ptr_MergedEvent* MergedEventPtrInitNull(std.shared_ptr_MergedEvent* self, void* unused)
 	{
 		*(int*)self = 0;
 		*(int*)((byte*)self + 4) = 0;
 		return self;
 	}
 
-	internal static unsafe std.ft* bxy(std.ft* self)
+	internal static unsafe std._Ptr_base_MergedEvent* MergedEventHolderInit(std._Ptr_base_MergedEvent* self)
 	{
 		*(int*)self = 0;
 		*(int*)((byte*)self + 4) = 0;
 		return self;
 	}
 
-	internal static unsafe bp_stat.MergedEvent* bxz(std.ft* self)
+	internal static unsafe bp_stat.MergedEvent* MergedEventHolderGet(std._Ptr_base_MergedEvent* self)
 	{
 		return (bp_stat.MergedEvent*)(*(int*)self);
 	}
 
-	internal static unsafe std.cr* bya(djinni.cv.ma* self)
+	internal static unsafe std.shared_ptr_MergedEvent* MergedEventHandlePtr(djinni.CppProxyCache.MergedEventCppHandle* self)
 	{
-		return (std.cr*)((byte*)self + 8);
+		return (std.shared_ptr_MergedEvent*)((byte*)self + 8);
 	}
 
-	internal static unsafe void byb(std.ef* self, byte* first, byte* last)
+	internal static unsafe void VectorDestroyRange(std.vector_unsigned_char* self, byte* first, byte* last)
 	{
 	}
 
-	internal static unsafe byte* byc(std.ef* self, uint _Pos)
+	internal static unsafe byte* ByteVectorAt(std.vector_unsigned_char* self, uint _Pos)
 	{
 		return (byte*)(*(int*)self + (int)_Pos);
 	}
 
-	internal static unsafe uint byd(std.ef* self)
+	internal static unsafe uint ByteVectorSize(std.vector_unsigned_char* self)
 	{
 		return (uint)(*(int*)((byte*)self + 4) - *(int*)self);
 	}
 
-	internal static unsafe void bye(std.ef* self, uint _Newcapacity)
+	internal static unsafe void ByteVectorReserve(std.vector_unsigned_char* self, uint _Newcapacity)
 	{
 		if (_Newcapacity > (uint)(*(int*)((byte*)self + 8) - *(int*)self))
 		{
 			if (_Newcapacity > 2147483647U)
 			{
-				Module1.byl();
+				Module1.ByteVectorThrowTooLong();
 			}
-			Module1.byo(self, _Newcapacity);
+			Module1.ByteVectorReallocate(self, _Newcapacity);
 		}
 	}
 
-	internal static void byl()
+	internal static void ByteVectorThrowTooLong()
 	{
 		throw new InvalidOperationException("vector too long");
 	}
 
-	internal static unsafe void byo(std.ef* self, uint _Newcapacity)
+	internal static unsafe void ByteVectorReallocate(std.vector_unsigned_char* self, uint _Newcapacity)
 	{
 		int first = *(int*)self;
-		byte* newvec = Module1.byr((std.ex*)self, _Newcapacity);
-		byte* last = Module1.cal((byte*)first, (byte*)(*(int*)((byte*)self + 4)), newvec);
+		byte* newvec = Module1.ByteAllocatorAllocate((std.allocator_unsigned_char*)self, _Newcapacity);
+		byte* last = Module1.CopyBytes((byte*)first, (byte*)(*(int*)((byte*)self + 4)), newvec);
 		if (first != 0)
 		{
 			Module1.DeallocateBytes((void*)first, (uint)(*(int*)((byte*)self + 8) - first));
@@ -469,7 +469,7 @@ internal partial class Module1
 		*(int*)((byte*)self + 8) = (int)(newvec + _Newcapacity);
 	}
 
-	internal static unsafe std.ef* ejc(std.ef* self, std.ef* _Right)
+	internal static unsafe std.vector_unsigned_char* ByteVectorMoveConstruct(std.vector_unsigned_char* self, std.vector_unsigned_char* _Right)
 	{
 		byte* end = (byte*)(*(int*)((byte*)_Right + 8));
 		*(int*)((byte*)_Right + 8) = 0;
@@ -483,7 +483,7 @@ internal partial class Module1
 		return self;
 	}
 
-	internal static unsafe std.ef* byf(std.ef* self)
+	internal static unsafe std.vector_unsigned_char* ByteVectorConstruct(std.vector_unsigned_char* self)
 	{
 		*(int*)self = 0;
 		*(int*)((byte*)self + 4) = 0;
@@ -491,7 +491,7 @@ internal partial class Module1
 		return self;
 	}
 
-	internal static unsafe void bst(std.ef* self)
+	internal static unsafe void ByteVectorTidy(std.vector_unsigned_char* self)
 	{
 		int first = *(int*)self;
 		if (first != 0)
@@ -503,15 +503,15 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void ddz(std.ef* self, uint _Count, byte** _First, byte** _Last)
+	internal static unsafe void ByteVectorConstructRange(std.vector_unsigned_char* self, uint _Count, byte** _First, byte** _Last)
 	{
-		Module1.ded(self, _Count);
-		*(int*)((byte*)self + 4) = (int)Module1.cal((byte*)(*(int*)_First), (byte*)(*(int*)_Last), (byte*)(*(int*)self));
+		Module1.ByteVectorAllocate(self, _Count);
+		*(int*)((byte*)self + 4) = (int)Module1.CopyBytes((byte*)(*(int*)_First), (byte*)(*(int*)_Last), (byte*)(*(int*)self));
 	}
 
-	internal static unsafe void* byg(djinni.cv.ma* self, uint _Flags)
+	internal static unsafe void* MergedEventHandleDelete(djinni.CppProxyCache.MergedEventCppHandle* self, uint _Flags)
 	{
-		Module1.byk(self);
+		Module1.MergedEventHandleDestroy(self);
 		if ((_Flags & 1U) != 0U)
 		{
 			Module1.delete((void*)self, 16U);
@@ -519,24 +519,24 @@ internal partial class Module1
 		return (void*)self;
 	}
 
-	internal static unsafe void byh(std.mi* self)
+	internal static unsafe void MergedEventBasePtrRelease(std._Ptr_base_MergedEventCsProxy* self)
 	{
 		uint num = (uint)(*(int*)((byte*)self + 4));
 		if (num != 0U)
 		{
-			Module1.bby(num);
+			Module1.RefCountDecref(num);
 		}
 	}
 
 	[SecuritySafeCritical]
-	internal static unsafe cppcli_stat.MergedEvent MergedEventCsProxyGetThis(mg* self)
+	internal static unsafe cppcli_stat.MergedEvent MergedEventCsProxyGetThis(MergedEventGcRoot* self)
 	{
 		IntPtr intPtr = new IntPtr(*(int*)self);
 		GCHandle gchandle = (GCHandle)intPtr;
 		return (cppcli_stat.MergedEvent)gchandle.Target;
 	}
 
-	internal static unsafe mg* bxr(mg* self, cppcli_stat.MergedEvent t)
+	internal static unsafe MergedEventGcRoot* MergedEventRootInit(MergedEventGcRoot* self, cppcli_stat.MergedEvent t)
 	{
 		IntPtr gchandle = (IntPtr)GCHandle.Alloc(t);
 		*(int*)self = gchandle.ToInt32();
@@ -544,32 +544,32 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool byj(djinni.me* self)
+	internal static unsafe bool MergedEventRefHasValue(djinni.MergedEventCsRef* self)
 	{
-		return Module1.MergedEventCsProxyGetThis((mg*)self) != null;
+		return Module1.MergedEventCsProxyGetThis((MergedEventGcRoot*)self) != null;
 	}
 
-	internal static unsafe uint bym(std.ef* self)
+	internal static unsafe uint ByteVectorCapacity(std.vector_unsigned_char* self)
 	{
 		return (uint)(*(int*)((byte*)self + 8) - *(int*)self);
 	}
 
-	internal static unsafe uint byn(std.ef* self)
+	internal static unsafe uint ByteVectorMaxSize(std.vector_unsigned_char* self)
 	{
 		return 2147483647U;
 	}
 
-	internal static unsafe std.ex* eiz(std.ef* self)
+	internal static unsafe std.allocator_unsigned_char* ByteVectorGetAllocator(std.vector_unsigned_char* self)
 	{
-		return (std.ex*)self;
+		return (std.allocator_unsigned_char*)self;
 	}
 
-	internal static unsafe uint byq(std.ex* allocator)
+	internal static unsafe uint ByteAllocatorMaxSize(std.allocator_unsigned_char* allocator)
 	{
 		return uint.MaxValue;
 	}
 
-	internal static unsafe byte* byr(std.ex* self, uint _Count)
+	internal static unsafe byte* ByteAllocatorAllocate(std.allocator_unsigned_char* self, uint _Count)
 	{
 		void* result;
 		if (_Count >= 4096U)
@@ -587,37 +587,37 @@ internal partial class Module1
 		return (byte*)result;
 	}
 
-	internal static unsafe std.ex* eja(std.fx* self)
+	internal static unsafe std.allocator_unsigned_char* ByteVectorPairGetAllocator(std._Compressed_pair_vector_unsigned_char* self)
 	{
-		return (std.ex*)self;
+		return (std.allocator_unsigned_char*)self;
 	}
 
-	internal static unsafe byte* bys(byte* _Arg)
+	internal static unsafe byte* ForwardBytePtr(byte* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe byte* byt(byte* _Ptr)
+	internal static unsafe byte* UnfancyBytePtr(byte* _Ptr)
 	{
 		return _Ptr;
 	}
 
-	internal static unsafe void byu(std.ex* allocator, byte* _Ptr, byte* value)
+	internal static unsafe void ByteAllocatorConstruct(std.allocator_unsigned_char* allocator, byte* _Ptr, byte* value)
 	{
 		*_Ptr = *value;
 	}
 
-	internal static unsafe bp_stat.MergedEvent* byx(std.cr* self)
+	internal static unsafe bp_stat.MergedEvent* MergedEventPtrGet(std.shared_ptr_MergedEvent* self)
 	{
 		return (bp_stat.MergedEvent*)(*(int*)self);
 	}
 
-	internal static unsafe djinni.me* byy(djinni.me* _Arg)
+	internal static unsafe djinni.MergedEventCsRef* MergedEventRefForward(djinni.MergedEventCsRef* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe std.cr* bze(std.cr* self, std.mf* _Right)
+	internal static unsafe std.shared_ptr_MergedEvent* MergedEventPtrMoveFromProxy(std.shared_ptr_MergedEvent* self, std.shared_ptr_MergedEventCsProxy* _Right)
 	{
 		*(int*)self = *(int*)_Right;
 		*(int*)((byte*)self + 4) = *(int*)((byte*)_Right + 4);
@@ -626,29 +626,29 @@ internal partial class Module1
 		return self;
 	}
 
-	internal static unsafe cppcli_stat.MergedEventCppProxy bzf(std.cr* cppRef)
+	internal static unsafe cppcli_stat.MergedEventCppProxy MergedEventCreateCppProxy(std.shared_ptr_MergedEvent* cppRef)
 	{
-		return Module1.cae(cppRef);
+		return Module1.NewMergedEventCppProxy(cppRef);
 	}
 
-	internal static unsafe cppcli_stat.MergedEvent bzg(djinni.me* ptr)
+	internal static unsafe cppcli_stat.MergedEvent MergedEventFromRef(djinni.MergedEventCsRef* ptr)
 	{
-		return Module1.MergedEventCsProxyGetThis((mg*)ptr);
+		return Module1.MergedEventCsProxyGetThis((MergedEventGcRoot*)ptr);
 	}
 
-	internal static unsafe std.ex* bzi(std.ex* _Arg)
+	internal static unsafe std.allocator_unsigned_char* ForwardByteAllocator(std.allocator_unsigned_char* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe byte* bzj(byte** _Val, void** _New_val)
+	internal static unsafe byte* Exchange(byte** _Val, void** _New_val)
 	{
 		int result = *(int*)_Val;
 		*(int*)_Val = *(int*)_New_val;
 		return (byte*)result;
 	}
 
-	internal static unsafe std.fx* bzk(std.fx* self, std._One_then_variadic_args_t tag, std.ex* _Val1, byte** first, byte** last, byte** end)
+	internal static unsafe std._Compressed_pair_vector_unsigned_char* ByteVectorPairConstruct(std._Compressed_pair_vector_unsigned_char* self, std._One_then_variadic_args_t tag, std.allocator_unsigned_char* _Val1, byte** first, byte** last, byte** end)
 	{
 		*(int*)self = *(int*)first;
 		*(int*)((byte*)self + 4) = *(int*)last;
@@ -656,7 +656,7 @@ internal partial class Module1
 		return self;
 	}
 
-	internal static unsafe std.fx* bzl(std.fx* self, std._Zero_then_variadic_args_t tag)
+	internal static unsafe std._Compressed_pair_vector_unsigned_char* ByteVectorPairConstruct(std._Compressed_pair_vector_unsigned_char* self, std._Zero_then_variadic_args_t tag)
 	{
 		*(int*)self = 0;
 		*(int*)((byte*)self + 4) = 0;
@@ -664,35 +664,35 @@ internal partial class Module1
 		return self;
 	}
 
-	internal static unsafe bp_stat.MergedEvent* bzm(std.cr* ptr)
+	internal static unsafe bp_stat.MergedEvent* MergedEventPtrRaw(std.shared_ptr_MergedEvent* ptr)
 	{
 		return (bp_stat.MergedEvent*)(*(int*)ptr);
 	}
 
-	internal static unsafe byte* bzn(byte* _First, byte* _Last, byte* _Dest, std.ex* _Al)
+	internal static unsafe byte* UninitializedCopyBytes(byte* _First, byte* _Last, byte* _Dest, std.allocator_unsigned_char* _Al)
 	{
 		int num = (int)(_Last - _First);
 		Module1.memmove((void*)_Dest, (void*)_First, (uint)num);
 		return _Dest + num;
 	}
 
-	internal static unsafe byte* bzo(byte** _It)
+	internal static unsafe byte* UnwrapBytePtr(byte** _It)
 	{
 		return (byte*)(*(int*)_It);
 	}
 
-	internal static unsafe byte* bzp(std.hs* self)
+	internal static unsafe byte* UninitializedBackoutRelease(std._Uninitialized_backout_al_unsigned_char* self)
 	{
 		int num = *(int*)((byte*)self + 4);
 		*(int*)self = num;
 		return (byte*)num;
 	}
 
-	internal static unsafe void bzq(std.hs* self)
+	internal static unsafe void UninitializedBackoutDestroy(std._Uninitialized_backout_al_unsigned_char* self)
 	{
 	}
 
-	internal static unsafe std.hs* bzr(std.hs* self, byte* _Dest, std.ex* _Al_)
+	internal static unsafe std._Uninitialized_backout_al_unsigned_char* UninitializedBackoutConstruct(std._Uninitialized_backout_al_unsigned_char* self, byte* _Dest, std.allocator_unsigned_char* _Al_)
 	{
 		*(int*)self = (int)_Dest;
 		*(int*)((byte*)self + 4) = (int)_Dest;
@@ -700,7 +700,7 @@ internal partial class Module1
 		return self;
 	}
 
-	internal static unsafe std.ie* bzt(std.ie* self, byte* _First, byte* _Last, byte* _End)
+	internal static unsafe std._Vector_val_unsigned_char* ByteVectorValConstruct(std._Vector_val_unsigned_char* self, byte* _First, byte* _Last, byte* _End)
 	{
 		*(int*)self = (int)_First;
 		*(int*)((byte*)self + 4) = (int)_Last;
@@ -708,7 +708,7 @@ internal partial class Module1
 		return self;
 	}
 
-	internal static unsafe std.ie* bzt(std.ie* self)
+	internal static unsafe std._Vector_val_unsigned_char* ByteVectorValConstruct(std._Vector_val_unsigned_char* self)
 	{
 		*(int*)self = 0;
 		*(int*)((byte*)self + 4) = 0;
@@ -716,7 +716,7 @@ internal partial class Module1
 		return self;
 	}
 
-	internal static unsafe uint bzu(std.ef* self, uint _Newsize)
+	internal static unsafe uint ByteVectorCalculateGrowth(std.vector_unsigned_char* self, uint _Newsize)
 	{
 		uint result = (uint)(*(int*)((byte*)self + 8) - *(int*)self);
 		uint num = result >> 1;
@@ -737,27 +737,27 @@ internal partial class Module1
 		return result2;
 	}
 
-	internal static unsafe std.ex* bzv(std.ex* self)
+	internal static unsafe std.allocator_unsigned_char* ByteAllocatorInit(std.allocator_unsigned_char* self)
 	{
 		return self;
 	}
 
-	internal static unsafe void* bzw(byte* _It)
+	internal static unsafe void* VoidifyBytePtr(byte* _It)
 	{
 		return (void*)_It;
 	}
 
-	internal static unsafe std.cr* bzx(std.cr* _Arg)
+	internal static unsafe std.shared_ptr_MergedEvent* MergedEventPtrForward(std.shared_ptr_MergedEvent* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe djinni.me* bzy(djinni.me* _Arg)
+	internal static unsafe djinni.MergedEventCsRef* MergedEventRefPass(djinni.MergedEventCsRef* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe std.hw* caa(std.hw* self, std.mf* _Right)
+	internal static unsafe std.shared_ptr_void* SharedHandleMoveFromMergedEventProxy(std.shared_ptr_void* self, std.shared_ptr_MergedEventCsProxy* _Right)
 	{
 		*(int*)self = *(int*)_Right;
 		*(int*)((byte*)self + 4) = *(int*)((byte*)_Right + 4);
@@ -766,12 +766,12 @@ internal partial class Module1
 		return self;
 	}
 
-	internal static unsafe std.mf* cac(std.mf* _Arg)
+	internal static unsafe std.shared_ptr_MergedEventCsProxy* MergedEventProxyPtrForward(std.shared_ptr_MergedEventCsProxy* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe void cad(std.ft* self, std.mi* _Right)
+	internal static unsafe void MergedEventHolderMove(std._Ptr_base_MergedEvent* self, std._Ptr_base_MergedEventCsProxy* _Right)
 	{
 		*(int*)self = *(int*)_Right;
 		*(int*)((byte*)self + 4) = *(int*)((byte*)_Right + 4);
@@ -779,48 +779,48 @@ internal partial class Module1
 		*(int*)((byte*)_Right + 4) = 0;
 	}
 
-	internal static unsafe std.ex* cai(std.ex* _Arg)
+	internal static unsafe std.allocator_unsigned_char* PassByteAllocator(std.allocator_unsigned_char* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe byte** caj(byte** _Arg)
+	internal static unsafe byte** ForwardBytePtrRef(byte** _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe byte* cak(byte* _Arg)
+	internal static unsafe byte* PassBytePtr(byte* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe byte* cal(byte* _First, byte* _Last, byte* _Dest)
+	internal static unsafe byte* CopyBytes(byte* _First, byte* _Last, byte* _Dest)
 	{
 		uint num = (uint)(int)(_Last - _First);
 		Module1.memmove((void*)_Dest, (void*)_First, num);
 		return _Dest + (int)num;
 	}
 
-	internal static unsafe byte* cam(byte** _Val)
+	internal static unsafe byte* ReadBytePtr(byte** _Val)
 	{
 		return (byte*)(*(int*)_Val);
 	}
 
-	internal static unsafe std.mf* cao(std.mf* self)
+	internal static unsafe std.shared_ptr_MergedEventCsProxy* MergedEventProxyPtrInit(std.shared_ptr_MergedEventCsProxy* self)
 	{
 		*(int*)self = 0;
 		*(int*)((byte*)self + 4) = 0;
 		return self;
 	}
 
-	internal static unsafe std.mi* cap(std.mi* self)
+	internal static unsafe std._Ptr_base_MergedEventCsProxy* MergedEventBasePtrInit(std._Ptr_base_MergedEventCsProxy* self)
 	{
 		*(int*)self = 0;
 		*(int*)((byte*)self + 4) = 0;
 		return self;
 	}
 
-	internal static unsafe std.mf* cao(std.mf* self, std.mf* _Right)
+	internal static unsafe std.shared_ptr_MergedEventCsProxy* MergedEventProxyPtrInit(std.shared_ptr_MergedEventCsProxy* self, std.shared_ptr_MergedEventCsProxy* _Right)
 	{
 		*(int*)self = *(int*)_Right;
 		*(int*)((byte*)self + 4) = *(int*)((byte*)_Right + 4);
@@ -829,18 +829,18 @@ internal partial class Module1
 		return self;
 	}
 
-	internal static unsafe cppcli_stat.MergedEventCsProxy* cav(cppcli_stat.MergedEventCsProxy* _Val)
+	internal static unsafe cppcli_stat.MergedEventCsProxy* MergedEventProxyForward(cppcli_stat.MergedEventCsProxy* _Val)
 	{
 		return _Val;
 	}
 
-	internal static unsafe void caw(std.mf* self, cppcli_stat.MergedEventCsProxy* _Px, std._Ref_count_base* _Rx)
+	internal static unsafe void MergedEventProxyPtrSet(std.shared_ptr_MergedEventCsProxy* self, cppcli_stat.MergedEventCsProxy* _Px, std._Ref_count_base* _Rx)
 	{
 		*(int*)self = (int)_Px;
 		*(int*)((byte*)self + 4) = (int)_Rx;
 	}
 
-	internal static unsafe void cax(std.ih* self, std.mi* _Right)
+	internal static unsafe void SharedPtrBaseMoveFromMergedEvent(std._Ptr_base_void* self, std._Ptr_base_MergedEventCsProxy* _Right)
 	{
 		*(int*)self = *(int*)_Right;
 		*(int*)((byte*)self + 4) = *(int*)((byte*)_Right + 4);
@@ -848,7 +848,7 @@ internal partial class Module1
 		*(int*)((byte*)_Right + 4) = 0;
 	}
 
-	internal static unsafe std.mf* cay(std.mf* self, std.hw* _Right, cppcli_stat.MergedEventCsProxy* _Px)
+	internal static unsafe std.shared_ptr_MergedEventCsProxy* MergedEventProxyPtrAlias(std.shared_ptr_MergedEventCsProxy* self, std.shared_ptr_void* _Right, cppcli_stat.MergedEventCsProxy* _Px)
 	{
 		*(int*)self = (int)_Px;
 		*(int*)((byte*)self + 4) = *(int*)((byte*)_Right + 4);
@@ -857,17 +857,17 @@ internal partial class Module1
 		return self;
 	}
 
-	internal static unsafe byte* cbb(byte* _Arg)
+	internal static unsafe byte* IdentityBytePtr(byte* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe void cbc(std.ex* allocator, byte* _Ptr, byte* value)
+	internal static unsafe void Construct(std.allocator_unsigned_char* allocator, byte* _Ptr, byte* value)
 	{
 		*_Ptr = *value;
 	}
 
-	internal static unsafe void cbe(std.mi* self, std.mi* _Right)
+	internal static unsafe void MergedEventBasePtrMove(std._Ptr_base_MergedEventCsProxy* self, std._Ptr_base_MergedEventCsProxy* _Right)
 	{
 		*(int*)self = *(int*)_Right;
 		*(int*)((byte*)self + 4) = *(int*)((byte*)_Right + 4);
@@ -875,12 +875,12 @@ internal partial class Module1
 		*(int*)((byte*)_Right + 4) = 0;
 	}
 
-	internal static unsafe void cbf(cppcli_stat.MergedEventCsProxy* _Obj, djinni.eg* target)
+	internal static unsafe void MergedEventProxyConstruct(cppcli_stat.MergedEventCsProxy* _Obj, djinni.ObjectCsRef* target)
 	{
-		Module1.bxf(_Obj, target);
+		Module1.MergedEventCsProxyConstruct(_Obj, target);
 	}
 
-	internal static unsafe void cbg(std.mi* self, std.hw* _Other, cppcli_stat.MergedEventCsProxy* _Px)
+	internal static unsafe void MergedEventBasePtrAlias(std._Ptr_base_MergedEventCsProxy* self, std.shared_ptr_void* _Other, cppcli_stat.MergedEventCsProxy* _Px)
 	{
 		*(int*)self = (int)_Px;
 		*(int*)((byte*)self + 4) = *(int*)((byte*)_Other + 4);
@@ -888,7 +888,7 @@ internal partial class Module1
 		*(int*)((byte*)_Other + 4) = 0;
 	}
 
-	internal static unsafe void* cbj(cppcli_stat.MergedEventCsProxy* _It)
+	internal static unsafe void* MergedEventProxyVoidify(cppcli_stat.MergedEventCsProxy* _It)
 	{
 		return (void*)_It;
 	}
@@ -898,7 +898,7 @@ internal partial class Module1
 		return _Where;
 	}
 
-	internal static unsafe std.ef* cbm(std.ef* _Arg)
+	internal static unsafe std.vector_unsigned_char* ForwardByteVector(std.vector_unsigned_char* _Arg)
 	{
 		return _Arg;
 	}
@@ -912,46 +912,46 @@ internal partial class Module1
 	{
 	}
 
-	internal static unsafe void cbq(cppcli_stat.SenderCallbackCsProxy* self, int resCode)
+	internal static unsafe void SenderCallbackCsProxyOnSendSuccess(cppcli_stat.SenderCallbackCsProxy* self, int resCode)
 	{
-		cppcli_stat.SenderCallback senderCallback = Module1.SenderCallbackCsProxyGetThis((nl*)((byte*)self + 12));
+		cppcli_stat.SenderCallback senderCallback = Module1.SenderCallbackCsProxyGetThis((SenderCallbackGcRoot*)((byte*)self + 12));
 		senderCallback.OnSendSuccess(resCode);
 	}
 
-	internal static unsafe void cbr(cppcli_stat.SenderCallbackCsProxy* self, int resCode, int errCode, std.ea* errMsg)
+	internal static unsafe void SenderCallbackCsProxyOnSendFail(cppcli_stat.SenderCallbackCsProxy* self, int resCode, int errCode, std.basic_string* errMsg)
 	{
-		cppcli_stat.SenderCallback senderCallback = Module1.SenderCallbackCsProxyGetThis((nl*)((byte*)self + 12));
+		cppcli_stat.SenderCallback senderCallback = Module1.SenderCallbackCsProxyGetThis((SenderCallbackGcRoot*)((byte*)self + 12));
 		senderCallback.OnSendFail(resCode, errCode, Module1.ToManagedString(errMsg));
 	}
 
-	internal static unsafe cppcli_stat.SenderCallback cbs(cppcli_stat.SenderCallbackCsProxy* self)
+	internal static unsafe cppcli_stat.SenderCallback SenderCallbackProxyGetTarget(cppcli_stat.SenderCallbackCsProxy* self)
 	{
-		return Module1.SenderCallbackCsProxyGetThis((nl*)((byte*)self + 12));
+		return Module1.SenderCallbackCsProxyGetThis((SenderCallbackGcRoot*)((byte*)self + 12));
 	}
 
-	internal static unsafe void cbt(djinni.nj* self)
+	internal static unsafe void SenderCallbackRefDestroy(djinni.SenderCallbackCsRef* self)
 	{
-		Module1.cbz((nl*)self);
+		Module1.SenderCallbackRootFree((SenderCallbackGcRoot*)self);
 	}
 
-	internal static unsafe djinni.nj* cbx(djinni.nj* self, djinni.nj* other)
+	internal static unsafe djinni.SenderCallbackCsRef* SenderCallbackRefInit(djinni.SenderCallbackCsRef* self, djinni.SenderCallbackCsRef* other)
 	{
-		Module1.cca((nl*)self, (nl*)other);
+		Module1.SenderCallbackRootInit((SenderCallbackGcRoot*)self, (SenderCallbackGcRoot*)other);
 		return self;
 	}
 
-	internal static unsafe void cby(std.nk* self)
+	internal static unsafe void SenderCallbackPtrRelease(std.shared_ptr_SenderCallbackCsProxy* self)
 	{
 		uint num = (uint)(*(int*)((byte*)self + 4));
 		if (num != 0U)
 		{
-			Module1.bby(num);
+			Module1.RefCountDecref(num);
 		}
 	}
 
 	[SecurityCritical]
 	[DebuggerStepThrough]
-	internal static unsafe void cbz(nl* self)
+	internal static unsafe void SenderCallbackRootFree(SenderCallbackGcRoot* self)
 	{
 		IntPtr intPtr = new IntPtr(*(int*)self);
 		GCHandle gchandle = (GCHandle)intPtr;
@@ -960,7 +960,7 @@ internal partial class Module1
 	}
 
 	[SpecialName]
-	internal static unsafe nl* cca(nl* self, nl* other)
+	internal static unsafe SenderCallbackGcRoot* SenderCallbackRootInit(SenderCallbackGcRoot* self, SenderCallbackGcRoot* other)
 	{
 		IntPtr ptr = new IntPtr(*(int*)other);
 		GCHandle gchandle = (GCHandle)ptr;
@@ -969,56 +969,56 @@ internal partial class Module1
 		return self;
 	}
 
-	internal static unsafe cppcli_stat.SenderCallback ccb(djinni.nj* self)
+	internal static unsafe cppcli_stat.SenderCallback SenderCallbackRefGet(djinni.SenderCallbackCsRef* self)
 	{
-		return Module1.SenderCallbackCsProxyGetThis((nl*)self);
+		return Module1.SenderCallbackCsProxyGetThis((SenderCallbackGcRoot*)self);
 	}
 
-	internal static unsafe djinni.nj* cbx(djinni.nj* self, cppcli_stat.SenderCallback @ref)
+	internal static unsafe djinni.SenderCallbackCsRef* SenderCallbackRefInit(djinni.SenderCallbackCsRef* self, cppcli_stat.SenderCallback @ref)
 	{
 		IntPtr gchandle = (IntPtr)GCHandle.Alloc(@ref);
 		*(int*)self = gchandle.ToInt32();
 		return self;
 	}
 
-	internal static unsafe djinni.nj* ccc(djinni.eo.nm* self)
+	internal static unsafe djinni.SenderCallbackCsRef* SenderCallbackRefOf(djinni.CsProxyCache.SenderCallbackCsHandle* self)
 	{
-		return (djinni.nj*)((byte*)self + 8);
+		return (djinni.SenderCallbackCsRef*)((byte*)self + 8);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool cce(std.kd* self)
+	internal static unsafe bool SenderCallbackNativePtrHasValue(std.shared_ptr_SenderCallback* self)
 	{
 		return *(int*)self != 0;
 	}
 
-	internal static unsafe std.kd* ccf(std.kd* self, void* unused)
+	internal static unsafe std.shared_ptr_SenderCallback* SenderCallbackNativePtrInitNull(std.shared_ptr_SenderCallback* self, void* unused)
 	{
 		*(int*)self = 0;
 		*(int*)((byte*)self + 4) = 0;
 		return self;
 	}
 
-	internal static unsafe std.kn* ccg(std.kn* self)
+	internal static unsafe std._Ptr_base_SenderCallback* SenderCallbackHolderInit(std._Ptr_base_SenderCallback* self)
 	{
 		*(int*)self = 0;
 		*(int*)((byte*)self + 4) = 0;
 		return self;
 	}
 
-	internal static unsafe bp_stat.SenderCallback* cch(std.kn* self)
+	internal static unsafe bp_stat.SenderCallback* SenderCallbackHolderGet(std._Ptr_base_SenderCallback* self)
 	{
 		return (bp_stat.SenderCallback*)(*(int*)self);
 	}
 
-	internal static unsafe std.kd* cci(djinni.cv.ng* self)
+	internal static unsafe std.shared_ptr_SenderCallback* SenderCallbackHandlePtr(djinni.CppProxyCache.SenderCallbackCppHandle* self)
 	{
-		return (std.kd*)((byte*)self + 8);
+		return (std.shared_ptr_SenderCallback*)((byte*)self + 8);
 	}
 
-	internal static unsafe void* ccj(djinni.cv.ng* self, uint _Flags)
+	internal static unsafe void* SenderCallbackHandleDelete(djinni.CppProxyCache.SenderCallbackCppHandle* self, uint _Flags)
 	{
-		Module1.ccn(self);
+		Module1.SenderCallbackHandleDestroy(self);
 		if ((_Flags & 1U) != 0U)
 		{
 			Module1.delete((void*)self, 16U);
@@ -1026,24 +1026,24 @@ internal partial class Module1
 		return (void*)self;
 	}
 
-	internal static unsafe void cck(std.nn* self)
+	internal static unsafe void SenderCallbackPtrBaseRelease(std._Ptr_base_SenderCallbackCsProxy* self)
 	{
 		uint num = (uint)(*(int*)((byte*)self + 4));
 		if (num != 0U)
 		{
-			Module1.bby(num);
+			Module1.RefCountDecref(num);
 		}
 	}
 
 	[SecuritySafeCritical]
-	internal static unsafe cppcli_stat.SenderCallback SenderCallbackCsProxyGetThis(nl* self)
+	internal static unsafe cppcli_stat.SenderCallback SenderCallbackCsProxyGetThis(SenderCallbackGcRoot* self)
 	{
 		IntPtr intPtr = new IntPtr(*(int*)self);
 		GCHandle gchandle = (GCHandle)intPtr;
 		return (cppcli_stat.SenderCallback)gchandle.Target;
 	}
 
-	internal static unsafe nl* cca(nl* self, cppcli_stat.SenderCallback t)
+	internal static unsafe SenderCallbackGcRoot* SenderCallbackRootInit(SenderCallbackGcRoot* self, cppcli_stat.SenderCallback t)
 	{
 		IntPtr gchandle = (IntPtr)GCHandle.Alloc(t);
 		*(int*)self = gchandle.ToInt32();
@@ -1051,22 +1051,22 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool ccm(djinni.nj* self)
+	internal static unsafe bool SenderCallbackRefHasValue(djinni.SenderCallbackCsRef* self)
 	{
-		return Module1.SenderCallbackCsProxyGetThis((nl*)self) != null;
+		return Module1.SenderCallbackCsProxyGetThis((SenderCallbackGcRoot*)self) != null;
 	}
 
-	internal static unsafe bp_stat.SenderCallback* ccp(std.kd* self)
+	internal static unsafe bp_stat.SenderCallback* SenderCallbackNativePtrGet(std.shared_ptr_SenderCallback* self)
 	{
 		return (bp_stat.SenderCallback*)(*(int*)self);
 	}
 
-	internal static unsafe djinni.nj* ccq(djinni.nj* _Arg)
+	internal static unsafe djinni.SenderCallbackCsRef* SenderCallbackRefForward(djinni.SenderCallbackCsRef* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe std.kd* ccw(std.kd* self, std.nk* _Right)
+	internal static unsafe std.shared_ptr_SenderCallback* SenderCallbackNativePtrMoveFromProxy(std.shared_ptr_SenderCallback* self, std.shared_ptr_SenderCallbackCsProxy* _Right)
 	{
 		*(int*)self = *(int*)_Right;
 		*(int*)((byte*)self + 4) = *(int*)((byte*)_Right + 4);
@@ -1075,32 +1075,32 @@ internal partial class Module1
 		return self;
 	}
 
-	internal static unsafe cppcli_stat.SenderCallbackCppProxy ccx(std.kd* cppRef)
+	internal static unsafe cppcli_stat.SenderCallbackCppProxy SenderCallbackCreateCppProxy(std.shared_ptr_SenderCallback* cppRef)
 	{
-		return Module1.cdj(cppRef);
+		return Module1.NewSenderCallbackCppProxy(cppRef);
 	}
 
-	internal static unsafe cppcli_stat.SenderCallback ccy(djinni.nj* ptr)
+	internal static unsafe cppcli_stat.SenderCallback SenderCallbackFromRef(djinni.SenderCallbackCsRef* ptr)
 	{
-		return Module1.SenderCallbackCsProxyGetThis((nl*)ptr);
+		return Module1.SenderCallbackCsProxyGetThis((SenderCallbackGcRoot*)ptr);
 	}
 
-	internal static unsafe bp_stat.SenderCallback* cda(std.kd* ptr)
+	internal static unsafe bp_stat.SenderCallback* SenderCallbackNativePtrRaw(std.shared_ptr_SenderCallback* ptr)
 	{
 		return (bp_stat.SenderCallback*)(*(int*)ptr);
 	}
 
-	internal static unsafe std.kd* cdc(std.kd* _Arg)
+	internal static unsafe std.shared_ptr_SenderCallback* SenderCallbackNativePtrForward(std.shared_ptr_SenderCallback* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe djinni.nj* cdd(djinni.nj* _Arg)
+	internal static unsafe djinni.SenderCallbackCsRef* SenderCallbackRefPass(djinni.SenderCallbackCsRef* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe std.hw* cdf(std.hw* self, std.nk* _Right)
+	internal static unsafe std.shared_ptr_void* SharedHandleMoveFromSenderCallbackProxy(std.shared_ptr_void* self, std.shared_ptr_SenderCallbackCsProxy* _Right)
 	{
 		*(int*)self = *(int*)_Right;
 		*(int*)((byte*)self + 4) = *(int*)((byte*)_Right + 4);
@@ -1109,12 +1109,12 @@ internal partial class Module1
 		return self;
 	}
 
-	internal static unsafe std.nk* cdh(std.nk* _Arg)
+	internal static unsafe std.shared_ptr_SenderCallbackCsProxy* SenderCallbackPtrForward(std.shared_ptr_SenderCallbackCsProxy* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe void cdi(std.kn* self, std.nn* _Right)
+	internal static unsafe void SenderCallbackHolderMove(std._Ptr_base_SenderCallback* self, std._Ptr_base_SenderCallbackCsProxy* _Right)
 	{
 		*(int*)self = *(int*)_Right;
 		*(int*)((byte*)self + 4) = *(int*)((byte*)_Right + 4);
@@ -1122,14 +1122,14 @@ internal partial class Module1
 		*(int*)((byte*)_Right + 4) = 0;
 	}
 
-	internal static unsafe std.nk* cdn(std.nk* self)
+	internal static unsafe std.shared_ptr_SenderCallbackCsProxy* SenderCallbackPtrInit(std.shared_ptr_SenderCallbackCsProxy* self)
 	{
 		*(int*)self = 0;
 		*(int*)((byte*)self + 4) = 0;
 		return self;
 	}
 
-	internal static unsafe std.nn* cdo(std.nn* self)
+	internal static unsafe std._Ptr_base_SenderCallbackCsProxy* SenderCallbackPtrBaseInit(std._Ptr_base_SenderCallbackCsProxy* self)
 	{
 		*(int*)self = 0;
 		*(int*)((byte*)self + 4) = 0;
