@@ -6,7 +6,7 @@ using System.Security;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Text;
-using q = Microsoft.VisualC;
+using VisualC = Microsoft.VisualC;
 using basex;
 using std;
 using djinni;
@@ -15,25 +15,25 @@ using std.chrono;
 internal partial class Module1
 {
     [FixedAddressValueType]
-    internal static b.Progress firstInitState;
+    internal static CrtImplementationDetails.Progress firstInitState;
 
     [FixedAddressValueType]
     internal static int initCounter;
 
     [FixedAddressValueType]
-    internal static b.Progress secondInitState;
+    internal static CrtImplementationDetails.Progress secondInitState;
 
     [FixedAddressValueType]
     internal static int uninitCounter;
 
     [FixedAddressValueType]
-    internal static b.Progress thirdInitState;
+    internal static CrtImplementationDetails.Progress thirdInitState;
 
     [FixedAddressValueType]
     internal static bool initFlag;
 
     [FixedAddressValueType]
-    internal static b.Progress fourthInitState;
+    internal static CrtImplementationDetails.Progress fourthInitState;
 
     [FixedAddressValueType]
     internal static unsafe delegate*<void>* __onexitend_app_domain;
@@ -329,12 +329,12 @@ internal partial class Module1
     [MethodImpl(MethodImplOptions.Unmanaged)]
     internal static extern unsafe void** __current_exception();
 
-    internal static unsafe void* @new(uint size, void* _Where, q.__clr_placement_new_t tag)
+    internal static unsafe void* @new(uint size, void* _Where, VisualC.__clr_placement_new_t tag)
     {
         return _Where;
     }
 
-    internal static unsafe void delete(void* pointer, void* place, q.__clr_placement_new_t tag)
+    internal static unsafe void delete(void* pointer, void* place, VisualC.__clr_placement_new_t tag)
     {
     }
 

@@ -37,7 +37,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static std._Compressed_pair_vector_char* VectorPairConstruct(std._Compressed_pair_vector_char* self, std._Zero_then_variadic_args_t A_0)
+    internal static std._Compressed_pair_vector_char* VectorPairConstruct(std._Compressed_pair_vector_char* self, std._Zero_then_variadic_args_t tag)
     {
         *(int*)self = 0;
         *(int*)((byte*)self + 4) = 0;
@@ -94,7 +94,7 @@ internal unsafe partial class Module1
         *(int*)_Right = (int)tmp;
     }
 
-    internal static void* DeletingDestructor(bp_stat.SendRetryBean* self, uint A_0)
+    internal static void* DeletingDestructor(bp_stat.SendRetryBean* self, uint flags)
     {
         uint _Result;
         _Result = ((uint)*(int*)((byte*)self + 4));
@@ -102,37 +102,37 @@ internal unsafe partial class Module1
         {
             RefCountDecref(_Result);
         }
-        if ((A_0 & 1u) != 0)
+        if ((flags & 1u) != 0)
         {
             delete((void*)self, 12u);
         }
         return ((void*)self);
     }
 
-    internal static void* DeletingDestructor(bp_stat.SendData* self, uint A_0)
+    internal static void* DeletingDestructor(bp_stat.SendData* self, uint flags)
     {
         ByteVectorTidy((std.vector_unsigned_char*)self);
-        if ((A_0 & 1u) != 0)
+        if ((flags & 1u) != 0)
         {
             delete((void*)self, 12u);
         }
         return ((void*)self);
     }
 
-    internal static void* DeletingDestructor(bp_stat.EventCache* self, uint A_0)
+    internal static void* DeletingDestructor(bp_stat.EventCache* self, uint flags)
     {
         VectorTidy((std.tg*)((byte*)self + 4));
-        if ((A_0 & 1u) != 0)
+        if ((flags & 1u) != 0)
         {
             delete((void*)self, 16u);
         }
         return ((void*)self);
     }
 
-    internal static void* DeletingDestructor(bp_stat.SingleEventCache* self, uint A_0)
+    internal static void* DeletingDestructor(bp_stat.SingleEventCache* self, uint flags)
     {
         VectorTidy((std.vector_shared_ptr_SingleEvent*)((byte*)self + 4));
-        if ((A_0 & 1u) != 0)
+        if ((flags & 1u) != 0)
         {
             delete((void*)self, 16u);
         }
@@ -264,7 +264,7 @@ internal unsafe partial class Module1
         return self;
     }
 
-    internal static void VectorDestroyRange(std.vector_char* self, sbyte* A_0, sbyte* A_1)
+    internal static void VectorDestroyRange(std.vector_char* self, sbyte* first, sbyte* last)
     {
     }
 
@@ -279,10 +279,10 @@ internal unsafe partial class Module1
         return StringInsert(self, _Off, _Ptr, (uint)((int)((nint)_End - (nint)_Ptr)));
     }
 
-    internal static void* DeletingDestructor(std._Func_impl_no_alloc_SendManagerQueuedTask* self, uint A_0)
+    internal static void* DeletingDestructor(std._Func_impl_no_alloc_SendManagerQueuedTask* self, uint flags)
     {
         SendManagerQueuedTaskDestroy((bp_stat.ak.__l2.ReapplyStateLambda*)((byte*)self + 4));
-        if ((A_0 & 1u) != 0)
+        if ((flags & 1u) != 0)
         {
             delete((void*)self, 68u);
         }
@@ -628,7 +628,7 @@ internal unsafe partial class Module1
         return *(int*)((byte*)self + 36) == 0;
     }
 
-    internal static std.allocator_List_unchecked_iterator_pair_string_string* ConvertAllocator(std.allocator_List_unchecked_iterator_pair_string_string* self, std.allocator_List_node_pair_string_string* A_0)
+    internal static std.allocator_List_unchecked_iterator_pair_string_string* ConvertAllocator(std.allocator_List_unchecked_iterator_pair_string_string* self, std.allocator_List_node_pair_string_string* _Right)
     {
         return self;
     }
@@ -918,7 +918,7 @@ internal unsafe partial class Module1
         SendSuccessCallback((bp_stat.am.__l2.SendSuccessLambda*)((byte*)self + 4), *_Arg1);
     }
 
-    internal static void* DeletingDestructor(std._Func_impl_no_alloc_SendManagerSendFail* self, uint A_0)
+    internal static void* DeletingDestructor(std._Func_impl_no_alloc_SendManagerSendFail* self, uint flags)
     {
         uint _Pvalue;
         bp_stat.am.__l2.SendFailLambda* _Rx;
@@ -928,7 +928,7 @@ internal unsafe partial class Module1
         {
             RefCountDecref(_Pvalue);
         }
-        if ((A_0 & 1u) != 0)
+        if ((flags & 1u) != 0)
         {
             delete((void*)self, 20u);
         }
@@ -1041,7 +1041,7 @@ internal unsafe partial class Module1
         return _Where;
     }
 
-    internal static void delete(void* A_0, void* A_1, i.__clr_placement_new_t A_2)
+    internal static void delete(void* pointer, void* place, i.__clr_placement_new_t tag)
     {
     }
 

@@ -62,7 +62,7 @@ namespace ae
     internal struct __clr_placement_new_t { }
 }
 
-namespace b
+namespace CrtImplementationDetails
 {
     internal enum Progress { }
 }

@@ -40,7 +40,7 @@ public unsafe class CppProxyTests
 
     public CppProxyTests() => Log.Clear();
 
-    static int* Sp(int obj, int rep) { var p = (int*)Module1.@new(8u); p[0] = obj; p[1] = rep; return p; }
+    static int* SharedPtr(int obj, int rep) { var p = (int*)Module1.@new(8u); p[0] = obj; p[1] = rep; return p; }
     static int Block(int weaks)
     {
         var r = (int*)Module1.@new(12u);
@@ -58,7 +58,7 @@ public unsafe class CppProxyTests
         var c = (int*)Module1.@new(16u);
         for (int i = 0; i < 4; i++) c[i] = ((int*)o)[i];
         c[0] = Module1.MakeVtable(s);
-        return Sp((int)c, sp[1]);
+        return SharedPtr((int)c, sp[1]);
     }
     static string Logged => string.Join(" ", Log);
 
@@ -161,7 +161,7 @@ public unsafe class CppProxyTests
     [Fact]
     public void LastUseDestroysThenDeletes()
     {
-        var a = Sp(1, Block(1));
+        var a = SharedPtr(1, Block(1));
         var p = Module1.NewSingleEventCppProxy((std.shared_ptr_SingleEvent*)a);
         Assert.Equal(2, Native.Uses(a));
         Module1.SingleEventPtrRelease((std.shared_ptr_SingleEvent*)a);
@@ -184,7 +184,7 @@ public unsafe class CppProxyTests
     public void MovesKeepUsesAndReleasesOfEmptyDoNothing()
     {
         int rep = Block(1);
-        var a = Sp(5, rep); var b = (int*)Native.Zeroed(8u); var c = (int*)Native.Zeroed(8u);
+        var a = SharedPtr(5, rep); var b = (int*)Native.Zeroed(8u); var c = (int*)Native.Zeroed(8u);
         Module1.SharedPtrMoveConstruct((std.shared_ptr_EventFactory*)b, (std.shared_ptr_EventFactoryCsProxy*)a);
         Module1.ConstructSharedPtr(null, (std.shared_ptr_SingleEvent*)c, (std.shared_ptr_SingleEvent*)b);
         Assert.Equal(new[] { 0, 0, 0, 0, 5, rep }, new[] { a[0], a[1], b[0], b[1], c[0], c[1] });

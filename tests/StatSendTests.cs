@@ -6,7 +6,7 @@ public unsafe class StatSendTests
 {
     class Ev : SingleEvent { }
 
-    static byte* Sm()
+    static byte* NewSendManager()
     {
         var sm = (byte*)Native.Zeroed(124);
         Module1.StringTidyInit((std.basic_string*)(sm + 24));
@@ -28,7 +28,7 @@ public unsafe class StatSendTests
     [Fact]
     public void ReportUrlAndSendSuccessReachTheSendManager()
     {
-        var sm = Sm();
+        var sm = NewSendManager();
         var stat = (byte*)Native.Zeroed(40);
         *(byte**)(stat + 36) = sm;
         Module1.StatImplSetReportUrl((bp_stat.StatImpl*)stat, Native.String("https://stat.example.com/report?app=42"));
@@ -50,7 +50,7 @@ public unsafe class StatSendTests
     [InlineData(2, 1, 0)]
     public void StateSetsTheSendFlag(int state, int before, int after)
     {
-        var sm = Sm();
+        var sm = NewSendManager();
         *(int*)(sm + 116) = before;
         Module1.SendManagerSetState((bp_stat.SendManager*)sm, state);
         Assert.Equal(state, *(int*)(sm + 120));
@@ -60,7 +60,7 @@ public unsafe class StatSendTests
     [Fact]
     public void EmptyFunctionRunsNothingAndCallThrows()
     {
-        var sm = Sm();
+        var sm = NewSendManager();
         *(int*)(sm + 120) = 2;
         var cb = (byte*)Native.Zeroed(48);
         *(byte**)(cb + 12) = sm;
@@ -133,7 +133,7 @@ public unsafe class StatSendTests
     [Fact]
     public void TaskImplsSetTheFlagThroughTheirVtables()
     {
-        var sm = Sm();
+        var sm = NewSendManager();
         var fn = (byte*)Native.Zeroed(40);
         *(int*)(fn + 36) = Impl(Module1.EnableTaskFuncImplVtable, sm, 8);
         Call(*(int*)(fn + 36));

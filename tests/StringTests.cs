@@ -4,8 +4,8 @@ using Xunit;
 public unsafe class StringTests
 {
     const string Url = "https://stat.example.com/v1/report?id=42";
-    static string M(std.basic_string* s) => Module1.ToManagedString(s);
-    static int Cap(std.basic_string* s) => *(int*)((byte*)s + 20);
+    static string Managed(std.basic_string* s) => Module1.ToManagedString(s);
+    static int Capacity(std.basic_string* s) => *(int*)((byte*)s + 20);
 
     [Fact]
     public void AssignedStringsReadBackUnchanged()
@@ -15,11 +15,11 @@ public unsafe class StringTests
         foreach (var v in new[] { "uid", Url, "héllo wörld" })
         {
             Module1.AssignString(s, Native.String(v));
-            Assert.Equal(v, M(s));
+            Assert.Equal(v, Managed(s));
         }
         int p = *(int*)s;
         Module1.AssignString(s, s);
-        Assert.Equal("héllo wörld", M(s));
+        Assert.Equal("héllo wörld", Managed(s));
         Assert.Equal(p, *(int*)s);
     }
 
@@ -32,11 +32,11 @@ public unsafe class StringTests
         string start = "abc" + new string('q', len - 3);
         var s = Native.String(start);
         Module1.StringResize(s, size, (sbyte)'x');
-        Assert.Equal(start + new string('x', (int)size - len), M(s));
-        Assert.Equal(cap, Cap(s));
+        Assert.Equal(start + new string('x', (int)size - len), Managed(s));
+        Assert.Equal(cap, Capacity(s));
         Module1.StringResize(s, 2u, (sbyte)'x');
-        Assert.Equal("ab", M(s));
-        Assert.Equal(cap, Cap(s));
+        Assert.Equal("ab", Managed(s));
+        Assert.Equal(cap, Capacity(s));
         Assert.Equal(0, Module1.StringCStr(s)[2]);
     }
 
@@ -49,7 +49,7 @@ public unsafe class StringTests
         var s = Native.String(start);
         fixed (byte* p = Encoding.ASCII.GetBytes("XY\0"))
             Module1.StringInsert(s, 1u, (sbyte*)p);
-        Assert.Equal(start.Insert(1, "XY"), M(s));
+        Assert.Equal(start.Insert(1, "XY"), Managed(s));
         Assert.Equal(0, Module1.StringCStr(s)[start.Length + 2]);
     }
 
