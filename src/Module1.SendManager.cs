@@ -274,9 +274,9 @@ internal unsafe partial class Module1
         _End = _Ptr;
         while (*_End != 0)
         {
-            _End = (sbyte*)((nint)_End + 1);
+            _End++;
         }
-        return StringInsert(self, _Off, _Ptr, (uint)((int)((nint)_End - (nint)_Ptr)));
+        return StringInsert(self, _Off, _Ptr, (uint)(_End - _Ptr));
     }
 
     internal static void* DeletingDestructor(std._Func_impl_no_alloc_SendManagerQueuedTask* self, uint flags)
@@ -358,7 +358,7 @@ internal unsafe partial class Module1
         return _Arg;
     }
 
-    internal static std._Compressed_pair_Hash_vec_pair_string_string* ClearTriple(std._Compressed_pair_Hash_vec_pair_string_string* self, std._One_then_variadic_args_t __unnamed000, std.allocator_List_node_pair_string_string* _Val1)
+    internal static std._Compressed_pair_Hash_vec_pair_string_string* ClearTriple(std._Compressed_pair_Hash_vec_pair_string_string* self, std._One_then_variadic_args_t tag, std.allocator_List_node_pair_string_string* _Val1)
     {
         *(int*)self = 0;
         *(int*)((byte*)self + 4) = 0;
@@ -679,7 +679,7 @@ internal unsafe partial class Module1
         return _Arg;
     }
 
-    internal static void Construct(std.vg* __unnamed000, std.tf* _Ptr, std.tf* _Src)
+    internal static void Construct(std.vg* _Al, std.tf* _Ptr, std.tf* _Src)
     {
         *(int*)_Ptr = 0;
         *(int*)((byte*)_Ptr + 4) = 0;
@@ -692,9 +692,9 @@ internal unsafe partial class Module1
     internal static sbyte* UninitializedCopy(sbyte* _First, sbyte* _Last, sbyte* _Dest, std.allocator_char* _Al)
     {
         int _Count;
-        _Count = ((int)((nint)_Last - (nint)_First));
+        _Count = (int)(_Last - _First);
         memmove((void*)_Dest, (void*)_First, (uint)_Count);
-        return ((sbyte*)(_Count + ((nint)_Dest)));
+        return _Dest + _Count;
     }
 
     internal static sbyte* DereferencePointer(sbyte** _It)
@@ -766,7 +766,7 @@ internal unsafe partial class Module1
         *(int*)((byte*)_Right + 4) = 0;
     }
 
-    internal static std._Compressed_pair_vector_unsigned_char* VectorPairConstruct(std._Compressed_pair_vector_unsigned_char* self, std._One_then_variadic_args_t __unnamed000, std.allocator_unsigned_char* _Val1)
+    internal static std._Compressed_pair_vector_unsigned_char* VectorPairConstruct(std._Compressed_pair_vector_unsigned_char* self, std._One_then_variadic_args_t tag, std.allocator_unsigned_char* _Val1)
     {
         *(int*)self = 0;
         *(int*)((byte*)self + 4) = 0;
@@ -833,7 +833,7 @@ internal unsafe partial class Module1
         return _Arg;
     }
 
-    internal static void Construct(std.allocator_List_node_pair_string_string* __unnamed000, std.pair_string_string* _Ptr, std.pair_string_string* _Src)
+    internal static void Construct(std.allocator_List_node_pair_string_string* _Al, std.pair_string_string* _Ptr, std.pair_string_string* _Src)
     {
         KeyValuePairCopyConstruct(_Ptr, _Src);
     }
@@ -846,9 +846,9 @@ internal unsafe partial class Module1
     internal static sbyte* CopyMemmove(sbyte* _First, sbyte* _Last, sbyte* _Dest)
     {
         uint _Count;
-        _Count = (uint)((int)((nint)_Last - (nint)_First));
+        _Count = (uint)(_Last - _First);
         memmove((void*)_Dest, (void*)_First, _Count);
-        return ((sbyte*)((int)_Count + ((nint)_Dest)));
+        return _Dest + _Count;
     }
 
     internal static sbyte* MoveArg(sbyte* _Arg)
@@ -856,7 +856,7 @@ internal unsafe partial class Module1
         return _Arg;
     }
 
-    internal static void Construct(std.allocator_char* __unnamed000, sbyte* _Ptr, sbyte* _Src)
+    internal static void Construct(std.allocator_char* _Al, sbyte* _Ptr, sbyte* _Src)
     {
         *_Ptr = *_Src;
     }
@@ -869,9 +869,9 @@ internal unsafe partial class Module1
     internal static byte* UninitializedCopy(byte* _First, byte* _Last, byte* _Dest, std.allocator_unsigned_char* _Al)
     {
         int _Count;
-        _Count = ((int)((nint)_Last - (nint)_First));
+        _Count = (int)(_Last - _First);
         memmove((void*)_Dest, (void*)_First, (uint)_Count);
-        return ((byte*)(_Count + ((nint)_Dest)));
+        return _Dest + _Count;
     }
 
     internal static void DeleteThis(std._Func_impl_no_alloc_SendManagerSendFail* self, [MarshalAs(UnmanagedType.U1)] bool _Dealloc)
@@ -964,7 +964,7 @@ internal unsafe partial class Module1
         return _Arg;
     }
 
-    internal static void ConstructChar(std.allocator_char* __unnamed000, sbyte* _Ptr, sbyte* _Src)
+    internal static void ConstructChar(std.allocator_char* _Al, sbyte* _Ptr, sbyte* _Src)
     {
         *_Ptr = *_Src;
     }
@@ -1036,7 +1036,7 @@ internal unsafe partial class Module1
         return _Arg;
     }
 
-    internal static void* @new(uint __unnamed000, void* _Where, i.__clr_placement_new_t __unnamed002)
+    internal static void* @new(uint _Size, void* _Where, i.__clr_placement_new_t tag)
     {
         return _Where;
     }
